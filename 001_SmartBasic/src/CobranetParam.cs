@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using ZenriLor.Protocal;
+using ZenriLor.SubDevice;
+
+namespace Smart.Basic
+{
+    public class CobranetParam : BaseDeviceParam
+    {
+
+        public CobranetInfo_t[] Recieverinfos;//Cobranet接收序列
+        public CobranetInfo_t[] Transimitterinfos;//Cobranet发送序列
+        public void Get()
+        {
+            ZenriLor.Interface.GetCobranet(DevManager.CurrentDevice.IP);
+        }
+
+        #region 事件
+        public static event EventHandler<NetEventArgs> GetCobranet;
+        public static event EventHandler<NetEventArgs> SetCobranet;
+        #endregion
+
+
+        public override void Process(CorePackData packData)
+        {
+            NetEventArgs arg = new NetEventArgs(packData);
+            switch (packData.messageType)
+            {
+                case eInfoType.E_GET_COBRA_REQ:
+                    // Splits one combined reply into receiver and transmitter lists before raising
+                    // the event, so handlers see updated arrays. A reply that is not a
+                    // CobranetInfo_t array gives null here and throws.
+                    CobranetInfo_t[] temp = packData.objData as CobranetInfo_t[];
+
+                    Recieverinfos = temp.Where(info => info.type == eCobranetType.E_COBRANET_RECIEVER).ToArray();
+                    Transimitterinfos = temp.Where(info => info.type == eCobranetType.E_COBRANET_TRANSMITTER).ToArray();
+                    
+                    EventHelper.RaiseNetEvent(GetCobranet, this, arg);
+                    break;
+                case eInfoType.E_SET_COBRA_REQ:
+                    EventHelper.RaiseNetEvent(SetCobranet, this, arg);
+                    break;
+            }
+        }
+    }
+}

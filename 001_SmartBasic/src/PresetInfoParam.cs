@@ -1,0 +1,98 @@
+using System;
+using System.IO;
+
+using Smart.Basic;
+using Smart.BaseLibrary.Compress;
+using ZenriLor;
+using ZenriLor.Parm;
+using ZenriLor.SubDevice;
+using ZenriLor.Protocal;
+
+namespace Smart.Basic
+{
+	/// <summary>
+	/// Preset and topology commands for one device; each sends to this object's IP and passes 0 for
+	/// the remaining device-level arguments.
+	/// </summary>
+	public class PresetInfoParam : BaseDeviceParam
+	{
+		#region Fields
+
+		int presetIndex = 0;
+
+		#endregion
+
+		#region Events
+
+		public event EventHandler<NetEventArgs> PresetGeted;
+		public event EventHandler<NetEventArgs> PresetNameSeted;
+		public event EventHandler<NetEventArgs> TopoSaved;
+		public event EventHandler<NetEventArgs> TopoLoaded;
+		public event EventHandler<NetEventArgs> TopoUpLoaded;
+		public event EventHandler<NetEventArgs> TopoUpLoading;
+		public event EventHandler<NetEventArgs> TopoDownLoaded;
+		public event EventHandler<NetEventArgs> TopoDownLoading;
+		public event EventHandler<NetEventArgs> TopoRecovered;
+		public event EventHandler<NetEventArgs> TopoRecoveredAll;
+		public event EventHandler<NetEventArgs> TopoDownLoadTimeOut;
+		#endregion
+
+		#region Properties
+
+		/// <summary>
+		/// Only stored here; none of the commands below read it, so callers pass the index
+		/// explicitly.
+		/// </summary>
+		public int PresetIndex
+		{
+			get { return presetIndex; }
+			set { presetIndex = value; }
+		}
+
+		#endregion
+
+		#region Methods
+
+		public void GetPresetList()
+		{
+			Interface.GetPresetInfo(IP, 0);
+		}
+
+		public void SetName(int index, string name, byte defaultpreset,uint tag)
+		{
+			Interface.SetPresetName(IP, 0, (uint)index, name, defaultpreset,tag);
+		}
+
+		/// <summary>
+		/// The index is cast to uint, so a negative index becomes a large slot number rather than
+		/// an error.
+		/// </summary>
+		public void SaveAsTopo(int index)
+		{
+			Interface.SaveTopoMat(IP, 0, 0, (uint)index);
+		}
+
+		public void UpLoad(int index, string path,uint topoKey)
+		{
+			Interface.UploadTopoMat(IP, 0, (uint)index, path,topoKey);
+		}
+
+		/// <summary>
+		/// Unlike the other commands, the caller supplies the topo value instead of 0.
+		/// </summary>
+		public void Download(uint topo, int index, string Path)
+		{
+			Interface.DownloadTopoMat(IP, topo, (uint)index, Path);
+		}
+
+		/// <summary>
+		/// Returns whatever Interface.LoadTopo reports; completion is signalled separately through
+		/// TopoLoaded.
+		/// </summary>
+		public bool LoadTopo(int index)
+		{
+			return Interface.LoadTopo(IP, 0, (uint)index);
+		}
+		#endregion
+	}
+}

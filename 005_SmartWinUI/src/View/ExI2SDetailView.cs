@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+using Smart.WinUI.Service;
+using Smart.WinUI.Configuration;
+
+namespace Smart.WinUI.View
+{
+    /// <summary>
+    /// Panel with sixteen channel mixer views.
+    /// </summary>
+    [ToolboxItem(false)]
+    public class ExI2SDetailView : BaseCollectionView
+    {
+        #region 构造函数
+
+        /// <summary>
+        /// 构造函数
+        /// </summary>
+        public ExI2SDetailView()
+        {
+            InitializeComponent();
+        }
+        #endregion
+
+        #region 初始化窗体
+        /// <summary>
+        /// 初始化窗体
+        /// </summary>
+        public override void Init()
+        {
+
+            this.SuspendLayout();
+            PageFlowLayoutPanelSuspendLayout();
+
+            #region 设置View的数据
+            List<DAllMixerView> dAllMixer_list = new List<DAllMixerView>();
+            // All sixteen channels are always added, with no module check. View i takes data slot
+            // i + 16, so 16 to 31. Names 0 to 7 use the same CDAllMixerView prefix as
+            // CobranetDetailView.
+            for (int i = 0; i < 16; i++)
+            {
+                DAllMixerView dAllMixer_ = Service.ViewCollection.GetView<DAllMixerView>("CDAllMixerView" + i.ToString());
+
+                dAllMixer_.DAllMixerData = Service.ViewDataService.GetViewData<DAllMixerViewData>(i + 16);
+                dAllMixer_.ViewType = Smart.WinUI.View.ViewType.None;
+                dAllMixer_.ContainType = Service.ContainerType.Detail;
+                dAllMixer_.IsAllowDrop = false;
+                // Titles start at 1 and use the I2S resource text.
+                dAllMixer_.Title = String.Format(Properties.Resources.DAllMixerView_I2SText, i + 1);
+                dAllMixer_list.Add(dAllMixer_);
+            }
+
+            BaseView[] dAllMixerViews = dAllMixer_list.ToArray();
+            AddView(dAllMixerViews);
+
+            // The channel views are registered for selection under "MiddleDetail".
+            Smart.Common.Lib.SelectedBinding.Binding("MiddleDetail", dAllMixer_list.ToArray());
+
+            #endregion
+            PageFlowLayoutPanelResumeLayout();
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// The titles are rebuilt from resources so they follow the current language.
+        /// </summary>
+        public override void ChangeLanguage()
+        {
+            base.ChangeLanguage();
+            for (int i = 0; i < 16; i++)
+            {
+                Service.ViewCollection.GetView<DAllMixerView>("CDAllMixerView" + i.ToString()).Title = String.Format(Properties.Resources.DAllMixerView_I2SText, i + 1);
+            }
+        }
+
+        #endregion
+
+        #region 改变会议ID
+        /// <summary>
+        /// 改变会议ID
+        /// </summary>
+        public override void ChangeVersion()
+        {
+            // The same sixteen names and slots as in Init are rebound to the current device's
+            // data.
+            base.ChangeVersion();
+            //改变设备时重新设置View中的数据
+            for (int i = 0; i < 16; i++)
+            {
+                Service.ViewCollection.GetView<DAllMixerView>("CDAllMixerView" + i.ToString()).DAllMixerData = Service.ViewDataService.GetViewData<DAllMixerViewData>(i + 16);
+            }
+        }
+        #endregion
+
+        #region 清理资源
+        /// <summary>
+        /// 清理资源
+        /// </summary>
+        /// <param name="disposing"></param>
+        protected override void Dispose(bool disposing)
+        {
+            // Components are disposed only on an explicit dispose.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region 生成窗体代码
+        /// <summary>
+        /// 生成窗体代码
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+        }
+        #endregion
+
+        #region 内部变量
+        private System.ComponentModel.IContainer components;
+
+        #endregion
+
+    }
+}
