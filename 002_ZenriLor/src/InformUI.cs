@@ -15,7 +15,7 @@ namespace ZenriLor
         {
             Protocal.tagNetMsg msg = DataPack.ToStruct<Protocal.tagNetMsg>(_buf);
 
-            switch (msg.msg_type)
+            switch ((uint)msg.msg_type)
             {
                 // 导出
                 case (uint)Protocal.eInfoType.MSG_PC_TOPO_LOAD_REQ:
@@ -45,7 +45,7 @@ namespace ZenriLor
 				// 电话相关
 				case (uint)Protocal.eInfoType.MSG_TEL_REQ:
 					{
-						switch (msg.msg_sub)
+						switch ((uint)msg.msg_sub)
 						{
 							// 挂断
 							case (uint)Protocal.eTelSubType.MSG_TEL_HANDUP_REQ:

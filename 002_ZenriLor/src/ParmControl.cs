@@ -1295,7 +1295,7 @@ namespace ZenriLor
 
                                             if (cmddata.value[2] == 1)
                                             {
-                                                if ((mixctrl.OutputMask[outbegin + i] & (0x01 << (byte)ss)) == 0)
+                                                if ((mixctrl.OutputMask[outbegin + i] & (0x01u << (byte)ss)) == 0)
                                                 {
                                                     mixctrl.OutputMask[outbegin + i] |= (UInt32)(0x01 << (byte)ss);
 
@@ -1307,7 +1307,7 @@ namespace ZenriLor
                                                     // 130.
                                                     for (int k = 0; k < mixctrl.InputNums; k++)
                                                     {
-                                                        if ((mixctrl.OutputMask[outbegin + i] & (0x01 << (byte)k)) == 0)
+                                                        if ((mixctrl.OutputMask[outbegin + i] & (0x01u << (byte)k)) == 0)
                                                         {
                                                             count = count + 1;
                                                         }
@@ -1318,7 +1318,7 @@ namespace ZenriLor
                                             }
                                             else
                                             {
-                                                if ((mixctrl.OutputMask[outbegin + i] & (0x01 << (byte)ss)) != 0)
+                                                if ((mixctrl.OutputMask[outbegin + i] & (0x01u << (byte)ss)) != 0)
                                                 {
                                                     // This counts before the bit is cleared, which is
                                                     // the reverse of the set path. A count of 1 here
@@ -1326,7 +1326,7 @@ namespace ZenriLor
                                                     // same bit leaves the ratio where it started.
                                                     for (int k = 0; k < mixctrl.InputNums; k++)
                                                     {
-                                                        if ((mixctrl.OutputMask[outbegin + i] & (0x01 << (byte)k)) == 0)
+                                                        if ((mixctrl.OutputMask[outbegin + i] & (0x01u << (byte)k)) == 0)
                                                         {
                                                             count = count + 1;
                                                         }

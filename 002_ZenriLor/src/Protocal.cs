@@ -146,7 +146,7 @@ namespace ZenriLor
             public UInt16 CurrNum;//数据包计数
             public UInt32 DataTag;//数据包tag
             public UInt32 OtherInfo;//数据包ack
-            public EvmenixTimer Timer;//计时器
+            public NganTimer Timer;//计时器
             public byte[] Data;
         }
 
@@ -696,7 +696,7 @@ namespace ZenriLor
             public System.Object objData;//交互数据
             public byte subType;//子消息类型
             public Int32 SourceIndex;
-            public ZenriLor.Protocal.tagNetMsg NetMsg;//SOCKET数据
+            public Protocal.tagNetMsg NetMsg;//SOCKET数据
             public CorePackData(ref Protocal.tagNetMsg netData)
             {
                 messageType = (Protocal.eInfoType)netData.msg_type;
@@ -1077,25 +1077,25 @@ namespace ZenriLor
         #region 超时重发
         public static void UploadTimer_Elapsed(object sender, EventArgs e)
         {
-            Timer_Elapsed((EvmenixTimer)sender, SendRecords);
+            Timer_Elapsed((NganTimer)sender, SendRecords);
         }
 
         public static void DownloadHeaderTimer_Elapsed(object sender, EventArgs e)
         {
-            Timer_Elapsed((EvmenixTimer)sender, RecvRecords);
+            Timer_Elapsed((NganTimer)sender, RecvRecords);
         }
 
         public static void LoginHeaderTimer_Elapsed(object sender, EventArgs e)
         {
-            Timer_Elapsed((EvmenixTimer)sender, SendRecords);
+            Timer_Elapsed((NganTimer)sender, SendRecords);
         }
 
         public static void GetDevTimer_Elapsed(object sender, EventArgs e)
         {
-            Timer_Elapsed((EvmenixTimer)sender, RecvRecords);
+            Timer_Elapsed((NganTimer)sender, RecvRecords);
         }
 
-        private static void Timer_Elapsed(EvmenixTimer timer, List<SendReceiveRecord> recordList)
+        private static void Timer_Elapsed(NganTimer timer, List<SendReceiveRecord> recordList)
         {
             timer.Stop();
             timer.Enabled = false;
@@ -1714,11 +1714,11 @@ namespace ZenriLor
             record.TotalNum = (ushort)totalNum;
             if (!timeoutCount.HasValue)
             {
-                record.Timer = new EvmenixTimer(timeOut, 6u);
+                record.Timer = new NganTimer(timeOut, 6u);
             }
             else
             {
-                record.Timer = new EvmenixTimer(timeOut, timeoutCount.Value, 6u);
+                record.Timer = new NganTimer(timeOut, timeoutCount.Value, 6u);
             }
             record.Timer.Elapsed += new ElapsedEventHandler(UploadTimer_Elapsed);
             record.Timer.Enabled = false;
@@ -1772,7 +1772,7 @@ namespace ZenriLor
             record.CurrNum = 0;
             record.TargetIP = targetIP;
             record.TotalNum = 0;
-            record.Timer = new EvmenixTimer(5000d, 6u);
+            record.Timer = new NganTimer(5000d, 6u);
             record.Timer.Elapsed += new ElapsedEventHandler(DownloadHeaderTimer_Elapsed);
             record.Timer.Enabled = false;
             record.DataTag = msgTag;
@@ -1816,7 +1816,7 @@ namespace ZenriLor
             record.CurrNum = 0;
             record.TargetIP = targetIP;
             record.TotalNum = (ushort)totalNum;
-            record.Timer = new EvmenixTimer(5000d, 6u);
+            record.Timer = new NganTimer(5000d, 6u);
             record.Timer.Elapsed += new ElapsedEventHandler(LoginHeaderTimer_Elapsed);
             record.Timer.Enabled = false;
             record.DataTag = 0;
@@ -1852,7 +1852,7 @@ namespace ZenriLor
             record.CurrNum = 0;
             record.TargetIP = targetIP;
             record.TotalNum = 0;
-            record.Timer = new EvmenixTimer(5000d, 6u);
+            record.Timer = new NganTimer(5000d, 6u);
             record.Timer.Elapsed += new ElapsedEventHandler(GetDevTimer_Elapsed);
             record.Timer.Enabled = false;
             record.DataTag = 0;
@@ -2130,7 +2130,7 @@ namespace ZenriLor
                 record.CurrNum = 1;
                 record.TargetIP = targetIP;
                 record.TotalNum = stNetMsg.msg_totalnum;
-                record.Timer = new EvmenixTimer(1000d, 6u);
+                record.Timer = new NganTimer(1000d, 6u);
                 record.Timer.Elapsed += new ElapsedEventHandler(DownloadHeaderTimer_Elapsed);
                 record.Timer.Enabled = false;
                 record.DataTag = stNetMsg.msg_tag;
@@ -2385,7 +2385,7 @@ namespace ZenriLor
                     record.TotalNum = msg.msg_totalnum;
                     record.OtherInfo = msg.msg_ack;
                     record.TargetIP = ip;
-                    record.Timer = new EvmenixTimer(500d, 25, 3u);
+                    record.Timer = new NganTimer(500d, 25, 3u);
                     record.Timer.Elapsed += new ElapsedEventHandler(RecordTimer_Elapsed);
                     record.Timer.ParamString = ip;
                     record.Timer.SetParamObject(0, reqMsg);
@@ -2480,7 +2480,7 @@ namespace ZenriLor
 
         private static void RecordTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            EvmenixTimer timer = (EvmenixTimer)sender;
+            NganTimer timer = (NganTimer)sender;
             tagNetMsg netMsg = (tagNetMsg)timer.GetParamObject(0);
             SendReceiveRecord record = (SendReceiveRecord)timer.GetParamObject(1);
             int retryCount = (int)timer.GetParamObject(2);
@@ -3140,7 +3140,7 @@ namespace ZenriLor
             record.CurrNum = 0;
             record.TargetIP = targetIP;
             record.TotalNum = (ushort)totalNum;
-            record.Timer = new EvmenixTimer(5000d, 6u);
+            record.Timer = new NganTimer(5000d, 6u);
             record.Timer.Elapsed += new ElapsedEventHandler(UploadTimer_Elapsed);
             record.Timer.Enabled = false;
             record.OtherInfo = 0;

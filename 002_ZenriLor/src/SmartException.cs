@@ -2,20 +2,6 @@ using System;
 
 namespace ZenriLor
 {
-   public enum SmartLogLevel{
-        None,					// 无
-        Info,
-        Warning,
-        Error,
-        Exception
-    }
-
-    public enum SmartErrorType
-    {
-        ERR_Common,
-        ERR_MF
-    }
-
     /// <summary>
     /// Exception that carries an error kind and a log level alongside its message.
     /// </summary>

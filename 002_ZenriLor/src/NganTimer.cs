@@ -9,7 +9,7 @@ namespace ZenriLor
     /// one IPAddress and a timeout count.
     /// </summary>
     [ToolboxItem(false)]  
-    public class EvmenixTimer : System.Timers.Timer
+    public class NganTimer : System.Timers.Timer
     {
         private  object[]	paramobjs;
 
@@ -21,17 +21,17 @@ namespace ZenriLor
         /// </summary>
         public  int TimeoutCount = 4;
 
-        public  EvmenixTimer()
+        public  NganTimer()
         {
             paramobjs = new object[1];
         }
 
-        public  EvmenixTimer(double interval, uint maxparams) :base(interval)
+        public  NganTimer(double interval, uint maxparams) :base(interval)
         {
             paramobjs = new object[maxparams];
         }
 
-        public EvmenixTimer(double interval, int timeoutCount, uint maxparams)
+        public NganTimer(double interval, int timeoutCount, uint maxparams)
             : base(interval)
         {
             paramobjs = new object[maxparams];
