@@ -23,7 +23,7 @@ namespace Smart.WinUI.Lib
                     SmartException ex = e.Exception as SmartException;
                     // Only Error level and above is logged. The message is always shown, with its
                     // text looked up in resources by the error type name.
-                    if (ex.smartLogLevel >= SmartLogLevel.Error)
+                    if (ex.smartLogLevel >= SmartLogLevel.Log_Error)
                     {
                         WriteSmartExLog(ex);
                     }
@@ -51,7 +51,7 @@ namespace Smart.WinUI.Lib
                 if (typeof(SmartException) == e.ExceptionObject.GetType())
                 {
                     SmartException ex = e.ExceptionObject as SmartException;
-                    if (ex.smartLogLevel >= SmartLogLevel.Error)
+                    if (ex.smartLogLevel >= SmartLogLevel.Log_Error)
                     {
                         WriteSmartExLog(ex);
                     }
