@@ -1,0 +1,56 @@
+using System.IO;
+using System.Net;
+using System.Text;
+using Xunit;
+using ZenriLor;
+
+namespace Smart.Tests.ZenriLor
+{
+    public class ProtocolTests
+    {
+        [Fact]
+        public void LoginRequestPacketReadsBackWithItsCrc()
+        {
+            UDP.LocalIP = IPAddress.Parse("127.0.0.5");
+            var user = new SubDevice.tagUserInfo(SubDevice.eUserType.USER_ADMIN, Encoding.ASCII.GetBytes("admin"), Encoding.ASCII.GetBytes("123"), 0);
+            byte[] payload = DataPack.ToBytes(user);
+            Assert.Equal(44, payload.Length);
+            var msg = new Protocal.tagNetMsg();
+            Protocal.SetNetMsg(ref msg, (uint)payload.Length, (uint)payload.Length, (byte)Protocal.eInfoType.MSG_LOGIN_REQ, 0, 0, 0, 1, 0, ref payload);
+            byte[] wire = DataPack.ToBytes(msg);
+
+            var back = DataPack.ToStruct<Protocal.tagNetMsg>(wire);
+            Assert.Equal(32u + 44u, back.msg_len);
+            Assert.Equal((uint)UDP.LocalIP.Address, back.msg_src);
+            Assert.True(Protocal.CheckDataCrc(ref back));
+            var userBack = DataPack.ToStruct<SubDevice.tagUserInfo>(back.msg_data);
+            Assert.Equal("admin", Encoding.ASCII.GetString(userBack.UserName).TrimEnd('\0'));
+            back.msg_data[4] ^= 1;
+            Assert.False(Protocal.CheckDataCrc(ref back));
+        }
+
+        [Fact]
+        public void TopologyFileRoundTripsAndInconsistentGraphIsRejected()
+        {
+            var topomat = new Topo_S.topomatStruct_t(0x1234, Encoding.ASCII.GetBytes("scene"), 0, 4);
+            topomat.TopoFileData = new Topo_S.topoGraph_t(0x1234, 1, 1, 2, 1);
+            topomat.TopoFileData.TopoMatrix[0] = new Topo_S.CmpElement(0);
+            topomat.TopoFileData.TopoMatrix[0].Position[1].VertexIndex = 1;
+            topomat.MatFileData.pMatData = new byte[] { 1, 2, 3, 4 };
+            string file = Path.GetTempFileName();
+            FileTopoConvert.TopomatToFile(file, ref topomat);
+
+            var back = FileTopoConvert.FiletoTopomatStruct(file);
+            Assert.Equal(0x1234u, back.Topokey);
+            Assert.Equal(2, back.TopoFileData.VertexArray.Length);
+            Assert.Equal(new byte[] { 1, 2, 3, 4 }, back.MatFileData.pMatData);
+            Assert.True(DataPack.CheckTopoValid(back.TopoFileData));
+
+            back.TopoFileData.TopoMatrix[0].Position[1].VertexIndex = 2;
+            Assert.False(DataPack.CheckTopoValid(back.TopoFileData));
+            back.TopoFileData.TotalVexNum = 3;
+            Assert.False(DataPack.CheckTopoValid(back.TopoFileData));
+            File.Delete(file);
+        }
+    }
+}
