@@ -3710,6 +3710,8 @@ namespace ZenriLor
         #endregion
 
         #region 枚举
+        /// <summary>面板实时参数请求的信息类型(取面板回复码：MSG_SWITCH_PANEL_RES、MSG_TALK_RES)</summary>
+        public enum eMsgType : byte { MsgType_GetPanelScene = 85, MsgType_GetTalk = 91 }
         public enum eCMDType : int
         {
             MSG_CMD_PLAY_REQ = 0,
