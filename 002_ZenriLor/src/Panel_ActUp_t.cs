@@ -24,7 +24,7 @@ namespace ZenriLor
         public Byte[] ToBytes()
         {
             Panel_UpCommand_t[] commands = Commands ?? new Panel_UpCommand_t[0];
-            return DataPack.CombineByte(BitConverter.GetBytes(Value), new Byte[] { (Byte)commands.Length }, DataPack.ToBytes(commands));
+            return DataPack.CombineByte(DataPack.ToBytes(Value), new Byte[] { (Byte)commands.Length }, DataPack.ToBytes(commands));
         }
 
         /// <summary>
@@ -32,13 +32,8 @@ namespace ZenriLor
         /// </summary>
         public void FromBytes(Byte[] data, ref int position)
         {
-            Value = BitConverter.ToInt32(data, position);
-            position += 4;
-            Commands = new Panel_UpCommand_t[data[position++]];
-            for (int i = 0; i < Commands.Length; i++)
-            {
-                Commands[i].FromBytes(data, ref position);
-            }
+            Value = DataPack.ToStruct<Int32>(data, ref position);
+            Commands = DataPack.ToArray<Panel_UpCommand_t>(data, ref position, DataPack.ToStruct<Byte>(data, ref position));
         }
     }
 }

@@ -40,7 +40,7 @@ namespace ZenriLor
         public Byte[] ToBytes()
         {
             Byte[] body = DataPack.CombineByte(DownAct.ToBytes(), UpAct.ToBytes());
-            return DataPack.CombineByte(new Byte[] { Target, (Byte)Type }, BitConverter.GetBytes((UInt16)(body.Length + 4)), body);
+            return DataPack.CombineByte(new Byte[] { Target, (Byte)Type }, DataPack.ToBytes((UInt16)(body.Length + 4)), body);
         }
 
         /// <summary>
@@ -48,9 +48,9 @@ namespace ZenriLor
         /// </summary>
         public void FromBytes(Byte[] data, ref int position)
         {
-            Target = data[position];
-            Type = (ActionType)data[position + 1];
-            position += 4;
+            Target = DataPack.ToStruct<Byte>(data, ref position);
+            Type = DataPack.ToStruct<ActionType>(data, ref position);
+            DataPack.ToStruct<UInt16>(data, ref position); // Size
             DownAct.FromBytes(data, ref position);
             UpAct.FromBytes(data, ref position);
         }

@@ -34,7 +34,7 @@ namespace ZenriLor
         public Byte[] ToBytes()
         {
             Panel_Scene_t[] scenes = Scenes ?? new Panel_Scene_t[0];
-            List<Byte[]> table = new List<Byte[]> { BitConverter.GetBytes((UInt16)scenes.Length) };
+            List<Byte[]> table = new List<Byte[]> { DataPack.ToBytes((UInt16)scenes.Length) };
             List<Byte[]> bodies = new List<Byte[]>();
             int offset = 2 + scenes.Length * Marshal.SizeOf(typeof(Scene_Info));
             foreach (Panel_Scene_t scene in scenes)
@@ -54,8 +54,7 @@ namespace ZenriLor
         public void FromBytes(Byte[] data, ref int position)
         {
             int start = position;
-            int num = BitConverter.ToUInt16(data, position);
-            position += 2;
+            int num = DataPack.ToStruct<UInt16>(data, ref position);
             Scene_Info[] infos = DataPack.ToArray<Scene_Info>(data, ref position, num);
             Scenes = new Panel_Scene_t[num];
             for (int i = 0; i < num; i++)

@@ -32,8 +32,8 @@ namespace ZenriLor
         public Byte[] ToBytes()
         {
             return DataPack.CombineByte(
-                BitConverter.GetBytes(ControlID),
-                BitConverter.GetBytes(Size),
+                DataPack.ToBytes(ControlID),
+                DataPack.ToBytes(Size),
                 new Byte[] { ActNum },
                 DataPack.ToBytes(Act ?? new Panel_Act_t[0]));
         }
@@ -43,15 +43,10 @@ namespace ZenriLor
         /// </summary>
         public void FromBytes(Byte[] data, ref int position)
         {
-            ControlID = BitConverter.ToUInt16(data, position);
-            Size = BitConverter.ToUInt16(data, position + 2);
-            ActNum = data[position + 4];
-            position += 5;
-            Act = new Panel_Act_t[ActNum];
-            for (int i = 0; i < ActNum; i++)
-            {
-                Act[i].FromBytes(data, ref position);
-            }
+            ControlID = DataPack.ToStruct<UInt16>(data, ref position);
+            Size = DataPack.ToStruct<UInt16>(data, ref position);
+            ActNum = DataPack.ToStruct<Byte>(data, ref position);
+            Act = DataPack.ToArray<Panel_Act_t>(data, ref position, ActNum);
         }
     }
 }

@@ -54,13 +54,12 @@ namespace ZenriLor
             Byte[] value = Value ?? new Byte[0];
             return DataPack.CombineByte(
                 new Byte[] { (Byte)Cmd, (Byte)Algo, (Byte)LedParam.On, (Byte)LedParam.Off, 0, 0 },
-                BitConverter.GetBytes(StripParam.Min),
-                BitConverter.GetBytes(StripParam.Max),
-                new Byte[] { (Byte)ValueType },
-                BitConverter.GetBytes((Int16)ParamLen),
-                BitConverter.GetBytes((Int16)ValueLen),
-                BitConverter.GetBytes(ValueOffset),
-                BitConverter.GetBytes((UInt16)value.Length),
+                DataPack.ToBytes(StripParam),
+                DataPack.ToBytes(ValueType),
+                DataPack.ToBytes((Int16)ParamLen),
+                DataPack.ToBytes((Int16)ValueLen),
+                DataPack.ToBytes(ValueOffset),
+                DataPack.ToBytes((UInt16)value.Length),
                 value);
         }
 
@@ -69,19 +68,15 @@ namespace ZenriLor
         /// </summary>
         public void FromBytes(Byte[] data, ref int position)
         {
-            Cmd = (Protocal.eInfoType)data[position++];
-            Algo = (Algorithm)data[position++];
+            Cmd = DataPack.ToStruct<Protocal.eInfoType>(data, ref position);
+            Algo = DataPack.ToStruct<Algorithm>(data, ref position);
             LedParam = DataPack.ToStruct<LedAlgoParam_t>(data, ref position);
             StripParam = DataPack.ToStruct<StripAlgoParam_t>(data, ref position);
-            ValueType = (TypeEnum)data[position++];
-            ParamLen = BitConverter.ToInt16(data, position);
-            ValueLen = BitConverter.ToInt16(data, position + 2);
-            ValueOffset = BitConverter.ToUInt16(data, position + 4);
-            int len = BitConverter.ToUInt16(data, position + 6);
-            position += 8;
-            Value = new Byte[len];
-            Array.Copy(data, position, Value, 0, len);
-            position += len;
+            ValueType = DataPack.ToStruct<TypeEnum>(data, ref position);
+            ParamLen = DataPack.ToStruct<Int16>(data, ref position);
+            ValueLen = DataPack.ToStruct<Int16>(data, ref position);
+            ValueOffset = DataPack.ToStruct<UInt16>(data, ref position);
+            Value = DataPack.ToArray<Byte>(data, ref position, DataPack.ToStruct<UInt16>(data, ref position));
         }
     }
 }

@@ -45,16 +45,10 @@ namespace ZenriLor
         /// </summary>
         public void FromBytes(Byte[] data, ref int position)
         {
-            Name = new Byte[14];
-            Array.Copy(data, position, Name, 0, Name.Length);
-            IsDeleted = data[position + 14];
-            ControlNum = data[position + 15];
-            position += 16;
-            Ctrl = new Panel_Control_t[ControlNum];
-            for (int i = 0; i < ControlNum; i++)
-            {
-                Ctrl[i].FromBytes(data, ref position);
-            }
+            Name = DataPack.ToArray<Byte>(data, ref position, 14);
+            IsDeleted = DataPack.ToStruct<Byte>(data, ref position);
+            ControlNum = DataPack.ToStruct<Byte>(data, ref position);
+            Ctrl = DataPack.ToArray<Panel_Control_t>(data, ref position, ControlNum);
         }
     }
 }

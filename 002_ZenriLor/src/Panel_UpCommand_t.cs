@@ -59,10 +59,10 @@ namespace ZenriLor
             Byte[] buffer = Buffer ?? new Byte[0];
             return DataPack.CombineByte(
                 new Byte[] { (Byte)Cmd, Target, (Byte)Algo },
-                BitConverter.GetBytes(Min),
-                BitConverter.GetBytes(Max),
-                BitConverter.GetBytes(Step),
-                BitConverter.GetBytes((UInt16)buffer.Length),
+                DataPack.ToBytes(Min),
+                DataPack.ToBytes(Max),
+                DataPack.ToBytes(Step),
+                DataPack.ToBytes((UInt16)buffer.Length),
                 buffer);
         }
 
@@ -71,17 +71,14 @@ namespace ZenriLor
         /// </summary>
         public void FromBytes(Byte[] data, ref int position)
         {
-            Cmd = (Protocal.eInfoType)data[position];
-            Target = data[position + 1];
-            Algo = (Algorithm)data[position + 2];
-            Min = BitConverter.ToInt16(data, position + 3);
-            Max = BitConverter.ToInt16(data, position + 5);
-            Step = BitConverter.ToInt16(data, position + 7);
-            Length = BitConverter.ToUInt16(data, position + 9);
-            position += 11;
-            Buffer = new Byte[Length];
-            Array.Copy(data, position, Buffer, 0, Length);
-            position += Length;
+            Cmd = DataPack.ToStruct<Protocal.eInfoType>(data, ref position);
+            Target = DataPack.ToStruct<Byte>(data, ref position);
+            Algo = DataPack.ToStruct<Algorithm>(data, ref position);
+            Min = DataPack.ToStruct<Int16>(data, ref position);
+            Max = DataPack.ToStruct<Int16>(data, ref position);
+            Step = DataPack.ToStruct<Int16>(data, ref position);
+            Length = DataPack.ToStruct<UInt16>(data, ref position);
+            Buffer = DataPack.ToArray<Byte>(data, ref position, Length);
         }
     }
 }
