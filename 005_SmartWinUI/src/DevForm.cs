@@ -280,7 +280,7 @@ namespace Smart.WinUI
                         // Only user types at or below Normal may start the upgrade, and only after
                         // confirming.
                         if (Basic.DevManager.ConnState
-                            && Basic.UserInfoManager.CurrentUser.UserType <= Basic.UserType.Normal
+                            && Basic.UserInfoManager.CurrentUser.UserType <= SubDevice.eUserType.USER_VIEWER
                             && MsgBoxEx.OKCancel(Properties.Resources.MainForm_NeedDspUpgrade) == DialogResult.OK)
                         {
                             // The upgrade starts at once when IsLoadingTopo is already set.
@@ -485,7 +485,7 @@ namespace Smart.WinUI
             if (isIPlink)
             {
                 IsIPlink = false;
-                if (e.Result == Protocal.strCode.SearchFail)
+                if (e.Result == Protocal.strCode.TimeOut)
                 {
                     MsgBoxEx.Error(Properties.Resources.DeviceLink_TimeOut);
                     return;

@@ -92,7 +92,10 @@ namespace Smart.WinUI
         private NganTimer gpiotimer = null;
         #endregion
 
-        private int disLevel;
+        /// <summary>
+        /// True until the first GPIO reply has been shown; the retry timer keeps asking while it is set.
+        /// </summary>
+        private bool IsFirstRequest { get; set; }
 
         #region 控件定义
         private System.ComponentModel.IContainer components;

@@ -112,7 +112,7 @@ namespace Smart.WinUI
             }
             isLinking = false;
             button_OK.Enabled = true;
-            if (e.Result == Protocal.strCode.SearchFail)
+            if (e.Result == Protocal.strCode.TimeOut)
             {
                 MsgBoxEx.Error(Properties.Resources.DeviceLink_TimeOut);
                 return;

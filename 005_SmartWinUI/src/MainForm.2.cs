@@ -8,10 +8,11 @@ using System.Threading;
 using Smart.Basic;
 using ZenriLor;
 using Smart.Basic.Configuration;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using System.Threading.Tasks;
 using Smart.WinUI.Configuration;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
+using tagDspRatio = ZenriLor.Protocal.tagDspRatio;
 
 namespace Smart.WinUI
 {
@@ -30,8 +31,8 @@ namespace Smart.WinUI
             label_DSPStatus2.Visible = DevManager.CurrentDevice.DevInfo.MainCtrlInfo.DevMode.IsHaveTiny;
            
             //管理员用户才可使用固件升级
-            toolStripSeparator4.Visible = UserInfoManager.CurrentUser.UserType <= UserType.管理员;
-            ToolStripMenuItem_Upgrade.Visible = UserInfoManager.CurrentUser.UserType <= UserType.管理员;
+            toolStripSeparator4.Visible = UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
+            ToolStripMenuItem_Upgrade.Visible = UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
 
             //Cobra3030136(KT120-18)系列隐藏了通用IO设置
             ToolStripMenuItem_GPIO.Visible = (BasicConfig.ModuleInfo.TopoType!= 14) && (BasicConfig.ModuleInfo.TopoType != 15)  && ((BasicConfig.ModuleInfo.TopoType != 6) || (!(BasicConfig.ModuleInfo.InChnnNum == 10 && BasicConfig.ModuleInfo.OutChnnNum == 12)));
@@ -48,17 +49,17 @@ namespace Smart.WinUI
 
                 switch (e.Result)
                 {
-                    case strCode.Error:
-                    case strCode.Login_Failed:
+                    case strCode.Failure:
+                    case strCode.UserOrNameError:
                         result = Properties.Resources.MainForm_LoginFailed;
                         break;
-                    case strCode.Login_OtherUserOnLine:
+                    case strCode.UserIsOnLine:
                         result = Properties.Resources.MainForm_LoginOtherUserOnLine;
                         break;
-                    case strCode.Login_LoadPeerTopo:
+                    case strCode.DeviceLoading:
                         result = Properties.Resources.MainForm_SlaveDeviceLoading;
                         break;
-                    case strCode.Login_TimeOut:
+                    case strCode.TimeOut:
                         if (e.IP != null)
                         {
                             // A timeout reported for the same device and user that are already
@@ -96,13 +97,13 @@ namespace Smart.WinUI
 
             switch (e.Result)
             {
-                case strCode.Login_OffFailed:
+                case strCode.OffFail:
                     result = Properties.Resources.MainForm_LogOutFailed;
                     break;
-                case strCode.Error_MasterDev_OtherUserOnLine:
+                case strCode.OffForce:
                     result = Properties.Resources.MainForm_SomeOneOccupyYourUser;
                     break;
-                case strCode.Login_OtherUserOnLine:
+                case strCode.UserIsOnLine:
                     result = Properties.Resources.MainForm_HighUserOnLine;
                     break;
                 default:
@@ -190,13 +191,13 @@ namespace Smart.WinUI
             // matters: moving them earlier would let the plain isConnectDev values win.
             if (isConnectDev)
             {
-                toolStripMenuItem_PanelApp.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员;
-                ToolStripMenuItem_NetCfg.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员;
-                ToolStripMenuItem_Scene.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员;
-                ToolStripMenuItem_Voice.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员;
-                ToolStripMenuItem_GPIO.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员;
-                ToolStripMenuItem_Serial.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员;
-                toolStripMenuItem_DanteController.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员;
+                toolStripMenuItem_PanelApp.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
+                ToolStripMenuItem_NetCfg.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
+                ToolStripMenuItem_Scene.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
+                ToolStripMenuItem_Voice.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
+                ToolStripMenuItem_GPIO.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
+                ToolStripMenuItem_Serial.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
+                toolStripMenuItem_DanteController.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
 
                 // A CobraNet device whose main-control version is below 2300 never gets the
                 // upgrade menu enabled, whatever the user's role.
@@ -206,9 +207,9 @@ namespace Smart.WinUI
                 }
                 else
                 {
-                    ToolStripMenuItem_Upgrade.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员;
+                    ToolStripMenuItem_Upgrade.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
                 }
-                ToolStripMenuItem_CenterControlCommand.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员;
+                ToolStripMenuItem_CenterControlCommand.Enabled = DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
             }
         }
 
@@ -355,7 +356,7 @@ namespace Smart.WinUI
             // The session is logged off whatever the upgrade result, before any message is shown.
             // IsAutoUpdate is cleared in both cases.
             DevManager.LoginOff();
-            if (e.Result == strCode.Succeed)
+            if (e.Result == strCode.Success)
             {
                 MsgBoxEx.OK(Properties.Resources.MainForm_UpgradeComplete);
                 IsAutoUpdate = false;
@@ -434,7 +435,7 @@ namespace Smart.WinUI
         /// <param name="e">e.obj为tagNetMsg结构体</param>
         private void DevManager_UpdateImageing(object sender, NetEventArgs e)
         {
-            if (e.Result == strCode.PM_SOUNDCARD)
+            if (e.Result == strCode.Continue)
             {
                 tagNetMsg stu = ((tagNetMsg)e.obj);
                 // Integer percentage, which truncates: 7 of 9 gives 77. A msg_totalnum of 0 throws
@@ -539,7 +540,7 @@ namespace Smart.WinUI
                     // is in progress.
                     IsLoadingTopo = loadingManuEnabled;
 
-                    if (DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员)
+                    if (DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER)
                     {
                         setLoadingManuEnabled(loadingManuEnabled);
                     }
@@ -779,7 +780,7 @@ namespace Smart.WinUI
                             else
                             {
                                 //为了兼容以前的逻辑，判断是否已经登陆设备，一般操作是不会出现未登入时弹出“必须要求”，但为了兼容还是需要判断。
-                                if (DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.管理员)
+                                if (DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER)
                                 {
                                     if (MsgBoxEx.OKCancel(Properties.Resources.MainForm_NeedDspUpgrade) == DialogResult.OK)
                                     {

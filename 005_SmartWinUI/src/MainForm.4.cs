@@ -9,10 +9,7 @@ using Smart.Basic.Configuration;
 using Smart.Common.Lib;
 using Smart.WinUI.View;
 using CenControl;
-using Smart.WinUI.AppInterface;
-using Smart.Common.DataModule;
 using Smart.WinUI.UserControls;
-using Smart.WinUI.Control;
 using Smart.Basic;
 
 namespace Smart.WinUI

@@ -14,20 +14,7 @@ using Smart.WinUI.Lib;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.View;
-using Smart.WinUI.Views.MainView.AboutView;
-using Smart.WinUI.Views.MainView.ComSetView;
-using Smart.WinUI.Views.MainView.DevListView;
-using Smart.WinUI.Views.MainView.DevSetView;
-using Smart.WinUI.Views.MainView.GPIOSetView;
-using Smart.WinUI.Views.MainView.LoginView;
-using Smart.WinUI.Views.MainView.NetSetView;
-using Smart.WinUI.Views.MainView.PresetView;
-using Smart.WinUI.Views.MainView.RegisterView;
-using Smart.WinUI.Views.MainView.UserSetView;
-using Smart.WinUI.Views.MainView.UpgradeView;
-using Smart.WinUI.Views.MainView.VoiceView;
 using DCApp;
-using Smart.Basic.Document.Config;
 
 namespace Smart.WinUI
 {
@@ -373,13 +360,13 @@ namespace Smart.WinUI
             // GPIO is hidden for the Hs6ADAT2 and Hs6ADAT2ChUSBDoubleBuff topologies, and for
             // HSAD8 only when it has exactly 10 inputs and 12 outputs; HSAD8 units with other
             // channel counts keep the menu.
-            ToolStripMenuItem_GPIO.Visible = BasicConfig.ModuleInfo.TopoType != (uint)TopoType.Hs6ADAT2 //Hs6 8Mic + 2机10atse隐藏GPIO
-                && BasicConfig.ModuleInfo.TopoType != (uint)TopoType.Hs6ADAT2ChUSBDoubleBuff //Hs6 -  USB两个AD + 10atse + 2fixblock隐藏GPIO
-                && (!(BasicConfig.ModuleInfo.TopoType == (uint)TopoType.HSAD8  
+            ToolStripMenuItem_GPIO.Visible = BasicConfig.ModuleInfo.TopoType != (uint)TopoType.G_Timon //Hs6 8Mic + 2机10atse隐藏GPIO
+                && BasicConfig.ModuleInfo.TopoType != (uint)TopoType.G_LangTao //Hs6 -  USB两个AD + 10atse + 2fixblock隐藏GPIO
+                && (!(BasicConfig.ModuleInfo.TopoType == (uint)TopoType.S_HX  
                     && BasicConfig.ModuleInfo.InChnnNum == 10
                     && BasicConfig.ModuleInfo.OutChnnNum == 12));//HSAD8 10进2出 及扩 Hs6 (AD_1,AD_2)=10 (DA_1,DA_2) = 12 设备隐藏GPIO
 
-            ToolStripMenuItem_Voice.Visible = (BasicConfig.ModuleInfo.TopoType != (uint)TopoType.Hs6ADAT2ChUSBDoubleBuff);//Hs6ADAT2ChUSBDoubleBuff不显示
+            ToolStripMenuItem_Voice.Visible = (BasicConfig.ModuleInfo.TopoType != (uint)TopoType.G_LangTao);//Hs6ADAT2ChUSBDoubleBuff不显示
 
             //Dante控制菜单项
             toolStripMenuItem_DanteController.Visible = BasicConfig.ModuleInfo.IsDante;
@@ -635,7 +622,7 @@ namespace Smart.WinUI
                 VersionName = BasicConfig.ModuleInfo.VersionName;
                 // HSAD8 units take their title from GetHXModuleName, which is built from
                 // ModuleInfo, instead of from the plain VersionName.
-                if(BasicConfig.ModuleInfo.TopoType == (uint)TopoType.HSAD8)
+                if(BasicConfig.ModuleInfo.TopoType == (uint)TopoType.S_HX)
                 {
                     VersionName = SmartConfig.GetHXModuleName(BasicConfig.ModuleInfo);
                 }

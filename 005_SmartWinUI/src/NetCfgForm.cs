@@ -69,7 +69,7 @@ namespace Smart.WinUI
         private void DevManager_SetNetCfged(object sender, NetEventArgs e)
         {
             // The dialog closes after every set result, success or failure.
-            MsgBoxEx.OK((e.Result == ZenriLor.Protocal.strCode.ExecSuccess) ? Resources.NGAN_MessageBox_SetNetCfgSuccess : Resources.NGAN_MessageBox_SetNetCfgFailure);
+            MsgBoxEx.OK((e.Result == ZenriLor.Protocal.strCode.Success) ? Resources.NGAN_MessageBox_SetNetCfgSuccess : Resources.NGAN_MessageBox_SetNetCfgFailure);
             Close();
         }
 

@@ -5,19 +5,16 @@ using System.Diagnostics;
 
 using Smart.Basic;
 using Smart.Basic.Configuration;
-using Smart.Basic.Information;
 
 using Smart.WinUI;
 using Smart.WinUI.Lib;
 using Smart.WinUI.Forms;
 using Smart.WinUI.Configuration;
-using Smart.WinUI.Information;
 using Smart.WinUI.Service;
 using System.IO;
 using Microsoft.Win32;
 using System.Net.NetworkInformation;
 using System.Resources;
-using Smart.Basic.Lib;
 using System.Globalization;
 using Smart.Common.Lib;
 

@@ -6,7 +6,7 @@ using Smart.Common.Lib;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.WinUI.Properties;
 
 namespace Smart.WinUI
@@ -121,8 +121,8 @@ namespace Smart.WinUI
             // ip_error, timeout and ni_read_tmout produce no message here, while the download
             // handler does report ip_error. bLoadTopo chooses between the DSP-load message and the
             // download message.
-            if ((code != strCode.succ) && (code != strCode.ip_error) &&
-            (code != strCode.timeout) && (code != strCode.ni_read_tmout))
+            if ((code != strCode.Complete) && (code != strCode.DataErr) &&
+            (code != strCode.TimeOut) && (code != strCode.Interrupt))
             {
                 if (DevManager.bLoadTopo)
                 {
@@ -138,8 +138,8 @@ namespace Smart.WinUI
         void PresetManager_TopoDownLoaded(object sender, NetEventArgs e)
         {//下载拓扑文件
             strCode code = e.Result;
-            if ((code != strCode.succ) &&
-            (code != strCode.timeout) && (code != strCode.ni_read_tmout))
+            if ((code != strCode.Complete) &&
+            (code != strCode.TimeOut) && (code != strCode.Interrupt))
             {
                 if (DevManager.bLoadTopo)
                 {
@@ -155,8 +155,8 @@ namespace Smart.WinUI
         void PresetManager_TopoUpLoaded(object sender, NetEventArgs e)
         {//上传拓扑文件的回调
             strCode code = e.Result;
-            if ((code != strCode.succ) &&
-                    (code != strCode.timeout) && (code != strCode.ni_read_tmout))
+            if ((code != strCode.Complete) &&
+                    (code != strCode.TimeOut) && (code != strCode.Interrupt))
             {
                 MsgBoxEx.Error(Resources.MainForm_UploadTopoFailed);
             }
@@ -168,15 +168,15 @@ namespace Smart.WinUI
         {
             switch (e.Result)
             { 
-                case strCode.succ:  UpdateUI( e); 
+                case strCode.Complete:  UpdateUI( e); 
                     break;
                 // A topology change in progress or a missing topology leaves the list as it is,
                 // with no message.
-                case strCode.topo_is_changing:                    
+                case strCode.DeviceLoading:                    
                                                 break;
-                case strCode.topo_not_exist:                                                
+                case strCode.NoExist:                                                
                                                 break;
-                case strCode.geted: UpdateUI( e);                     
+                case strCode.Success: UpdateUI( e);                     
                                                 break;
                 default: MsgBoxEx.Error(Resources.MainForm_UploadTopoFailed);
                          break;
@@ -190,9 +190,9 @@ namespace Smart.WinUI
         {
             this.listView_Scenes.Items.Clear();
 
-            // Only a strCode.geted result replaces group_info and current_scene. On strCode.succ
+            // Only a strCode.Success result replaces group_info and current_scene. On strCode.Complete
             // the rows are rebuilt from the values kept from the last geted result.
-            if (e.Result == strCode.geted)
+            if (e.Result == strCode.Success)
             {
                 group_info = (GroupPresetInfo_t)e.obj; //传过来的对象，表示场景列表信息
                 // The low byte of msg_tag carries the device's 1-based current scene. It is stored

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 using Smart.Basic;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 namespace Smart.WinUI
 {
@@ -199,7 +199,7 @@ namespace Smart.WinUI
             // The port number sent is the entry index from GetIndex, not the box position.
             DevManager.SetSerialInfo(new SerialInfo((UInt32)GetIndex(), band, parity, data, stop, reply));
 
-            NGANDebug.WriteLine("parity = {0},data = {1},stop = {2}", parity, data, stop);
+            EVMENIXDebug.WriteLine("parity = {0},data = {1},stop = {2}", parity, data, stop);
 
             // Re-reading refreshes the cache and display, which disables Save once the device
             // reports the new values.

@@ -7,33 +7,20 @@ using System.Runtime.Remoting.Messaging;
 
 using Smart.Common;
 using Smart.Common.Lib;
-using Smart.Common.Platform;
-using Smart.Common.Driver;
-using Smart.Common.Plugin;
 using Smart.Basic;
-using Smart.Basic.Lib;
-using Smart.Basic.Plugin;
-using Smart.Basic.Platform;
-using Smart.Basic.Driver;
 using Smart.Basic.Configuration;
-using Smart.Basic.Information;
-using SceneMessage = Smart.Basic.Sound.SceneMessage;
-using OutMsgQueueItem = Smart.Basic.Sound.OutMsgQueueItem;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.View;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.Lib;
-using Smart.WinUI.Database;
 using Smart.WinUI.Service;
 using Smart.WinUI.Properties;
 using Smart.WinUI.Forms;
-using Smart.WinUI.Information;
 namespace Smart.WinUI
 {
     public partial class MainForm : Form
     {
         public static LogicDevice LastDev = null;
-        public static string VersionName = "";
         public static bool IsLoadingTopo = false;
         public static bool IsAutoUpdate = false;
         private static IntPtr hookHandle = IntPtr.Zero;

@@ -4,9 +4,8 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using ZenriLor.Passport;
-using ZenriLor.SubDevice;
-using ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
 using Smart.Basic;
 using Smart.Common.Lib;
 using Smart.WinUI.Lib;
@@ -55,23 +54,23 @@ namespace Smart.WinUI
 
             if (currentIsAdmin && currentIsSuper)
             {
-                GetUserTypeItems(eUserType.UType_Super);
+                GetUserTypeItems(eUserType.USER_ADMIN);
             }
             else if (currentIsAdmin && !currentIsSuper)
             {
-                GetUserTypeItems(eUserType.UType_Admin);
+                GetUserTypeItems(eUserType.USER_DESIGNER);
             }
             else
             {
-                GetUserTypeItems(eUserType.UType_Normal);
+                GetUserTypeItems(eUserType.USER_VIEWER);
             }
             // This combo gets the full role list so that InitData can resolve any role of the
             // signed-in user, Super included, through SelectedValue and then read its display
             // Text.
-            comboBox_CurrentUserType.DataSource = GetUserTypeItems(eUserType.UType_Super);
+            comboBox_CurrentUserType.DataSource = GetUserTypeItems(eUserType.USER_ADMIN);
             comboBox_CurrentUserType.ValueMember = "Type";
             comboBox_CurrentUserType.DisplayMember = "Name";
-            comboBox_UserType.DataSource = GetUserTypeItems(eUserType.UType_Super);
+            comboBox_UserType.DataSource = GetUserTypeItems(eUserType.USER_ADMIN);
             comboBox_UserType.ValueMember = "Type";
             comboBox_UserType.DisplayMember = "Name";
             
@@ -107,7 +106,7 @@ namespace Smart.WinUI
         void UserInfoManager_SetUsered(object sender, NetEventArgs e)
         {
             // On failure the list is not re-read, so the rows keep their previous contents.
-            if (e.Result == strCode.SetFaile)
+            if (e.Result == strCode.Failure)
             {
                 MsgBoxEx.Error(Resources.MainForm_ModifyUserFailed);
                 return;
@@ -116,7 +115,7 @@ namespace Smart.WinUI
 
             var newUser = userSet.NewUser;
             var oldUser = userSet.OldUser;
-            if (userSet.Type == UserSet_e.User_Edit)
+            if (userSet.Type == UserSet_e.MOD_USER)
             {
                 // Users are matched by name. When the signed-in user edits their own account,
                 // CurrentUser is updated and written back so later name and role checks see the
@@ -168,16 +167,16 @@ namespace Smart.WinUI
                 string userType;
                 switch (userInfos[i].UserType)
                 {
-                    case eUserType.UType_Super:
+                    case eUserType.USER_ADMIN:
                         userType = Resources.UserForm_Supervisor;
                         break;
-                    case eUserType.UType_Admin:
+                    case eUserType.USER_DESIGNER:
                         userType = Resources.UserForm_Admin;
                         break;
-                    case eUserType.UType_Monitor:
+                    case eUserType.USER_OPERATOR:
                         userType = Resources.UserForm_CommonUser;
                         break;
-                    case eUserType.UType_Normal:
+                    case eUserType.USER_VIEWER:
                         userType = Resources.UserForm_CommonUser;
                         break;
                     default:
@@ -240,20 +239,20 @@ namespace Smart.WinUI
        {
            switch (userType)
            {
-               case eUserType.UType_Super:
+               case eUserType.USER_ADMIN:
                    return new List<UserTypeItem>{
-                      new UserTypeItem(){ Name = Resources.UserForm_Supervisor, Type =eUserType.UType_Super  },
-                      new UserTypeItem(){ Name = Resources.UserForm_Admin, Type =eUserType.UType_Admin  },
-                      new UserTypeItem(){ Name = Resources.UserForm_CommonUser, Type =eUserType.UType_Normal  },
+                      new UserTypeItem(){ Name = Resources.UserForm_Supervisor, Type =eUserType.USER_ADMIN  },
+                      new UserTypeItem(){ Name = Resources.UserForm_Admin, Type =eUserType.USER_DESIGNER  },
+                      new UserTypeItem(){ Name = Resources.UserForm_CommonUser, Type =eUserType.USER_VIEWER  },
                    };            
-               case eUserType.UType_Admin:
+               case eUserType.USER_DESIGNER:
                    return new List<UserTypeItem>{
-                      new UserTypeItem(){ Name = Resources.UserForm_Admin, Type =eUserType.UType_Admin  },
-                      new UserTypeItem(){ Name = Resources.UserForm_CommonUser, Type =eUserType.UType_Normal  },
+                      new UserTypeItem(){ Name = Resources.UserForm_Admin, Type =eUserType.USER_DESIGNER  },
+                      new UserTypeItem(){ Name = Resources.UserForm_CommonUser, Type =eUserType.USER_VIEWER  },
                    };              
                default:
                    return new List<UserTypeItem>{
-                      new UserTypeItem(){ Name = Resources.UserForm_CommonUser, Type =eUserType.UType_Normal  },
+                      new UserTypeItem(){ Name = Resources.UserForm_CommonUser, Type =eUserType.USER_VIEWER  },
                    };
            }
        
@@ -275,7 +274,7 @@ namespace Smart.WinUI
         {
 
             // False whenever the device is disconnected, whatever the stored role.
-            get { return DevManager.ConnState && UserInfoManager.CurrentUser.UserType == eUserType.UType_Super;}
+            get { return DevManager.ConnState && UserInfoManager.CurrentUser.UserType == eUserType.USER_ADMIN;}
 
         }
 
@@ -285,7 +284,7 @@ namespace Smart.WinUI
         public bool currentIsAdmin
         {
             // Also true for Super, so callers that mean "Admin only" test !currentIsSuper as well.
-            get { return DevManager.ConnState && (UserInfoManager.CurrentUser.UserType == eUserType.UType_Super || UserInfoManager.CurrentUser.UserType == eUserType.UType_Admin); }
+            get { return DevManager.ConnState && (UserInfoManager.CurrentUser.UserType == eUserType.USER_ADMIN || UserInfoManager.CurrentUser.UserType == eUserType.USER_DESIGNER); }
         }
 
       
@@ -444,7 +443,7 @@ namespace Smart.WinUI
                 var UserType = ListView_User.Items[index].SubItems[2].Text;
                 // Resets to the full role list so that setting Text can match any displayed role
                 // name. SetButtonState may then narrow the list.
-                this.comboBox_UserType.DataSource = GetUserTypeItems(eUserType.UType_Super);
+                this.comboBox_UserType.DataSource = GetUserTypeItems(eUserType.USER_ADMIN);
 
                     this.comboBox_UserType.Text = UserType;
 
@@ -496,7 +495,7 @@ namespace Smart.WinUI
                         this.comboBox_UserType.Enabled = true;
                         // Limited to Admin and Normal, so a Super can't give another account the
                         // Super role.
-                        this.comboBox_UserType.DataSource = GetUserTypeItems(eUserType.UType_Admin);
+                        this.comboBox_UserType.DataSource = GetUserTypeItems(eUserType.USER_DESIGNER);
                         this.comboBox_UserType.Text = TypeString;
                         this.textBox_UserName.Enabled = true;               
                         this.textBox_Pwd.Enabled = true;
@@ -507,7 +506,7 @@ namespace Smart.WinUI
                     else
                     {
                         this.comboBox_UserType.Enabled = true;
-                        this.comboBox_UserType.DataSource = GetUserTypeItems(eUserType.UType_Admin);              
+                        this.comboBox_UserType.DataSource = GetUserTypeItems(eUserType.USER_DESIGNER);              
                         this.comboBox_UserType.Text = TypeString;
                         this.textBox_UserName.Enabled = true;
                         this.textBox_Pwd.Enabled = true;
@@ -560,7 +559,7 @@ namespace Smart.WinUI
                     else
                     {
                         this.comboBox_UserType.Enabled = true;
-                        this.comboBox_UserType.DataSource = GetUserTypeItems(eUserType.UType_Normal);
+                        this.comboBox_UserType.DataSource = GetUserTypeItems(eUserType.USER_VIEWER);
                         this.comboBox_UserType.Text = TypeString;
                         this.textBox_UserName.Enabled = true;
                         this.textBox_Pwd.Enabled = true;

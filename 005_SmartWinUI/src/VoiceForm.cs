@@ -1,6 +1,6 @@
 namespace Smart.WinUI
 {
-    using ZenriLor.Protocal;
+    using static ZenriLor.Protocal;
     using Smart.Basic;
     using Smart.Basic.Configuration;
     using Smart.Common.Lib;
@@ -468,7 +468,7 @@ namespace Smart.WinUI
 
         private void CallBt_Click(object sender, EventArgs e)
         {
-            this.SendPTZCmd(ZenriLor.Protocal.ePTZCMDType.PTZ_PRESET_CALL, this.PreNumComboBox.SelectedIndex);
+            this.SendPTZCmd(ZenriLor.Protocal.ePTZCMDType.PTZ_PRESET_LOAD, this.PreNumComboBox.SelectedIndex);
         }
 
         private void cbActTime_SelectedIndexChanged(object sender, EventArgs e)
@@ -540,7 +540,7 @@ namespace Smart.WinUI
 
         private void ClearBt_Click(object sender, EventArgs e)
         {
-            this.SendPTZCmd(ZenriLor.Protocal.ePTZCMDType.PTZ_PRESET_CLEAR, this.PreNumComboBox.SelectedIndex);
+            this.SendPTZCmd(ZenriLor.Protocal.ePTZCMDType.PTZ_PRESET_REMOVE, this.PreNumComboBox.SelectedIndex);
         }
 
         private void cmbDefaultMic_SelectedIndexChanged(object sender, EventArgs e)
@@ -1604,7 +1604,7 @@ namespace Smart.WinUI
             {
                 case 0:
                 case 1:
-                    type2 = ZenriLor.Protocal.ePTZCMDType.PTZ_STOP_OPER;
+                    type2 = ZenriLor.Protocal.ePTZCMDType.PTZ_STOP_ACTION;
                     break;
 
                 default:
@@ -1614,22 +1614,22 @@ namespace Smart.WinUI
                         case ZenriLor.Protocal.ePTZCMDType.PTZ_DIR_DOWN:
                         case ZenriLor.Protocal.ePTZCMDType.PTZ_DIR_LEFT:
                         case ZenriLor.Protocal.ePTZCMDType.PTZ_DIR_RIGHT:
-                            type2 = ZenriLor.Protocal.ePTZCMDType.PTZ_DIR_DIS;
+                            type2 = ZenriLor.Protocal.ePTZCMDType.PTZ_STOP_DIR;
                             break;
 
                         case ZenriLor.Protocal.ePTZCMDType.PTZ_ZOOM_OUT:
                         case ZenriLor.Protocal.ePTZCMDType.PTZ_ZOOM_IN:
-                            type2 = ZenriLor.Protocal.ePTZCMDType.PTZ_ZOOM_DIS;
+                            type2 = ZenriLor.Protocal.ePTZCMDType.PTZ_STOP_ZOOM;
                             break;
 
                         case ZenriLor.Protocal.ePTZCMDType.PTZ_FOCUS_NEAR:
                         case ZenriLor.Protocal.ePTZCMDType.PTZ_FOCUS_FAR:
-                            type2 = ZenriLor.Protocal.ePTZCMDType.PTZ_FOCUS_DIS;
+                            type2 = ZenriLor.Protocal.ePTZCMDType.PTZ_STOP_FOCUS;
                             break;
 
                         case ZenriLor.Protocal.ePTZCMDType.PTZ_APER_BIG:
                         case ZenriLor.Protocal.ePTZCMDType.PTZ_APER_SMALL:
-                            type2 = ZenriLor.Protocal.ePTZCMDType.PTZ_DIR_DIS;
+                            type2 = ZenriLor.Protocal.ePTZCMDType.PTZ_STOP_DIR;
                             break;
                     }
                     break;
@@ -1640,7 +1640,7 @@ namespace Smart.WinUI
 
         private void PTZSaveBt_Click(object sender, EventArgs e)
         {
-            this.SendPTZCmd(ZenriLor.Protocal.ePTZCMDType.PTZ_PRESET_SET, this.PreNumComboBox.SelectedIndex);
+            this.SendPTZCmd(ZenriLor.Protocal.ePTZCMDType.PTZ_PRESET_CONF, this.PreNumComboBox.SelectedIndex);
         }
 
         private void radioButton_16_CheckedChanged(object sender, EventArgs e)
@@ -2254,7 +2254,7 @@ namespace Smart.WinUI
 
         private void VoiceManager_SetAutoTraced(object sender, NetEventArgs e)
         {
-            if (e.Result == ZenriLor.Protocal.strCode.code_ERROR)
+            if (e.Result == ZenriLor.Protocal.strCode.Failure)
             {
                 MsgBoxEx.Error(Resources.VoiceForm_SaveCustomCmdFailed);
             }
@@ -2262,7 +2262,7 @@ namespace Smart.WinUI
 
         private void VoiceManager_SetAutoTracedCmd(object sender, NetEventArgs e)
         {
-            if (e.Result == ZenriLor.Protocal.strCode.code_ERROR)
+            if (e.Result == ZenriLor.Protocal.strCode.Failure)
             {
                 MsgBoxEx.Error(Resources.VoiceForm_SaveCustomCmdFailed);
             }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Smart.Basic.Plugin;
 using System.Xml.Serialization;
 
 namespace Smart.WinUI.Configuration

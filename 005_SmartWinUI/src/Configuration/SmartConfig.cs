@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Xml.Serialization;
 using Smart.Basic.Configuration;
-using Smart.Basic.Plugin;
 using Smart.WinUI.Properties;
 using Smart.Basic;
 using System.IO;

@@ -1,4 +1,3 @@
-using Ngan.Core;
 using Smart.Basic;
 using Smart.Common.Lib;
 using Smart.WinUI.UserControls;
