@@ -1,4 +1,4 @@
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using System.Net;
 
 namespace Smart.Basic

@@ -1,5 +1,5 @@
 using System;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 
 namespace Smart.Basic
 {

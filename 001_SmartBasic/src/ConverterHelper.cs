@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic
 {

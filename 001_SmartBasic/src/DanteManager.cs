@@ -2,8 +2,8 @@ using System;
 using System.Text;
 using Smart.Basic.Configuration;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
 
 namespace Smart.Basic
 {

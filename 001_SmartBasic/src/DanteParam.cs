@@ -1,9 +1,9 @@
 using System;
 using Smart.Basic.Configuration;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using ZenriLor;
 using System.Xml.Serialization;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 
 namespace Smart.Basic
 {

@@ -4,11 +4,11 @@ using System.Linq;
 using System.Net;
 using ZenriLor;
 
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 
 using System.Collections;
 using Smart.Basic.Configuration;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using System.IO;
 namespace Smart.Basic
 {

@@ -1,7 +1,7 @@
 using System;
 using ZenriLor;
-using ZenriLor.SubDevice;
-using ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
 using Smart.Basic;
 
 namespace Smart.Basic

@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using ZenriLor;
-using ZenriLor.SubDevice;
-using ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic
 {

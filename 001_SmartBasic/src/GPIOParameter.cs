@@ -1,5 +1,5 @@
 using ZenriLor;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using System;
 using System.Linq;
 

@@ -8,11 +8,9 @@ using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
 using Smart.Basic.Configuration;
-using ZenriLor.Engine;
-using Smart.Basic.Var;
 
 namespace Smart.Basic
 {

@@ -1,6 +1,6 @@
 using System.Net;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using System;
 
 

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using System.Collections.Generic;
 using System.Threading;
 

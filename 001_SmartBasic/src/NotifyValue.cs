@@ -6,19 +6,6 @@ using System.Runtime.Serialization;
 namespace Smart.Basic
 {
     /// <summary>
-    /// 接口，定义NotifyValueClass的需要实现的方法
-    /// </summary>
-    public interface INotifyValue
-    {
-        Object Value { get; set; }
-        Object Max { get; set; }
-        Object Min { get; set; }
-        Object NewValue { get; set; }
-        Object OldValue { get; }
-
-    }
-
-    /// <summary>
     /// 定义通知值类，该类保存参数对象
     /// </summary>
     [Serializable]

@@ -1,6 +1,5 @@
 using System;
 using Smart.Basic.DspParams;
-using ZenriLor.DataCfg;
 
 namespace Smart.Basic
 {

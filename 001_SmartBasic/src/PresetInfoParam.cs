@@ -2,11 +2,9 @@ using System;
 using System.IO;
 
 using Smart.Basic;
-using Smart.BaseLibrary.Compress;
 using ZenriLor;
-using ZenriLor.Parm;
-using ZenriLor.SubDevice;
-using ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic
 {

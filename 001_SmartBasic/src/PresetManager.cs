@@ -3,8 +3,8 @@ using System.IO.Compression;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
 
 namespace Smart.Basic
 {

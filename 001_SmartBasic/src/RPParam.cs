@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
 
 namespace Smart.Basic
 {

@@ -1,7 +1,7 @@
 using System ;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
 
 namespace Smart.Basic
 {

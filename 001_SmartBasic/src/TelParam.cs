@@ -2,8 +2,8 @@ using System;
 using System.Collections;
 using System.Linq;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
 
 using Smart.Basic.Configuration;
 namespace Smart.Basic

@@ -1,8 +1,8 @@
 using System;
 using Smart.Basic;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
 using System.Runtime.Remoting.Contexts;
 
 namespace Smart.Basic

@@ -1,11 +1,9 @@
 using System;
 
 using Smart.Basic;
-using Smart.BaseLibrary.Compress;
 using ZenriLor;
-using ZenriLor.Parm;
-using ZenriLor.SubDevice;
-using ZenriLor.Protocal;
+using static ZenriLor.SubDevice;
+using static ZenriLor.Protocal;
 namespace Smart.Basic
 {
 	/// <summary>

@@ -4,7 +4,7 @@ using System.Linq;
 using ZenriLor;
 using Smart.Basic.Configuration;
 using System.Reflection;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.Basic.DspParams;
 using Smart.Basic.NetData;
 using Smart.Basic.NetData.Filter;

@@ -1,7 +1,7 @@
 using System ;
 using System.IO ;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 using Smart.Basic.Configuration;
 

@@ -1,5 +1,5 @@
 using System;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using ZenriLor;
 
 namespace Smart.Basic

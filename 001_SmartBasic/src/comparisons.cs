@@ -1,10 +1,9 @@
 using Smart.Basic.DspParams;
 using ZenriLor;
 using System;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using System.Collections.Generic;
 
-using ZenriLor.SmaLicMgr;
 
 namespace Smart.Basic
 {

@@ -1,4 +1,4 @@
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

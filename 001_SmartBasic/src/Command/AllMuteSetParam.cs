@@ -3,7 +3,7 @@ using Smart.Basic.DspParams;
 using System.Linq;
 using System.Collections.Generic;
 using ZenriLor;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 
 
 namespace Smart.Basic.Command

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.Basic.Shingle;
 
 namespace Smart.Basic.Command

@@ -1,7 +1,7 @@
 using Smart.Basic.DspParams;
 using ZenriLor;
-using ZenriLor.ParmControl;
-using ZenriLor.Protocal;
+using static ZenriLor.ParmControl;
+using static ZenriLor.Protocal;
 
 
 namespace Smart.Basic.Command

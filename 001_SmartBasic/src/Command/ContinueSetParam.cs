@@ -1,6 +1,6 @@
 using Smart.Basic.DspParams;
-using ZenriLor.ParmControl;
-using ZenriLor.Protocal;
+using static ZenriLor.ParmControl;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using Smart.Basic.Shingle;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

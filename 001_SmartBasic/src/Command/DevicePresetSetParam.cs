@@ -1,6 +1,6 @@
 using System;
 using Smart.Basic.Shingle;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using ZenriLor;
 
 namespace Smart.Basic.Command

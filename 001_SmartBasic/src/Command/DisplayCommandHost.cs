@@ -1,6 +1,6 @@
 using System;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

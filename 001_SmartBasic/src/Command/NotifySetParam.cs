@@ -3,8 +3,8 @@ using Smart.Basic.DspParams;
 using System.Linq;
 using System.Collections.Generic;
 using ZenriLor;
-using ZenriLor.ParmControl;
-using ZenriLor.Protocal;
+using static ZenriLor.ParmControl;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

@@ -1,8 +1,8 @@
 using Smart.Basic.DspParams;
 using Smart.Basic.Shingle;
 using ZenriLor;
-using ZenriLor.ParmControl;
-using ZenriLor.Protocal;
+using static ZenriLor.ParmControl;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

@@ -1,7 +1,7 @@
 using Smart.Basic.Shingle;
 using System;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

@@ -1,7 +1,6 @@
 using System;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.DataPackage;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.DataPackage;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {

@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using ZenriLor;
 using Smart.Basic.Command;
-using ZenriLor.Protocal;
-using ZenriLor.ParmControl;
+using static ZenriLor.Protocal;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic.Command
 {

@@ -1,8 +1,7 @@
 using System;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using ZenriLor;
-using ZenriLor.DataPackage;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic.Command
 {

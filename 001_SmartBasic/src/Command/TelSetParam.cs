@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using ZenriLor;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic.Command
 {

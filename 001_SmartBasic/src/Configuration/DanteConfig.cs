@@ -5,7 +5,7 @@ using System.Text;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using ZenriLor;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 
 
 namespace Smart.Basic.Configuration

@@ -1,6 +1,6 @@
 using System;
 using System.ComponentModel;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic.DspParams
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ZenriLor;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using Smart.Basic.Configuration;
 using System.ComponentModel;
 

@@ -1,9 +1,8 @@
 using System;
 using System.Collections.Generic;
 using ZenriLor;
-using ZenriLor.ToolControl;
 using Smart;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 
 namespace Smart.Basic.DspParams
@@ -72,6 +71,15 @@ namespace Smart.Basic.DspParams
             this.InMute.Value = param.InMute.Value;
             this.OutLevel.Value = param.OutLevel.Value;
             this.AlwaysOpens.Value = param.AlwaysOpens.Value;
+        }
+
+        public override object FillAudioStruct()
+        {
+            return null;
+        }
+
+        public override void FillParams(object Aud_struct)
+        {
         }
     }
 

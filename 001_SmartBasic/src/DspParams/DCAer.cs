@@ -2,10 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using ZenriLor;
-using ZenriLor.ToolControl;
 using Smart.Basic.Configuration;
 using Smart.Basic.Shingle;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic.DspParams
 {

@@ -1,7 +1,7 @@
 using System;
 using ZenriLor;
 using System.ComponentModel;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic.DspParams
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZenriLor;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using System.ComponentModel;
 
 namespace Smart.Basic.DspParams

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using Smart.Basic.Configuration;
 
 namespace Smart.Basic.DspParams

@@ -1,7 +1,7 @@
 using System;
 using System.Text;
 using Smart.Basic.Configuration;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 
 namespace Smart.Basic.DspParams

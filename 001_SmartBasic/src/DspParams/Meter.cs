@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using ZenriLor;
 
 namespace Smart.Basic.DspParams

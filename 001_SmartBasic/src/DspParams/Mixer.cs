@@ -1,6 +1,6 @@
 using System;
 using Smart.Basic.Configuration;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 
 

@@ -1,5 +1,5 @@
 using System;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using Smart.Basic.Configuration;
 
 namespace Smart.Basic.DspParams

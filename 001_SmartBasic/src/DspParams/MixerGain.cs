@@ -1,5 +1,5 @@
 using System.Linq;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic.DspParams
 {

@@ -1,5 +1,5 @@
 using System;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using ZenriLor;
 
 namespace Smart.Basic.DspParams

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using Smart.Basic.Configuration;
 
 namespace Smart.Basic.DspParams
@@ -35,6 +35,15 @@ namespace Smart.Basic.DspParams
             IsAwayOpen.Value = param.IsAwayOpen.Value;
             Priority.Value = param.Priority.Value;
             Bypass.Value = param.Bypass.Value;
+        }
+
+        public override object FillAudioStruct()
+        {
+            return null;
+        }
+
+        public override void FillParams(object Aud_struct)
+        {
         }
     }
 

@@ -2,9 +2,9 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using Smart.Basic.DspParams;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.Basic.Configuration;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.Basic.NetData {
     /// <summary>

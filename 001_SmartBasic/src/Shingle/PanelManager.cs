@@ -1,6 +1,7 @@
 namespace Smart.Basic.Shingle
 {
     using ZenriLor;
+    using static ZenriLor.Protocal;
     using System;
     using System.Collections.Generic;
     using System.Linq;
@@ -9,7 +10,6 @@ namespace Smart.Basic.Shingle
     using Smart.Basic.Configuration;
     using System.Windows.Forms;
     using Smart.Basic.Properties;
-    using Smart.Basic.Configuration.Presets;
 
 
     /// <summary>

@@ -3,11 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 
 using ZenriLor;
-using ZenriLor.Media;
 using Smart.Basic.Properties;
 using System.Threading;
 using System.Net;
-using ZenriLor.Bridge;
 using System.Net.NetworkInformation;
 
 namespace Smart.Basic.Shingle

@@ -1,5 +1,5 @@
 using Smart.Basic.DspParams;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 namespace Smart.Basic.NetData.Filter
 {
     /// <summary>

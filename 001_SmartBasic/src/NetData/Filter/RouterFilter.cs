@@ -1,5 +1,5 @@
 using System;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 using Smart.Basic.DspParams;
 namespace Smart.Basic.NetData.Filter
 {

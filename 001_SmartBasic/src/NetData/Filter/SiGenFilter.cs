@@ -1,6 +1,6 @@
 using System;
 using Smart.Basic.DspParams;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 namespace Smart.Basic.NetData.Filter
 {
     /// <summary>
