@@ -31,7 +31,7 @@ namespace Smart.Basic
             NetEventArgs arg = new NetEventArgs(packData);
             switch (packData.messageType)
             {
-                case eInfoType.E_GetCascade_REQ:
+                case eInfoType.MSG_CAS_GET_RES:
                     // Only Get replies are handled; SetCascade is never raised from here.
                     EventHelper.RaiseNetEvent(GetCascade, this, arg);
                     break;

@@ -93,7 +93,7 @@ namespace Smart.Basic
         {
             // Receivers allow 0 or 33 to 64, and values from 1 to 32 are raised to 33.
             // Transmitters are capped at 32, for example 40 becomes 32.
-            if(type == eCobranetType.E_COBRANET_RECIEVER)
+            if(type == eCobranetType.Reciever)
             {
                 if(chan_Tx.Value < 33 && chan_Tx.Value > 0)
                 {

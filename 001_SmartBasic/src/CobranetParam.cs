@@ -26,18 +26,18 @@ namespace Smart.Basic
             NetEventArgs arg = new NetEventArgs(packData);
             switch (packData.messageType)
             {
-                case eInfoType.E_GET_COBRA_REQ:
+                case eInfoType.MSG_COBRANET_GET_RES:
                     // Splits one combined reply into receiver and transmitter lists before raising
                     // the event, so handlers see updated arrays. A reply that is not a
                     // CobranetInfo_t array gives null here and throws.
                     CobranetInfo_t[] temp = packData.objData as CobranetInfo_t[];
 
-                    Recieverinfos = temp.Where(info => info.type == eCobranetType.E_COBRANET_RECIEVER).ToArray();
-                    Transimitterinfos = temp.Where(info => info.type == eCobranetType.E_COBRANET_TRANSMITTER).ToArray();
+                    Recieverinfos = temp.Where(info => info.type == eCobranetType.Reciever).ToArray();
+                    Transimitterinfos = temp.Where(info => info.type == eCobranetType.Transmitter).ToArray();
                     
                     EventHelper.RaiseNetEvent(GetCobranet, this, arg);
                     break;
-                case eInfoType.E_SET_COBRA_REQ:
+                case eInfoType.MSG_COBRANET_SET_RES:
                     EventHelper.RaiseNetEvent(SetCobranet, this, arg);
                     break;
             }

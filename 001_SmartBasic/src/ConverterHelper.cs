@@ -143,5 +143,13 @@ namespace Smart.Basic
             }
             return false;
         }
+
+        /// <summary>
+        /// Dotted IPv4 text as the device expects it in tagUserInfo.ClientAddr (Protocal.IPstrTolong).
+        /// </summary>
+        public static uint IPstrTolong(this string ipaddr)
+        {
+            return Protocal.IPstrTolong(ipaddr);
+        }
     }
 }

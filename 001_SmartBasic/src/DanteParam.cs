@@ -31,14 +31,14 @@ namespace Smart.Basic
             NetEventArgs data = new NetEventArgs(packData);
             // Replies from a device that is switched off are ignored entirely, whatever their sub
             // type.
-            if (packData.result == strCode.ST_OPERATE_DEVICEOFF)//设备关闭
+            if (packData.result == strCode.NoExist)//设备关闭
             {
                 return;
             }
             switch ((eDanteSubType)packData.subType)
             {
-                case eDanteSubType.DT_GET_DEVICEINFO://获取本地设备
-                    if (packData.result == strCode.ST_OPERATE_OK)//读取成功
+                case eDanteSubType.DT_DEV_GET_LOCAL_RES://获取本地设备
+                    if (packData.result == strCode.Complete)//读取成功
                     {
                         //下载本地指令的同时发送路由请求
                         DownLoadRemoteDante();
@@ -47,8 +47,8 @@ namespace Smart.Basic
                     }
                     System.Console.WriteLine("获取本地设备信息");
                     break;
-                case eDanteSubType.DT_GET_RX_ROUTER:
-                    if (packData.result == strCode.ST_OPERATE_OK)//读取成功
+                case eDanteSubType.DT_NET_GET_DEVICE_RES:
+                    if (packData.result == strCode.Complete)//读取成功
                     {
                         //发送获取路由事件
                         EventHelper.RaiseNetEvent(GetReciveRouterDevice, this, data);
@@ -56,26 +56,26 @@ namespace Smart.Basic
                     System.Console.WriteLine("获取发送设备信息");
                     break;
                 // Raised regardless of the result code, unlike the two read cases above.
-                case eDanteSubType.DT_GET_TX_RouterInfo:
+                case eDanteSubType.DT_DEV_SET_ROUTING_RES:
                     //发送路由修改事件
                     EventHelper.RaiseNetEvent(SetReciveRouter, this, data);
                     System.Console.WriteLine("获取发送通道路由明细");
                     break;
-                case eDanteSubType.DT_SET_DEVICENAME:
+                case eDanteSubType.DT_DEV_SET_DEVICE_NAME_RES:
                     //发送名称修改事件
                     EventHelper.RaiseNetEvent(SetDeviceName, this, data);
                     break;
                 // The RX sub type raises SetTXName and the TX sub type raises SetRXName; the
                 // handler behind each event casts the payload to its own channel struct.
-                case eDanteSubType.DT_SET_RXNAME:
+                case eDanteSubType.DT_DEV_TXCHANNEL_RENAME_RES:
                     //发送名称修改事件
                     EventHelper.RaiseNetEvent(SetTXName, this, data);
                     break;
-                case eDanteSubType.DT_SET_TXNAME:
+                case eDanteSubType.DT_DEV_RXCHANNEL_RENAME_RES:
                     //发送名称修改事件
                     EventHelper.RaiseNetEvent(SetRXName, this, data);
                     break;
-                case eDanteSubType.DT_Version:
+                case eDanteSubType.DT_CHECK_CHANGED_RES:
                     // A version reply above zero starts a fresh local device read.
                     int version = Convert.ToInt32(data.obj);
                     if (version > 0)

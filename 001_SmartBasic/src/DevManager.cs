@@ -582,11 +582,11 @@ namespace Smart.Basic
             switch (packData.messageType)
             {
                 #region 登录登出
-                case eInfoType.IT_LOGIN:
+                case eInfoType.MSG_LOGIN_RES:
                     // Raised before the result is checked, so it fires for every login reply; the
                     // sender may still be the previous device.
                     EventHelper.RaiseNetEvent(DeviceLogining, currentDevice, data);
-                    if (packData.result == strCode.ST_OPERATE_LOGIN)
+                    if (packData.result == strCode.Success)
                     {
                         // Must come first: the calls after it use currentDevice, which this sets.
                         SetCurrentDevice(packData.IP, packData.objData);
@@ -603,25 +603,25 @@ namespace Smart.Basic
                         GetTopoTypeInfo(currentDevice);
 
                     }
-                    else if (packData.result == strCode.ST_OPERATE_TIMEOUT)
+                    else if (packData.result == strCode.TimeOut)
                     {
                         EventHelper.RaiseNetEvent(DeviceLoginTimeOut, currentDevice, data);
                         System.Console.WriteLine("登录超时事件触发");
                     }
-                    else if (packData.result == strCode.ST_OPERATE_INVALID
-                                            || packData.result == strCode.ST_OPERATE_IN_LOGIN
-                                            || packData.result == strCode.ST_OPERATE_UNCONNECTED)
+                    else if (packData.result == strCode.UserOrNameError
+                                            || packData.result == strCode.UserIsOnLine
+                                            || packData.result == strCode.Failure)
                     {
 
                         EventHelper.RaiseNetEvent(DeviceLoginFail, currentDevice, data);
                     }
                     break;
-                case eInfoType.IT_LOGOFF:
+                case eInfoType.MSG_LOGOUT_RES:
                     // Only a logoff from the current device counts, and an offline result is left
                     // out.
                     if ((CurrentDevice != null)
                         && (CurrentDevice.IP.Address == packData.IP.Address)
-                        && (packData.result != strCode.ST_OPERATE_OFFLINE))
+                        && (packData.result != strCode.OffFail))
                     {
                         CurrentDevice = null;
                         // CurrentDevice was just set to null, so subscribers get a null sender.
@@ -631,12 +631,12 @@ namespace Smart.Basic
                     break;
                 #endregion
 
-                case eInfoType.IT_DEVICE:
+                case eInfoType.MSG_GET_DEV_RES:
                     EventHelper.RaiseNetEvent(GetDeviceListed, CurrentDevice, data);
                     break;
                 #region 组态工具新增
-                case eInfoType.IT_UPDATE:
-                    if (packData.result == strCode.ST_OPERATE_OK)
+                case eInfoType.MSG_DEV_UPDATE_RES:
+                    if (packData.result == strCode.Success)
                     {
                         EventHelper.RaiseNetEvent(UpdateDev, CurrentDevice, data);
                     }

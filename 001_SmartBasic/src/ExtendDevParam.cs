@@ -110,7 +110,7 @@ namespace Smart.Basic
             NetEventArgs e = new NetEventArgs(packData);
             switch (packData.messageType)
             {
-                case eInfoType.NOT_INFOTYPE_GET_CASINFO_RSP:
+                case eInfoType.MSG_CASEX_GET_RES:
                     // A nonzero msg_tag means cascade is enabled.
                     IsDevEnable.Value = Convert.ToBoolean(e.msg_tag);
 
@@ -122,7 +122,7 @@ namespace Smart.Basic
                     Console.WriteLine("新级联配置消息回复!");
                     IsDevNotify = false;
                     break;
-                case eInfoType.NOT_INFOTYPE_SET_CASINFO_RSP:
+                case eInfoType.MSG_CASEX_SET_RES:
                     IsDevNotify = true;
                     ExtendData.FillParam((CASInfo_t)e.obj);
                     EventHelper.RaiseNetEvent(SetCASEXevent, this, e);

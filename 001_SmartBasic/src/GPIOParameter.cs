@@ -129,19 +129,19 @@ namespace Smart.Basic
                 // direction; any other direction value sends an empty payload.
                 switch ((gpioInputType_e)ControlTypeValue)
                 {
-                    case gpioInputType_e.GI_Scene://场景调用
+                    case gpioInputType_e.GI_SCENE://场景调用
                         buf = DataPack.ToBytes(new GpioScene_t { Group = (byte)this.gScene.group, Preset = (byte)this.gScene.Scene });
                         break;
-                    case gpioInputType_e.GI_Mixer://混音
+                    case gpioInputType_e.GI_MIX://混音
                         buf = DataPack.ToBytes(new GiMix_t { InputChn = (byte)this.setMix.InputChannel, OutputChn = (byte)this.setMix.OutputChannel });
                         break;
-                    case gpioInputType_e.GI_Level://电平控制
+                    case gpioInputType_e.GI_VOLUME://电平控制
                         buf = DataPack.ToBytes(new GiVolume_t { Tpye = (byte)this.setLevel.Direct, Channel = (byte)this.setLevel.Channel, Step = (byte)this.setLevel.Step, Up = (byte)this.setLevel.CtrlType, Max = this.setLevel.Max, Min = this.setLevel.Min });
                         break;
-                    case gpioInputType_e.GI_Mute://静音
+                    case gpioInputType_e.GI_MUTE://静音
                         buf = DataPack.ToBytes(new GiMute_t { Tpye = (byte)this.setMute.Direct, Channel = (byte)this.setMute.Channel });
                         break;
-                    case gpioInputType_e.GI_UartSend://串口发送
+                    case gpioInputType_e.GI_UARTCMD://串口发送
                         UartCmd_t p = new ZenriLor.SubDevice.UartCmd_t(64);
                         p.SerialNum = setCmd.SerialNum;
                         // Length is copied as given and is not checked against the bytes actually
@@ -162,18 +162,18 @@ namespace Smart.Basic
             {
                 switch ((gpioOutputType_e)ControlTypeValue)
                 {
-                    case gpioOutputType_e.GO_GpioLed: //M-400暂时没有GPIO灯
+                    case gpioOutputType_e.GO_SYSMUTE: //M-400暂时没有GPIO灯
                         break;
-                    case gpioOutputType_e.GO_MeterRed: //M-400暂时没有GPIO灯
+                    case gpioOutputType_e.GO_SYSFAILURE: //M-400暂时没有GPIO灯
                         break;
 
-                    case gpioOutputType_e.GO_Scene://场景触发
+                    case gpioOutputType_e.GO_SCENE://场景触发
                         buf = DataPack.ToBytes(new GpioScene_t { Group = (byte)this.gScene.group, Preset = (byte)this.gScene.Scene });
                         break;
-                    case gpioOutputType_e.GO_MeterLimit:
+                    case gpioOutputType_e.GO_METLIMIT:
                         buf = DataPack.ToBytes(new GoMeterLimit_t { MeterTpye = (byte)disLevel.Direct, Channel = (byte)disLevel.Channel, Limit = (short)disLevel.Limit });
                         break;
-                    case gpioOutputType_e.GO_Mute://静音触发
+                    case gpioOutputType_e.GO_MUTE://静音触发
                         buf = DataPack.ToBytes(new GOMute_t { Tpye = (byte)disMute.Direct, Channel = (byte)disMute.Channel });
                         break;
                     default:

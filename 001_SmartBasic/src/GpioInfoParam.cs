@@ -85,7 +85,7 @@ namespace Smart.Basic
             eInfoType type = packData.messageType;
             switch (type)
             {
-                case eInfoType.NOT_INFOTYPE_GET_GPIO_RSP:
+                case eInfoType.MSG_GET_GPIO_RES:
                     #region 获取GPIO信息相应消息
                     ZenriLor.SubDevice.gpioinfo_t gi = new ZenriLor.SubDevice.gpioinfo_t();
                     // Channel data is read from the interface's stored copy for this IP, not from
@@ -128,16 +128,16 @@ namespace Smart.Basic
 
                             switch (CType)
                             {
-                                case gpioInputType_e.GPIO_INPUT_NONE:
+                                case gpioInputType_e.GI_NONE:
                                     break;
-                                case gpioInputType_e.GPIO_INPUT_MIX_TOGGLE:
+                                case gpioInputType_e.GI_MIX:
                                     // Buff is read according to the control type, so each struct
                                     // layout must match what the device sends.
                                     GiMix_t gmx = (GiMix_t)DataPack.ToStruct(gi.GpioChan[i].Buff, typeof(GiMix_t));
                                     GPIOparamList[i].setMix.InputChannel = gmx.InputChn;
                                     GPIOparamList[i].setMix.OutputChannel = gmx.OutputChn;
                                     break;
-                                case gpioInputType_e.GPIO_INPUT_VOLUME:
+                                case gpioInputType_e.GI_VOLUME:
                                     GiVolume_t gvl = (GiVolume_t)DataPack.ToStruct(gi.GpioChan[i].Buff, typeof(GiVolume_t));
                                     GPIOparamList[i].setLevel.Direct = gvl.Tpye;
                                     GPIOparamList[i].setLevel.Channel = gvl.Channel;
@@ -146,16 +146,16 @@ namespace Smart.Basic
                                     GPIOparamList[i].setLevel.Max = gvl.Max;
                                     GPIOparamList[i].setLevel.Min = gvl.Min;
                                     break;
-                                case gpioInputType_e.GPIO_INPUT_MUTE:
+                                case gpioInputType_e.GI_MUTE:
                                     GiMute_t gmt = (GiMute_t)DataPack.ToStruct(gi.GpioChan[i].Buff, typeof(GiMute_t));
                                     GPIOparamList[i].setMute.Direct = gmt.Tpye;
                                     GPIOparamList[i].setMute.Channel = gmt.Channel;
                                     break;
-                                case gpioInputType_e.GPIO_INPUT_SCENE:
+                                case gpioInputType_e.GI_SCENE:
                                     GpioScene_t gsc = (GpioScene_t)DataPack.ToStruct(gi.GpioChan[i].Buff, typeof(GpioScene_t));
                                     GPIOparamList[i].gScene.Scene = gsc.Preset;
                                     break;
-                                case gpioInputType_e.GPIO_INPUT_UART:
+                                case gpioInputType_e.GI_UARTCMD:
                                     UartCmd_t uart = (UartCmd_t)DataPack.ToStruct(gi.GpioChan[i].Buff, typeof(UartCmd_t));
                                     GPIOparamList[i].setCmd.Length = uart.Length;
                                     GPIOparamList[i].setCmd.Cmd = uart.Cmd;
@@ -169,22 +169,22 @@ namespace Smart.Basic
                             switch (OType)
                             {
                                 // These output types carry no extra payload.
-                                case gpioOutputType_e.GPIO_OUTPUT_MIX_MUTER:
-                                case gpioOutputType_e.GPIO_OUTPUT_MIX_LIGHT:
-                                case gpioOutputType_e.GPIO_OUTPUT_MIX_LAMP:
+                                case gpioOutputType_e.GO_SYSMUTE:
+                                case gpioOutputType_e.GO_NONE:
+                                case gpioOutputType_e.GO_SYSFAILURE:
                                     break;
-                                case gpioOutputType_e.GPIO_OUTPUT_METER_LIMIT:
+                                case gpioOutputType_e.GO_METLIMIT:
                                     GoMeterLimit_t gml = (GoMeterLimit_t)DataPack.ToStruct(gi.GpioChan[i].Buff, typeof(GoMeterLimit_t));
                                     GPIOparamList[i].disLevel.Direct = gml.MeterTpye;
                                     GPIOparamList[i].disLevel.Channel = gml.Channel;
                                     GPIOparamList[i].disLevel.Limit = gml.Limit;
                                     break;
-                                case gpioOutputType_e.GPIO_OUTPUT_MUTE:
+                                case gpioOutputType_e.GO_MUTE:
                                     GOMute_t gmu = (GOMute_t)DataPack.ToStruct(gi.GpioChan[i].Buff, typeof(GOMute_t));
                                     GPIOparamList[i].disMute.Direct = gmu.Tpye;
                                     GPIOparamList[i].disMute.Channel = gmu.Channel;
                                     break;
-                                case gpioOutputType_e.GPIO_OUTPUT_SCENE:
+                                case gpioOutputType_e.GO_SCENE:
                                     GpioScene_t gss = (GpioScene_t)DataPack.ToStruct(gi.GpioChan[i].Buff, typeof(GpioScene_t));
                                     GPIOparamList[i].gScene.Scene = gss.Preset;
                                     break;
@@ -198,10 +198,10 @@ namespace Smart.Basic
                     break;
                 #endregion
                 #region 设置通道信息相应消息
-                case eInfoType.NOT_INFOTYPE_SET_GPIOCHAN_RSP:
+                case eInfoType.MSG_SET_GPIOCHN_RES:
                     // On a non-OK result nothing is updated, but SetGpioChnned is still raised, so
                     // listeners must check the result.
-                    if (packData.result == strCode.CODE_OK)
+                    if (packData.result == strCode.Success)
                     {
                         #region 该消息只返回通道信息，内容参照获取消息的方法
                         gpiochan_t gc = new gpiochan_t();
@@ -221,14 +221,14 @@ namespace Smart.Basic
 
                             switch (CType)
                             {
-                                case gpioInputType_e.GPIO_INPUT_NONE:
+                                case gpioInputType_e.GI_NONE:
                                     break;
-                                case gpioInputType_e.GPIO_INPUT_MIX_TOGGLE:
+                                case gpioInputType_e.GI_MIX:
                                     GiMix_t gmx = (GiMix_t)DataPack.ToStruct(gc.Buff, typeof(GiMix_t));
                                     GPIOparamList[u].setMix.InputChannel = gmx.InputChn;
                                     GPIOparamList[u].setMix.OutputChannel = gmx.OutputChn;
                                     break;
-                                case gpioInputType_e.GPIO_INPUT_VOLUME:
+                                case gpioInputType_e.GI_VOLUME:
                                     GiVolume_t gvl = (GiVolume_t)DataPack.ToStruct(gc.Buff, typeof(GiVolume_t));
                                     GPIOparamList[u].setLevel.Direct = gvl.Tpye;
                                     GPIOparamList[u].setLevel.Channel = gvl.Channel;
@@ -237,16 +237,16 @@ namespace Smart.Basic
                                     GPIOparamList[u].setLevel.Max = gvl.Max;
                                     GPIOparamList[u].setLevel.Min = gvl.Min;
                                     break;
-                                case gpioInputType_e.GPIO_INPUT_MUTE:
+                                case gpioInputType_e.GI_MUTE:
                                     GiMute_t gmt = (GiMute_t)DataPack.ToStruct(gc.Buff, typeof(GiMute_t));
                                     GPIOparamList[u].setMute.Direct = gmt.Tpye;
                                     GPIOparamList[u].setMute.Channel = gmt.Channel;
                                     break;
-                                case gpioInputType_e.GPIO_INPUT_SCENE:
+                                case gpioInputType_e.GI_SCENE:
                                     GpioScene_t gsc = (GpioScene_t)DataPack.ToStruct(gc.Buff, typeof(GpioScene_t));
                                     GPIOparamList[u].gScene.Scene = gsc.Preset;
                                     break;
-                                case gpioInputType_e.GPIO_INPUT_UART:
+                                case gpioInputType_e.GI_UARTCMD:
                                     UartCmd_t uart = (UartCmd_t)DataPack.ToStruct(gc.Buff, typeof(UartCmd_t));
                                     GPIOparamList[u].setCmd.Cmd = uart.Cmd;
                                     break;
@@ -258,22 +258,22 @@ namespace Smart.Basic
                             gpioOutputType_e OType = (gpioOutputType_e)gc.Type;
                             switch (OType)
                             {
-                                case gpioOutputType_e.GPIO_OUTPUT_MIX_MUTER:
-                                case gpioOutputType_e.GPIO_OUTPUT_MIX_LIGHT:
-                                case gpioOutputType_e.GPIO_OUTPUT_MIX_LAMP:
+                                case gpioOutputType_e.GO_SYSMUTE:
+                                case gpioOutputType_e.GO_NONE:
+                                case gpioOutputType_e.GO_SYSFAILURE:
                                     break;
-                                case gpioOutputType_e.GPIO_OUTPUT_METER_LIMIT:
+                                case gpioOutputType_e.GO_METLIMIT:
                                     GoMeterLimit_t gml = (GoMeterLimit_t)DataPack.ToStruct(gc.Buff, typeof(GoMeterLimit_t));
                                     GPIOparamList[u].disLevel.Direct = gml.MeterTpye;
                                     GPIOparamList[u].disLevel.Channel = gml.Channel;
                                     GPIOparamList[u].disLevel.Limit = gml.Limit;
                                     break;
-                                case gpioOutputType_e.GPIO_OUTPUT_MUTE:
+                                case gpioOutputType_e.GO_MUTE:
                                     GOMute_t gmu = (GOMute_t)DataPack.ToStruct(gc.Buff, typeof(GOMute_t));
                                     GPIOparamList[u].disMute.Direct = gmu.Tpye;
                                     GPIOparamList[u].disMute.Channel = gmu.Channel;
                                     break;
-                                case gpioOutputType_e.GPIO_OUTPUT_SCENE:
+                                case gpioOutputType_e.GO_SCENE:
                                     GpioScene_t gss = (GpioScene_t)DataPack.ToStruct(gc.Buff, typeof(GpioScene_t));
                                     GPIOparamList[u].gScene.Scene = gss.Preset;
                                     break;
@@ -288,7 +288,7 @@ namespace Smart.Basic
                 #endregion
                 #region GPIO指示灯状态推送消息
                 // This push carries no level data of its own; only the event is raised.
-                case eInfoType.NOT_INFOTYPE_REPORT_GPIOLEVEL:
+                case eInfoType.MSG_REP_GPIO_RES:
                     #region 推送指示灯状态，该消息没有返回状态相关的数据内容
                     #endregion
                     EventHelper.RaiseNetEvent(GpioLevelUpdated, this, e);

@@ -590,24 +590,24 @@ namespace Smart.Basic
             arg.obj = packData.objData;
             switch (packData.messageType)
             {
-                case eInfoType.E_GET_PRINT_REQ:
+                case eInfoType.MSG_GET_TCPCLIENT_RES:
                     EventHelper.RaiseNetEvent(GetTCPClient, this, arg);
                     break;
-                case eInfoType.E_SET_PRINT_REQ:
+                case eInfoType.MSG_SET_TCPCLIENT_RES:
                     EventHelper.RaiseNetEvent(SetTCPClient, this, arg);
                     break;
 
-                case eInfoType.E_GET_SERIAL_REQ:
+                case eInfoType.MSG_GET_SERIAL_RES:
                     EventHelper.RaiseNetEvent(GetSerialed, this, arg);
                     break;
-                case eInfoType.E_SET_SERIAL_REQ:
+                case eInfoType.MSG_SET_SERIAL_RES:
                     EventHelper.RaiseNetEvent(SetSerialed, this, arg);
                     break;
-                case eInfoType.E_GET_NETWORK_REQ:
+                case eInfoType.MSG_GET_NETCFG_RES:
                     EventHelper.RaiseNetEvent(GetNetCfged, this, arg);
                     break;
-                case eInfoType.E_SET_NETWORK_REQ:
-                case eInfoType.E_SET_NETWORK_EX_REQ:
+                case eInfoType.MSG_SET_NETCFG_RES:
+                case eInfoType.MSG_Set_NetWork_RES:
                     {
                         // After a network change, devInfo is reloaded directly and the DevInfo
                         // setter is bypassed, so ModuleInfo is not recomputed here.
@@ -615,63 +615,63 @@ namespace Smart.Basic
                         EventHelper.RaiseNetEvent(SetNetCfged, this, arg);
                     }
                     break;
-                case eInfoType.E_GET_LICENCE_REQ:
+                case eInfoType.MSG_GET_LICENCE_RES:
                     EventHelper.RaiseNetEvent(GetLicenced, this, arg);
                     break;
-                case eInfoType.E_SET_UNLICENCE_REQ:
+                case eInfoType.MSG_SET_LICENCE_RES:
                     // For unlicence replies, the event carries the subType instead of the object
                     // data.
                     arg.obj = packData.subType;
                     EventHelper.RaiseNetEvent(SetLicenced, this, arg);
                     break;
-                case eInfoType.E_SET_ALIAS_REQ:
+                case eInfoType.MSG_SET_ALIAS_RES:
                     EventHelper.RaiseNetEvent(SetAliased, this, arg);
                     break;
-                case eInfoType.E_SET_IP_REQ:
+                case eInfoType.MSG_SET_IP_RES:
                     EventHelper.RaiseNetEvent(SetIPed, this, arg);
                     break;
-                case eInfoType.E_SET_ADDANUM_REQ:
+                case eInfoType.MSG_Set_ADNUM_RES:
                     EventHelper.RaiseNetEvent(SetADDANum, this, arg);
                     break;
-                case eInfoType.E_GET_ADDANUM_REQ:
+                case eInfoType.MSG_Get_ADNUM_RES:
                     EventHelper.RaiseNetEvent(GetADDANum, this, arg);
                     break;
-                case eInfoType.E_SET_TOPO_REQ:
+                case eInfoType.MSG_Set_Module_RES:
                     EventHelper.RaiseNetEvent(SetMode, this, arg);
                     break;
-                case eInfoType.E_GET_TOPO_REQ:
+                case eInfoType.MSG_Get_Module_RES:
                     EventHelper.RaiseNetEvent(GetMode, this, arg);
                     break;
 
-                case eInfoType.E_SET_COUNTRY_REQ:
+                case eInfoType.MSG_Set_TELCOUNTRY_RES:
                     EventHelper.RaiseNetEvent(SetTelCountry, this, arg);
                     break;
-                case eInfoType.E_GET_COUNTRY_REQ:
+                case eInfoType.MSG_Get_TELCOUNTRY_RES:
                     EventHelper.RaiseNetEvent(GetTelCountry, this, arg);
                     break;
-                case eInfoType.E_PLAY_DEV_EGET:
+                case eInfoType.MSG_CPULOAD:
                     EventHelper.RaiseNetEvent(CpuLoadChanged, this, arg);
                     break;
-                case eInfoType.E_GET_SMPRATE_REQ:
+                case eInfoType.MSG_Get_SMPRATE_RES:
                     EventHelper.RaiseNetEvent(GetSMPRATE, this, arg);
                     break;
-				case eInfoType.E_SET_SMPRATE_REQ:
+				case eInfoType.MSG_Set_SMPRATE_RES:
                     EventHelper.RaiseNetEvent(SetSMPRATE, this, arg);
                     break;
-                case eInfoType.E_UPDATE_PROGRESS_REQ:
+                case eInfoType.MSG_PC_IMAGE_UP_RES:
                     EventHelper.RaiseNetEvent(this.UpdateImageing, this, arg);
                     break;
-                case eInfoType.E_UPDATE_IMAGE_REQ:
+                case eInfoType.MSG_DSP_IMAGE_DOWN_RES:
                     // Only successful image updates are reported; failed results raise no event.
-                    if (arg.Result == strCode.SUCCEED)
+                    if (arg.Result == strCode.Success)
                     {
                         EventHelper.RaiseNetEvent(this.UpdateImaged, this, arg);
                     }
                     break;
-                case eInfoType.E_TOPOGET_REQ:
+                case eInfoType.MSG_Get_Custom_RES:
                     EventHelper.RaiseNetEvent(GetTopoType, this, arg);
                     break;
-                case eInfoType.E_TOPOSET_REQ:
+                case eInfoType.MSG_Set_Custom_RES:
                     EventHelper.RaiseNetEvent(SetTopoType, this, arg);
                     break;
             }

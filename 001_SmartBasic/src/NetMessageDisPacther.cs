@@ -135,66 +135,66 @@ namespace Smart.Basic
                         switch (pack.messageType)
                         {
                             // Replies to mute and main volume sets are not handled here.
-                            case eInfoType.UAV_MUL_SET_VOL_MUTE_045://设置静音
-                            case eInfoType.UAV_MUL_SET_CH_VOL_047://设置主音量数值
+                            case eInfoType.MSG_SYSMUTE_SET_REQ://设置静音
+                            case eInfoType.MSG_SYSMUTE_GET_REQ://设置主音量数值
                                 break;
-                            case eInfoType.UAV_MUL_SET_MAIN_NAME_07:
-                            case eInfoType.UAV_MUL_SET_USER_NAME_09://设置用户名
+                            case eInfoType.MSG_SET_USER_RES:
+                            case eInfoType.MSG_GET_USER_RES://设置用户名
                                 UserInfoManager.Process(pack);
                                 break;
-                            case eInfoType.UAV_DAT_SENDMSG_STATE_13://解码器状态
-                            case eInfoType.UAV_DAT_SENDMSG_VERSION_11://解码器版本
+                            case eInfoType.MSG_CASEX_SET_RES://解码器状态
+                            case eInfoType.MSG_CASEX_GET_RES://解码器版本
                                 ExtendDevManager.Process(pack);
                                 break;
-                            case eInfoType.UAV_MUL_SET_GPIO_OUTMODE_055://设置电路状态
-                            case eInfoType.UAV_MUL_SET_GPI_MODECH_057://设置GPI
-                            case eInfoType.UAV_MUL_ADVPRO_SET_GPI_MODECH_039://高级GPI设置
+                            case eInfoType.MSG_GET_GPIO_RES://设置电路状态
+                            case eInfoType.MSG_REP_GPIO_RES://设置GPI
+                            case eInfoType.MSG_SET_GPIOCHN_RES://高级GPI设置
 
                                 GpioManager.Process(pack);
                                 break;
-                            case eInfoType.UAV_MUL_SET_CROSS_CONTROL_PARAM_059:
-                            case eInfoType.UAV_MUL_SET_CROSS_INPUT_PARAM_061:
-                            case eInfoType.UAV_MUL_SET_CROSS_INPUT_PARAM_129:
-                            case eInfoType.UAV_MUL_SET_CROSS_INPUT_PARAM_131:
-                            case eInfoType.UAV_MUL_SET_CROSS_INPUT_PARAM_133:
-                            case eInfoType.UAV_MUL_SET_CROSS_INPUT_PARAM_135:
-                            case eInfoType.UAV_MUL_SET_GAIN_EQ_DELAY_PARAM_144:
-                            case eInfoType.UAV_MUL_SET_GAIN_DLY_EQ_PARAM_AEC_148:
-                            case eInfoType.UAV_MUL_SET_GAIN_DLY_EQ_PARAM_150:
+                            case eInfoType.MSG_GET_PRESET_RES:
+                            case eInfoType.MSG_SET_PRESET_NAME_RES:
+                            case eInfoType.MSG_PC_TOPO_LOAD_RES:
+                            case eInfoType.MSG_PC_TOPO_SAVE_RES:
+                            case eInfoType.MSG_PC_TOPO_UP_RES:
+                            case eInfoType.MSG_PC_TOPO_DOWN_RES:
+                            case eInfoType.MSG_DSP_TOPO_RES:
+                            case eInfoType.MSG_PC_TOPO_Recover_RES:
+                            case eInfoType.MSG_PC_TOPO_RecoverAll_RES:
                                 PresetManager.Process(pack);
                                 break;
-                            case eInfoType.UAV_MAI_SET_VOICE_PARAM://语音追踪
-                            case eInfoType.UAV_MAI_GET_VOICE_PARAM:
-                            case eInfoType.UAV_MAI_SET_TEXT_PARAM:
-                            case eInfoType.UAV_MAI_GET_TEXT_PARAM:
+                            case eInfoType.MSG_SET_TRACE_RES://语音追踪
+                            case eInfoType.MSG_GET_TRACE_RES:
+                            case eInfoType.MSG_SET_TRACECMD_RES:
+                            case eInfoType.MSG_GET_TRACECMD_RES:
                                 VoiceManager.Process(pack);
                                 break;
-                            case eInfoType.UAV_DAT_SET_SIGNAL_INPUT:
-                            case eInfoType.UAV_DAT_SET_SIGNAL_OUTPUT:
-                            case eInfoType.UAV_MUL_GAIN_GET_NODE_STATE:
-                            case eInfoType.UAV_MUL_GAIN_SET_NODE_STATE:
-                            case eInfoType.UAV_DAT_SET_EQUALIZER:
-                            case eInfoType.UAV_MUL_SET_PLUGIN_PARAM://高级模块设置
-                            case eInfoType.UAV_MUL_GET_PLUGIN_PARAM://高级模块获取
-                            case eInfoType.UAV_MAI_SET_TF_PARAM:
-                            case eInfoType.UAV_MAI_GET_TF_PARAM:
+                            case eInfoType.MSG_LEVEL_REPORT_RES:
+                            case eInfoType.MSG_LEVEL2_REPORT_RES:
+                            case eInfoType.MSG_REP_PANNE_RES:
+                            case eInfoType.MSG_SET_VERTEX_RES:
+                            case eInfoType.MSG_REP_AFC_RES:
+                            case eInfoType.MSG_SYSMUTE_SET_RES://高级模块设置
+                            case eInfoType.MSG_SYSMUTE_GET_RES://高级模块获取
+                            case eInfoType.MSG_WL_MIC_CTRL_RES:
+                            case eInfoType.MSG_WL_MIC_GET_RES:
                                 VertexCollectionManager.Process(pack);
                                 break;
-                            case eInfoType.UDP_TELEPHONE_SET_PARAM:
+                            case eInfoType.MSG_TEL_RES:
                                 TelManager.Process(pack);
                                 break;
-                            case eInfoType.UAV_MAI_SET_REPEATER_MIC:
+                            case eInfoType.MSG_CMD_SET_RES:
                                 RPManager.Process(pack);
                                 break;
-                            case eInfoType.UAV_MUL_SET_SRC_DST_REQ:
+                            case eInfoType.MSG_DANTE_RES:
                                 DanteManager.Process(pack);
                                 break;
-                            case eInfoType.UDP_BAGPIPE_SET_PARAM:
-                            case eInfoType.UDP_BAGPIPE_GET_PARAM:
+                            case eInfoType.MSG_COBRANET_SET_RES:
+                            case eInfoType.MSG_COBRANET_GET_RES:
                                 CobranetManager.Process(pack);
                                 break;
-                            case eInfoType.UAV_SET_CASCADE://设置串联
-                            case eInfoType.UAV_SET_CASCADE_VERTEX://设置串联参数
+                            case eInfoType.MSG_CAS_GET_RES://设置串联
+                            case eInfoType.MSG_CAS_GET_REQ://设置串联参数
                                 CascadeManager.Process(pack);
                                 break;
                             default:
@@ -207,8 +207,8 @@ namespace Smart.Basic
                         // Before a device is selected, only version replies are parsed, which
                         // carry device version and IP. All other traffic is ignored except the
                         // panel queries below.
-                        if (pack.messageType == eInfoType.UAV_R_GET_VERSION_RESPONSE_01 ||
-                            pack.messageType == eInfoType.UAV_R_GET_VERSION_RESPONSE_11)
+                        if (pack.messageType == eInfoType.MSG_LOGIN_RES ||
+                            pack.messageType == eInfoType.MSG_GET_DEV_RES)
                         {
                             //广播，获取设备版本信息，IP地址
                             DevManager.CodeDataParse(pack);
@@ -219,18 +219,18 @@ namespace Smart.Basic
                     switch (pack.messageType)
                     {
                         //uav面板参数获取
-                        case eInfoType.UAV_MUL_GET_CH_NAME_STATE_069://通道状态
-                        case eInfoType.UAV_MUL_GET_CH_NAME_STATE_071://通道状态
-                        case eInfoType.UAV_MUL_GET_CH_NAME_STATE_075://询问控制器单通道音频状态
-                        case eInfoType.UAV_MUL_GET_CH_NAME_STATE_077://询问单片机单通道音频状态
-                        case eInfoType.UAV_MUL_GET_MAIN_VOL_079:
-                        case eInfoType.UAV_MUL_GET_GPO_081:
-                        case eInfoType.UAV_MUL_GET_NODE_REMOTE_NAME_083://读取节点遥控映射名字
-                        case eInfoType.UAV_MUL_GET_SCREEN_POWER_085://读取屏幕电源舒服门
-                        case eInfoType.UAV_MUL_GET_PPT_ONE_087:
-                        case eInfoType.UAV_MUL_GET_PPT_TWO_089:
-                        case eInfoType.UAV_MUL_GET_OVERLAP_GROUP_091:
-                        case eInfoType.UAV_MUL_GET_NODE_LIGHT_093:
+                        case eInfoType.MSG_GET_PANEL_LIST_RES://通道状态
+                        case eInfoType.MSG_BIND_PANEL_RES://通道状态
+                        case eInfoType.MSG_GET_PANEL_RES://询问控制器单通道音频状态
+                        case eInfoType.MSG_SET_PANEL_RES://询问单片机单通道音频状态
+                        case eInfoType.MSG_GET_PANELCFG_RES:
+                        case eInfoType.MSG_SET_PANELCFG_RES:
+                        case eInfoType.MSG_MULTI_CTRL_RES://读取节点遥控映射名字
+                        case eInfoType.MSG_SWITCH_PANEL_RES://读取屏幕电源舒服门
+                        case eInfoType.MSG_GET_PARAM_RES:
+                        case eInfoType.MSG_SET_PANELDEV_RES:
+                        case eInfoType.MSG_TALK_RES:
+                        case eInfoType.MSG_PANEL_UPDATE_RES:
                             Shingle.PanelManager.Process(pack);
                             break;
                     }

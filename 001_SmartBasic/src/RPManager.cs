@@ -55,7 +55,7 @@ namespace Smart.Basic
         /// </summary>
         private static void PresetManager_TopoDownLoaded(object sender, NetEventArgs e)
         {
-            Interface.ProcessMP3Set(DevManager.IP, eCMDType.ConfigMP3Put);
+            Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_STATUS_REQ);
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace Smart.Basic
         {
             // The MP3 settings request goes out before binding; a reply that arrives before
             // Binding finishes raises no manager events.
-            Interface.ProcessMP3Set(DevManager.IP, eCMDType.ConfigMP3Put);
+            Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_STATUS_REQ);
             // Binding reads CurrentRec, which is null when there is no current device, and the
             // subscriptions below would then throw.
             Binding();

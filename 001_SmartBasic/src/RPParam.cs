@@ -111,7 +111,7 @@ namespace Smart.Basic
             // Subtypes with no case here are ignored without any event.
             switch ((eCMDType)packData.subType)
             {
-                case eCMDType.ConfigMP3Set:
+                case eCMDType.MSG_CMD_STATUS_RES:
                     RPInfos = (RPInfo_t)packData.objData;
                     RPMp3file = RPInfos.Mp3file_T;
                     // One settings packet raises four events in this fixed order, all sharing the
@@ -121,23 +121,23 @@ namespace Smart.Basic
                     EventHelper.RaiseNetEvent(SetStatused, this, mPackData);
                     EventHelper.RaiseNetEvent(GetFileList, this, mPackData);                                       
                     break;
-                case eCMDType.ConfigMP3Start:
-                case eCMDType.ConfigMP3Stop:
-                case eCMDType.ConfigMP3Synced:
+                case eCMDType.MSG_CMD_PLAY_RES:
+                case eCMDType.MSG_CMD_STOPPLAY_RES:
+                case eCMDType.MSG_CMD_PLAYQUERY_RES:
                     // Start, stop and sync acknowledgements all re-request the MP3 settings, so
                     // the refreshed state comes back as a ConfigMP3Set packet.
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.ConfigMP3Put);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_STATUS_REQ);
                     break;
-                case eCMDType.ConfigMP3FileSet:
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.ConfigMP3Put);
+                case eCMDType.MSG_CMD_SETPLAYNUM_RES:
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_STATUS_REQ);
                     break;
-                case eCMDType.ConfigMP3CurrentTime:
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.ConfigMP3Put);
+                case eCMDType.MSG_CMD_SETCURRENTTIME_RES:
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_STATUS_REQ);
                     // Both kinds of announcement set this to true; nothing in this class ever sets
                     // it false.
                     IsCurrentTime = true;//定时/非定时播报
                     break;
-                case eCMDType.ConfigMP3GetUdiskfile:
+                case eCMDType.MSG_CMD_GETUSBLIST_RES:
                     // This case needs an earlier ConfigMP3Set packet to have filled RPInfos, and
                     // it ignores file lists while the USB stick is offline.
                     if (RPInfos.UDiskOnline == 1)

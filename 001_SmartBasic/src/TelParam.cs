@@ -136,37 +136,37 @@ namespace Smart.Basic
             eTelSubType te = (eTelSubType)packData.subType;
             switch (te)
             {
-                case eTelSubType.MakeCall:
+                case eTelSubType.MSG_TEL_DIAL_RES:
                     EventHelper.RaiseNetEvent(Dialed, this, mPackData);
                     break;
-                case eTelSubType.AutoAccept:
+                case eTelSubType.MSG_TEL_AUTO_ACCEPT_RES:
                     EventHelper.RaiseNetEvent(AutoAcceptChanged, this, mPackData);
                     break;
-                case eTelSubType.AutoHang:
+                case eTelSubType.MSG_TEL_AUTO_HANG_RES:
                     EventHelper.RaiseNetEvent(AutoHangChanged, this, mPackData);
                     break;
-                case eTelSubType.AcceptCall:
+                case eTelSubType.MSG_TEL_ACCEPT_RES:
                     EventHelper.RaiseNetEvent(Accepted, this, mPackData);
                     break;
-                case eTelSubType.RejectCall:
+                case eTelSubType.MSG_TEL_REJECT_RES:
                     EventHelper.RaiseNetEvent(Rejected, this, mPackData);
                     break;
-                case eTelSubType.HandUP:
+                case eTelSubType.MSG_TEL_HANDUP_RES:
                     EventHelper.RaiseNetEvent(HandUped, this, mPackData);
                     break;
-                case eTelSubType.GetStatus:
+                case eTelSubType.MSG_TEL_STATUS_RES:
                     EventHelper.RaiseNetEvent(GetStatused, this, mPackData);
                     break;
-                case eTelSubType.SetStatus:
+                case eTelSubType.MSG_TEL_STATUS_Notify:
                     EventHelper.RaiseNetEvent(SetStatused, this, mPackData);
                     break;
-                case eTelSubType.Dtmf:
+                case eTelSubType.MSG_TEL_DTMF_RES:
                     EventHelper.RaiseNetEvent(DTMFed, this, mPackData);
                     break;
-                case eTelSubType.TelKey:
+                case eTelSubType.MSG_TEL_PressKey_RES:
                     EventHelper.RaiseNetEvent(TelKeyChanged,this,mPackData);
                     break;
-                case eTelSubType.PBGet:
+                case eTelSubType.MSG_TEL_PB_GET_RES:
                     ArrayList PBlist;
                     // The phone book is pulled through the interface rather than taken from the
                     // packet.
@@ -179,25 +179,25 @@ namespace Smart.Basic
                     }
                     EventHelper.RaiseNetEvent(GetPbListed, this, mPackData);
                     break;
-                case eTelSubType.PBWrite:
+                case eTelSubType.MSG_TEL_PB_SET_RES:
                     //写完之后，获取控件的列表信息
                     Interface.ProcessTelPBList(IP, TelNO);
                     break;
-                case eTelSubType.PBDel:
+                case eTelSubType.MSG_TEL_PB_CLEAN_RES:
                     //删除之后，获取控件的列表信息
                     Interface.ProcessTelPBList(IP, TelNO);
                     break;
-                case eTelSubType.LogGet:
+                case eTelSubType.MSG_TEL_LOG_SET_RES:
                     // LogGet only requests the list, and the entries arrive in a LogList packet.
                     Interface.ProcessTelLogList(IP, TelNO);
                     break;
-                case eTelSubType.LogList:
+                case eTelSubType.MSG_TEL_LOG_GET_RES:
                     // The as-cast leaves LogInfos null when the payload is not a LogInfo_t array,
                     // and GetLoged is still raised.
                     LogInfos = packData.objData as LogInfo_t[];
                     EventHelper.RaiseNetEvent(GetLoged, this, mPackData);
                     break;
-                case eTelSubType.LogCLean:
+                case eTelSubType.MSG_TEL_LOG_CLEAN_RES:
                     //删除之后，获取控件的日志信息
                     Interface.ProcessTelLogList(IP, TelNO);
                     break;

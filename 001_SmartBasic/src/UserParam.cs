@@ -58,7 +58,7 @@ namespace Smart.Basic
 		{
 			// Only the name is taken from oldUser; the type and password are fixed, so the device
 			// is expected to match the user by name.
-			UserInfo_t user = new UserInfo_t(eUserType.normal, oldUser.Name, "000");
+			UserInfo_t user = new UserInfo_t(eUserType.USER_OPERATOR, oldUser.Name, "000");
 			Interface.DelectUser(IP, user);
 		}
 
@@ -83,10 +83,10 @@ namespace Smart.Basic
 
 			switch (packData.messageType)
 			{
-        case eInfoType.meSetUserInfo:
+        case eInfoType.MSG_SET_USER_RES:
 					EventHelper.RaiseNetEvent(SetUsered, this, e);
 					break;
-        case eInfoType.meGetUserInfo:
+        case eInfoType.MSG_GET_USER_RES:
           // Users is updated before GetUsered is raised, so handlers see the new list.
           Users = packData.objData as UserInfo_t[];
 					EventHelper.RaiseNetEvent(GetUsered, this, e);

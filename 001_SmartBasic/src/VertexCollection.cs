@@ -563,11 +563,11 @@ namespace Smart.Basic
                         // each configuration entry.
                         if (cfg.DspName == "AllMixerMasterEx" || cfg.DspName == "AllMixerSlaveEx")
                         {
-                            comparisons.TypeDic[ZenriLor.tagProcerType.TYPEMIXER] = typeof(ZenriLor.Topo_S.Mixer_Sp_t);
+                            comparisons.TypeDic[ZenriLor.tagProcerType.emMixer] = typeof(ZenriLor.Topo_S.Mixer_Sp_t);
                         }
                         else
                         {
-                            comparisons.TypeDic[ZenriLor.tagProcerType.TYPEMIXER] = typeof(ZenriLor.Topo_S.Mixer_t);
+                            comparisons.TypeDic[ZenriLor.tagProcerType.emMixer] = typeof(ZenriLor.Topo_S.Mixer_t);
                         }
                         dspParam.Name = cfg.DspName;
                         this.SetConfigPropertyValue(dspType, dspParam, cfg.CustomPropertys);
@@ -611,7 +611,7 @@ namespace Smart.Basic
                             IndexToParamDic.Add(dspParam.CompileIndex, dspParam);
                         }
                     }
-                    comparisons.TypeDic[ZenriLor.tagProcerType.TYPEMIXER] = typeof(ZenriLor.Topo_S.Mixer_t);
+                    comparisons.TypeDic[ZenriLor.tagProcerType.emMixer] = typeof(ZenriLor.Topo_S.Mixer_t);
                 }
                 else
                 {
@@ -656,11 +656,11 @@ namespace Smart.Basic
                         dspParam.CompileIndex = index;
                         if (cfg.DspName == "AllMixerMasterEx" || cfg.DspName == "AllMixerSlaveEx")
                         {
-                            comparisons.TypeDic[ZenriLor.tagProcerType.TYPEMIXER] = typeof(ZenriLor.Topo_S.Mixer_Sp_t);
+                            comparisons.TypeDic[ZenriLor.tagProcerType.emMixer] = typeof(ZenriLor.Topo_S.Mixer_Sp_t);
                         }
                         else
                         {
-                            comparisons.TypeDic[ZenriLor.tagProcerType.TYPEMIXER] = typeof(ZenriLor.Topo_S.Mixer_t);
+                            comparisons.TypeDic[ZenriLor.tagProcerType.emMixer] = typeof(ZenriLor.Topo_S.Mixer_t);
                         }
                         dspParam.Name = cfg.DspName;
                         this.SetConfigPropertyValue(dspType, dspParam, cfg.CustomPropertys);
@@ -673,7 +673,7 @@ namespace Smart.Basic
                             IndexToParamDic.Add(dspParam.CompileIndex, dspParam);
                         }
                     }
-                    comparisons.TypeDic[ZenriLor.tagProcerType.TYPEMIXER] = typeof(ZenriLor.Topo_S.Mixer_t);
+                    comparisons.TypeDic[ZenriLor.tagProcerType.emMixer] = typeof(ZenriLor.Topo_S.Mixer_t);
                 }
                 else
                 {
@@ -843,7 +843,7 @@ namespace Smart.Basic
         /// <param name="CodeData"></param>
         public override void Process(Protocal.CorePackData CodeData)
         {
-            if (CodeData == null || CodeData.result != Protocal.strCode.CMD_SUCCESS)
+            if (CodeData == null || CodeData.result != Protocal.strCode.Success)
             {
                 return;
             }
@@ -860,11 +860,11 @@ namespace Smart.Basic
                 // back to the device as commands. Sending is turned back on at the end. If a
                 // handler throws, the flag is not restored.
                 IsSendToDevice = false;
-                if (CodeData.messageType == Protocal.eInfoType.MeterLevelValue || CodeData.messageType == Protocal.eInfoType.MeterLevelValueOpenList)
+                if (CodeData.messageType == Protocal.eInfoType.MSG_LEVEL_REPORT_RES || CodeData.messageType == Protocal.eInfoType.MSG_LEVEL2_REPORT_RES)
                 {
                     MeterLevelProcess.ProcessLevelValue(CodeData);
                 }
-                else if (CodeData.messageType == Protocal.eInfoType.VoiceLamp) //人声指示灯
+                else if (CodeData.messageType == Protocal.eInfoType.MSG_REP_PANNE_RES) //人声指示灯
                 {
                     EventHelper.RaiseNetEvent(SetInputVoiceLamp, this, new NetEventArgs(CodeData));
                 }
@@ -873,11 +873,11 @@ namespace Smart.Basic
                     WirelessMic = (ZenriLor.SubDevice.WirelessMic_t)CodeData.objData;
                     Console.WriteLine(" WirelessMic.Ch1={0}, WirelessMic.Ch2={1},WirelessMic.On={2}", WirelessMic.Ch1, WirelessMic.Ch2, WirelessMic.On);
                 }
-                else if (CodeData.messageType == Protocal.eInfoType.SystemMuteMode || CodeData.messageType == Protocal.eInfoType.RemoteMuteMode)//远程模式电平
+                else if (CodeData.messageType == Protocal.eInfoType.MSG_SYSMUTE_GET_RES || CodeData.messageType == Protocal.eInfoType.MSG_SYSMUTE_SET_RES)//远程模式电平
                 {
                     EventHelper.RaiseNetEvent(SysMute, this, new NetEventArgs(CodeData));
                 }
-                else if (CodeData.messageType == Protocal.eInfoType.HowlingStatus)//啸叫回报
+                else if (CodeData.messageType == Protocal.eInfoType.MSG_REP_AFC_RES)//啸叫回报
                 {
                     EventHelper.RaiseNetEvent(HowlingStatus, this, new NetEventArgs(CodeData));
                 }
@@ -1167,7 +1167,7 @@ namespace Smart.Basic
             else
             {
                 int[] values = null;
-                if (info.FieldInfo.Type == CompileFiledType.Normal)
+                if (info.FieldInfo.Type == CompileFiledType.Simple)
                 {
                     values = new int[1];
                 }
@@ -1254,7 +1254,7 @@ namespace Smart.Basic
 
                 Type structType = comparisons.TypeDic[audProcr_t.PType];
 
-                if (comparisons.TypeDic[ZenriLor.tagProcerType.TYPEDRCODEC_DISTRIBUTION] == structType)
+                if (comparisons.TypeDic[ZenriLor.tagProcerType.emRouter] == structType)
                 {
                     Console.WriteLine("hjkhj");
                 }
@@ -1286,7 +1286,7 @@ namespace Smart.Basic
             get
             {
                 // Local topology files load only while no device is current.
-                return ZenriLor.DevManager.CurrentDevice == null;
+                return Smart.Basic.DevManager.CurrentDevice == null;
             }
         }
 

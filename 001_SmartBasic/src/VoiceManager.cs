@@ -163,12 +163,12 @@ namespace Smart.Basic
             NetEventArgs e = new NetEventArgs(packData);
             switch (packData.messageType)
             {
-                case eInfoType.UAV_MAI_SET_VOICE_PARAM://语音追踪参数设置
+                case eInfoType.MSG_SET_TRACE_RES://语音追踪参数设置
                     switch (packData.result)
                     {
-                        case strCode.INPUT_ERROR:
+                        case strCode.Failure:
                             break;
-                        case strCode.NET_ERROR_SUCCEED:
+                        case strCode.Success:
                             // After a successful set, the parameters are read back with msg_tag as
                             // the channel number and ack 0. The get reply then carries the
                             // device's stored values.
@@ -177,8 +177,8 @@ namespace Smart.Basic
                     }
                     EventHelper.RaiseNetEvent(SetAutoTraced, this, e);
                     break;
-                case eInfoType.UAV_MAI_GET_VOICE_PARAM://读取语音追踪参数
-                    if (packData.result == strCode.NET_ERROR_SUCCEED)
+                case eInfoType.MSG_GET_TRACE_RES://读取语音追踪参数
+                    if (packData.result == strCode.Success)
                     {
                         // Stored before raising, so GetAutoTraced handlers can read the new
                         // CustomCmd.
@@ -186,19 +186,19 @@ namespace Smart.Basic
                         EventHelper.RaiseNetEvent(GetAutoTraced, this, e);
                     }
                     break;
-                case eInfoType.UAV_MAI_SET_TEXT_PARAM://语音追踪命令设置
+                case eInfoType.MSG_SET_TRACECMD_RES://语音追踪命令设置
                     switch (packData.result)
                     {
-                        case strCode.INPUT_ERROR:
+                        case strCode.Failure:
                             break;
-                        case strCode.NET_ERROR_SUCCEED:
+                        case strCode.Success:
                             Interface.GetVoiceTraceInfo(IP, (byte)packData.msg_tag, 0);
                             break;
                     }
                     EventHelper.RaiseNetEvent(SetAutoTracedCmd, this, e);
                     break;
-                case eInfoType.UAV_MAI_GET_TEXT_PARAM://读取语音追踪命令
-                    if (packData.result == strCode.NET_ERROR_SUCCEED)
+                case eInfoType.MSG_GET_TRACECMD_RES://读取语音追踪命令
+                    if (packData.result == strCode.Success)
                     {
                         // This reply is not stored on the object. Handlers get it only through
                         // e.obj.

@@ -22,7 +22,7 @@ namespace Smart.Basic
         public static System.Type SwitchEnumToType(tagProcerType t)
         {
             // The common kind has no layout entry, so it gives null instead of a dictionary miss.
-            if (t == tagProcerType.COMM_PROC)
+            if (t == tagProcerType.emDevice)
                 return null;
 
             // Any other kind missing from TypeDic throws KeyNotFoundException.
@@ -39,68 +39,68 @@ namespace Smart.Basic
         static comparisons()
         {
             #region
-            ProcDic.Add(typeof(Grouper), tagProcerType.GROUP_CTRL);
-            ProcDic.Add(typeof(DCAer), tagProcerType.DCA_CTRL);
-            ProcDic.Add(typeof(AFC), tagProcerType.AFC_PROC);
-            ProcDic.Add(typeof(AGC), tagProcerType.AGC_PROC);
-            ProcDic.Add(typeof(AutoMixer), tagProcerType.AUTOMIXR_PROC);
-            ProcDic.Add(typeof(Meter), tagProcerType.METER_PROC);
-            ProcDic.Add(typeof(Compress), tagProcerType.COMPRESSOR_PROC);
-            ProcDic.Add(typeof(Delay), tagProcerType.DELAY_PROC);
-            ProcDic.Add(typeof(Ducker), tagProcerType.DUCK_PROC);
-            ProcDic.Add(typeof(Equalizer_G), tagProcerType.G_EQ_PROC);
-            ProcDic.Add(typeof(Equalizer_P), tagProcerType.PM_EQ_PROC);
-            ProcDic.Add(typeof(Expander), tagProcerType.EXPANDER_PROC);
-            ProcDic.Add(typeof(Filter), tagProcerType.FLT_PROC);
-            ProcDic.Add(typeof(Gain), tagProcerType.GAIN_PROC);
-            ProcDic.Add(typeof(Gate), tagProcerType.NOISEGATE_PROC);
-            ProcDic.Add(typeof(GEN), tagProcerType.GEN_PROC);
-            ProcDic.Add(typeof(Inputter), tagProcerType.INPUT_CTRL);
-            ProcDic.Add(typeof(Inverter), tagProcerType.INVERT_PROC);
-            ProcDic.Add(typeof(Limiter), tagProcerType.LIMT_PROC);
-            ProcDic.Add(typeof(Mixer), tagProcerType.MIXER_PROC);
+            ProcDic.Add(typeof(Grouper), tagProcerType.emGroup);
+            ProcDic.Add(typeof(DCAer), tagProcerType.emDCA);
+            ProcDic.Add(typeof(AFC), tagProcerType.emAFC);
+            ProcDic.Add(typeof(AGC), tagProcerType.emAGC);
+            ProcDic.Add(typeof(AutoMixer), tagProcerType.emAutoMixer);
+            ProcDic.Add(typeof(Meter), tagProcerType.emMeter);
+            ProcDic.Add(typeof(Compress), tagProcerType.emCompressor);
+            ProcDic.Add(typeof(Delay), tagProcerType.emDelay);
+            ProcDic.Add(typeof(Ducker), tagProcerType.emDucker);
+            ProcDic.Add(typeof(Equalizer_G), tagProcerType.emGraphicEQ);
+            ProcDic.Add(typeof(Equalizer_P), tagProcerType.emParamEQ);
+            ProcDic.Add(typeof(Expander), tagProcerType.emExpand);
+            ProcDic.Add(typeof(Filter), tagProcerType.emFilter);
+            ProcDic.Add(typeof(Gain), tagProcerType.emGain);
+            ProcDic.Add(typeof(Gate), tagProcerType.emGate);
+            ProcDic.Add(typeof(GEN), tagProcerType.emSingalGen);
+            ProcDic.Add(typeof(Inputter), tagProcerType.emInputCtrl);
+            ProcDic.Add(typeof(Inverter), tagProcerType.emInverted);
+            ProcDic.Add(typeof(Limiter), tagProcerType.emLimiter);
+            ProcDic.Add(typeof(Mixer), tagProcerType.emMixer);
             // Mixer and MixerEx both map to MIXER_PROC, so ProcDic cannot be reversed into a
             // one-to-one map.
-            ProcDic.Add(typeof(MixerEx), tagProcerType.MIXER_PROC);
-            ProcDic.Add(typeof(Outputter), tagProcerType.OUTPUT_CTRL);
-            ProcDic.Add(typeof(Router), tagProcerType.ROUTER_PROC);
-            ProcDic.Add(typeof(XOVER), tagProcerType.XOVER_PROC);
+            ProcDic.Add(typeof(MixerEx), tagProcerType.emMixer);
+            ProcDic.Add(typeof(Outputter), tagProcerType.emOutputCtrl);
+            ProcDic.Add(typeof(Router), tagProcerType.emRouter);
+            ProcDic.Add(typeof(XOVER), tagProcerType.emCrossor);
             // Here the key is the layout type itself rather than a parameter class.
-            ProcDic.Add(typeof(ANS_t), tagProcerType.ANS_PROC);
-            ProcDic.Add(typeof(ANC), tagProcerType.ANC_PROC);
-            ProcDic.Add(typeof(AEC_t), tagProcerType.AEC_PROC);
-            ProcDic.Add(typeof(GateAutoMixer_t), tagProcerType.GATEAUTOMIXER_PROC);
-            ProcDic.Add(typeof(MixerGain_t), tagProcerType.MIXERGAIN_PROC);
+            ProcDic.Add(typeof(ANS_t), tagProcerType.emANS);
+            ProcDic.Add(typeof(ANC), tagProcerType.emANC);
+            ProcDic.Add(typeof(AEC_t), tagProcerType.emAEC);
+            ProcDic.Add(typeof(GateAutoMixer_t), tagProcerType.emSpeech);
+            ProcDic.Add(typeof(MixerGain_t), tagProcerType.emMixGain);
             #endregion
             #region
-            TypeDic.Add(tagProcerType.GROUP_CTRL, typeof(GroupCtrl_t));
-            TypeDic.Add(tagProcerType.DCA_CTRL, typeof(DCACtrl_t));
-            TypeDic.Add(tagProcerType.AFC_PROC, typeof(AFC_t));
-            TypeDic.Add(tagProcerType.AGC_PROC, typeof(AGC_t));
-            TypeDic.Add(tagProcerType.AUTOMIXR_PROC, typeof(AutoMixer_t));
-            TypeDic.Add(tagProcerType.METER_PROC, typeof(Meter_t));
-            TypeDic.Add(tagProcerType.COMPRESSOR_PROC, typeof(Compressor_t));
-            TypeDic.Add(tagProcerType.DELAY_PROC, typeof(Delay_t));
-            TypeDic.Add(tagProcerType.DUCK_PROC, typeof(Ducker_t));
-            TypeDic.Add(tagProcerType.G_EQ_PROC, typeof(GraphicEqualizer_t));
-            TypeDic.Add(tagProcerType.PM_EQ_PROC, typeof(ParamEqualizer_t));
-            TypeDic.Add(tagProcerType.EXPANDER_PROC, typeof(Expander_t));
-            TypeDic.Add(tagProcerType.FLT_PROC, typeof(Filter_Info_t));
-            TypeDic.Add(tagProcerType.GAIN_PROC, typeof(Gain_t));
-            TypeDic.Add(tagProcerType.NOISEGATE_PROC, typeof(Gate_t));
-            TypeDic.Add(tagProcerType.GEN_PROC, typeof(SignalGen_t));
-            TypeDic.Add(tagProcerType.INPUT_CTRL, typeof(InputCtrl_t));
-            TypeDic.Add(tagProcerType.INVERT_PROC, typeof(Inverted_t));
-            TypeDic.Add(tagProcerType.LIMT_PROC, typeof(Limiter_t));
-            TypeDic.Add(tagProcerType.MIXER_PROC, typeof(Mixer_t));
-            TypeDic.Add(tagProcerType.OUTPUT_CTRL, typeof(OutputCtrl_t));
-            TypeDic.Add(tagProcerType.ROUTER_PROC, typeof(Router_t));
-            TypeDic.Add(tagProcerType.XOVER_PROC, typeof(CrossoverF_t));
-            TypeDic.Add(tagProcerType.ANS_PROC, typeof(ANS_t));
-            TypeDic.Add(tagProcerType.AEC_PROC, typeof(AEC_t));
-            TypeDic.Add(tagProcerType.ANC_PROC, typeof(ANC_t));
-            TypeDic.Add(tagProcerType.GATEAUTOMIXER_PROC, typeof(GateAutoMixer_t));
-            TypeDic.Add(tagProcerType.MIXERGAIN_PROC, typeof(MixerGain_t));
+            TypeDic.Add(tagProcerType.emGroup, typeof(GroupCtrl_t));
+            TypeDic.Add(tagProcerType.emDCA, typeof(DCACtrl_t));
+            TypeDic.Add(tagProcerType.emAFC, typeof(AFC_t));
+            TypeDic.Add(tagProcerType.emAGC, typeof(AGC_t));
+            TypeDic.Add(tagProcerType.emAutoMixer, typeof(AutoMixer_t));
+            TypeDic.Add(tagProcerType.emMeter, typeof(Meter_t));
+            TypeDic.Add(tagProcerType.emCompressor, typeof(Compressor_t));
+            TypeDic.Add(tagProcerType.emDelay, typeof(Delay_t));
+            TypeDic.Add(tagProcerType.emDucker, typeof(Ducker_t));
+            TypeDic.Add(tagProcerType.emGraphicEQ, typeof(GraphicEqualizer_t));
+            TypeDic.Add(tagProcerType.emParamEQ, typeof(ParamEqualizer_t));
+            TypeDic.Add(tagProcerType.emExpand, typeof(Expander_t));
+            TypeDic.Add(tagProcerType.emFilter, typeof(Filter_Info_t));
+            TypeDic.Add(tagProcerType.emGain, typeof(Gain_t));
+            TypeDic.Add(tagProcerType.emGate, typeof(Gate_t));
+            TypeDic.Add(tagProcerType.emSingalGen, typeof(SignalGen_t));
+            TypeDic.Add(tagProcerType.emInputCtrl, typeof(InputCtrl_t));
+            TypeDic.Add(tagProcerType.emInverted, typeof(Inverted_t));
+            TypeDic.Add(tagProcerType.emLimiter, typeof(Limiter_t));
+            TypeDic.Add(tagProcerType.emMixer, typeof(Mixer_t));
+            TypeDic.Add(tagProcerType.emOutputCtrl, typeof(OutputCtrl_t));
+            TypeDic.Add(tagProcerType.emRouter, typeof(Router_t));
+            TypeDic.Add(tagProcerType.emCrossor, typeof(CrossoverF_t));
+            TypeDic.Add(tagProcerType.emANS, typeof(ANS_t));
+            TypeDic.Add(tagProcerType.emAEC, typeof(AEC_t));
+            TypeDic.Add(tagProcerType.emANC, typeof(ANC_t));
+            TypeDic.Add(tagProcerType.emSpeech, typeof(GateAutoMixer_t));
+            TypeDic.Add(tagProcerType.emMixGain, typeof(MixerGain_t));
             #endregion
         }
 

@@ -32,9 +32,9 @@ namespace Smart.Basic.Command
         {
             // The parameter is read back through the notify message type, with the notify
             // algorithm.
-            this.MsgType = eInfoType.GET_DSP_PARAM_NOTIFY;
+            this.MsgType = eInfoType.MSG_SYSMUTE_GET_RES;
 
-            this.Algo = ZenriLor.Algorithm.Notify;//3
+            this.Algo = ZenriLor.Algorithm.Equal;//3
 
             this.ValueInfo = info;
             this.Value = value;
@@ -77,7 +77,7 @@ namespace Smart.Basic.Command
 
             //参数赋值
             param.Algo = this.Algo;
-            param.ValueType = TypeEnum.BIN;
+            param.ValueType = TypeEnum.Int32;
             // The last 4 bytes of the packet are the value and the rest is parameter header. For
             // example, a 12-byte packet gives ParamLen 8, ValueLen 4 and ValueOffset 8. A packet
             // shorter than 4 bytes would give a negative length.

@@ -24,7 +24,7 @@ namespace Smart.Basic.Command
         /// <param name="info">参数项的信息</param>
         public AllMuteSetParam(NotifyValueInfo info, params object[] values)
         {
-            this.MsgType = ZenriLor.Protocal.eInfoType.SET_DSP_PARAM_NOTIFY;
+            this.MsgType = ZenriLor.Protocal.eInfoType.MSG_SYSMUTE_SET_REQ;
 
             this.Info = info;
 

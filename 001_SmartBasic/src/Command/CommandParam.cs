@@ -57,11 +57,11 @@ namespace Smart.Basic.Command
             // Unknown types give -1, which callers pass straight through as ValueLen.
             switch (valueType)
             {
-                case ZenriLor.TypeEnum.DB: return 1;
-                case ZenriLor.TypeEnum.INT:
-                case ZenriLor.TypeEnum.UINT: return 2;
-                case ZenriLor.TypeEnum.FLOAT:
-                case ZenriLor.TypeEnum.BIN: return 4;
+                case ZenriLor.TypeEnum.Byte: return 1;
+                case ZenriLor.TypeEnum.Int16:
+                case ZenriLor.TypeEnum.UInt16: return 2;
+                case ZenriLor.TypeEnum.UInt32:
+                case ZenriLor.TypeEnum.Int32: return 4;
                 default: return -1;
             }
         }

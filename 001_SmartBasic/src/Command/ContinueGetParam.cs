@@ -63,7 +63,7 @@ namespace Smart.Basic.Command
         /// </summary>
         public int ValueOffset { get; set; }
 
-        private TypeEnum valueType = TypeEnum.BIN;
+        private TypeEnum valueType = TypeEnum.Int32;
 
         /// <summary>
         /// The default parameter header length of 12 applies to non-meter parameters.
@@ -73,7 +73,7 @@ namespace Smart.Basic.Command
         /// <summary>
         /// 连续反馈命令类型
         /// </summary>
-        public ActionType ActType = ActionType.ReadPassive;
+        public ActionType ActType = ActionType.PassiveDisplay;
 
         /// <summary> 构造函数
         /// 
@@ -90,25 +90,25 @@ namespace Smart.Basic.Command
                 // meter message.
                 if (info.Param.CompileIndex > 279) //在新表中
                 {
-                    this.MsgType = eInfoType.GET_TOOL_PARMS_RUNTIMEINFO;
+                    this.MsgType = eInfoType.MSG_LEVEL2_REPORT_RES;
                 }
                 else
                 {
-                    this.MsgType = eInfoType.GET_METER_INFO;
+                    this.MsgType = eInfoType.MSG_LEVEL_REPORT_RES;
                 }
                 // Meters give a continuous level as a 2-byte unsigned value with no parameter
                 // header.
-                this.ActType = ActionType.ContinueMeter;
-                this.ValueType = TypeEnum.UINT;
+                this.ActType = ActionType.ActiveDisplay;
+                this.ValueType = TypeEnum.UInt16;
                 this.ParamLen = 0;
             }
             else
             {
-                this.MsgType = eInfoType.GET_DSP_PARAM;
-                this.ValueType = TypeEnum.BIN;
+                this.MsgType = eInfoType.MSG_SET_VERTEX_RES;
+                this.ValueType = TypeEnum.Int32;
             }
 
-            this.Algo = Algorithm.Continuous;
+            this.Algo = Algorithm.Line;
 
             this.Info = info;
 

@@ -26,7 +26,7 @@ namespace Smart.Basic.Command
         /// <param name="max">最大值</param>
         public ContinueSetParam(NotifyValueInfo info, short min, short max)
         {
-            this.MsgType = eInfoType.SET_DSP_PARAM;
+            this.MsgType = eInfoType.MSG_SET_VERTEX_REQ;
 
             this.Info = info;
             this.Min = min;
@@ -34,7 +34,7 @@ namespace Smart.Basic.Command
 
             // Continuous sets carry the Min and Max range in the up-command header for the panel
             // to step within.
-            this.Algo = ZenriLor.Algorithm.Continuous;
+            this.Algo = ZenriLor.Algorithm.Line;
         }
 
 

@@ -29,7 +29,7 @@ namespace Smart.Basic.Command
         public DevicePresetGetParam(LogicDevice dev, UInt32 sceneIndex, LedStatus onColor, LedStatus offColor)
             : base()
         {
-            this.MsgType = eInfoType.DevicePresetGet;
+            this.MsgType = eInfoType.MSG_PC_TOPO_LOAD_RES;
             this.Device = dev;
             this.PresetIndex = sceneIndex;
             this.OnColor = onColor;
@@ -49,7 +49,7 @@ namespace Smart.Basic.Command
             // 03 00 00 00.
             pdct.Value = BitConverter.GetBytes(this.PresetIndex);
             pdct.LedParam = new LedAlgoParam_t() { On = this.OnColor, Off = this.OffColor };
-            pdct.Algo = Algorithm.PanelCtrlShow;
+            pdct.Algo = Algorithm.Equal;
             pdct.ValueType = TypeEnum.UInt32;
             // ValueLen 4 matches the four bytes of the UInt32 index.
             pdct.ValueLen = 4;

@@ -14,7 +14,7 @@ namespace Smart.Basic.Command
         public DevicePresetSetParam(LogicDevice dev, UInt32 presetIndex)
             : base()
         {
-            this.MsgType = eInfoType.DevicePresetSet;
+            this.MsgType = eInfoType.MSG_PC_TOPO_LOAD_REQ;
             this.Device = dev;
             this.PresetIndex = presetIndex;
         }

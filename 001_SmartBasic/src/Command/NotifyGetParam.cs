@@ -30,9 +30,9 @@ namespace Smart.Basic.Command
         /// <param name="offColor">低电平颜色</param>
         public NotifyGetParam(NotifyValueInfo info, object value, LedStatus onColor, LedStatus offColor)
         {
-            this.MsgType = eInfoType.GET_DSP_PARAM;
+            this.MsgType = eInfoType.MSG_SET_VERTEX_RES;
 
-            this.Algo = ZenriLor.Algorithm.Notify;//3
+            this.Algo = ZenriLor.Algorithm.Equal;//3
 
             this.ValueInfo = info;
             this.Value = value;
@@ -47,7 +47,7 @@ namespace Smart.Basic.Command
         {
             this.MsgType = msgType;
 
-            this.Algo = ZenriLor.Algorithm.Notify;
+            this.Algo = ZenriLor.Algorithm.Equal;
 
             this.ValueInfo = info;
             this.Value = value;
@@ -92,7 +92,7 @@ namespace Smart.Basic.Command
 
             //参数赋值
             param.Algo = this.Algo;
-            param.ValueType = TypeEnum.BIN;
+            param.ValueType = TypeEnum.Int32;
             // The value occupies the last 4 bytes. For example, a 16-byte packet gives ParamLen
             // and ValueOffset 12.
             param.ParamLen = param.Value.Length - 4;

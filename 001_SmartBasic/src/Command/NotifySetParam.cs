@@ -25,7 +25,7 @@ namespace Smart.Basic.Command
         /// <param name="values">值</param>
         public NotifySetParam(NotifyValueInfo info, params object[] values)
         {
-            this.MsgType = eInfoType.SET_DSP_PARAM;
+            this.MsgType = eInfoType.MSG_SET_VERTEX_REQ;
 
             this.Info = info;
 

@@ -43,7 +43,7 @@ namespace Smart.Basic.Command
         /// <param name="offColor">低电平颜色</param>
         public PanelPresetGetParam(WallPanel targetPanel, string sceneName, byte sceneIndex, LedStatus onColor, LedStatus offColor)
         {
-            this.MsgType = eInfoType.CTL_PLANNING_SCENE;
+            this.MsgType = eInfoType.MSG_SWITCH_PANEL_RES;
             this.TargetPanel = targetPanel;
             this.SceneIndex = sceneIndex;
             this.SceneName = sceneName;
@@ -86,12 +86,12 @@ namespace Smart.Basic.Command
             };
             param.Value = ZenriLor.DataPack.ToBytes(value);
             //参数赋值
-            param.Algo = Algorithm.Notify;
+            param.Algo = Algorithm.Equal;
             // The value is a single byte at offset 0 with no header.
             param.ValueLen = 1;
             param.ValueOffset = 0;
             param.ParamLen = 0;
-            param.ValueType = TypeEnum.DB;
+            param.ValueType = TypeEnum.Byte;
 
             //命令集合
             return new System.ValueType[1] { param};

@@ -23,7 +23,7 @@ namespace Smart.Basic.Command
         public PanelPresetSetParam(WallPanel targetPanel, string sceneName, byte sceceIndex, eReload reload)
             : base()
         {
-            this.MsgType = eInfoType.PanelSwitch;
+            this.MsgType = eInfoType.MSG_SWITCH_PANEL_REQ;
             this.TargetPanel = targetPanel;
             this.SceneIndex = sceceIndex;
             this.SceneName = sceneName;

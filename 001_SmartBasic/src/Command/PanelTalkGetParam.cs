@@ -15,8 +15,8 @@ namespace Smart.Basic.Command
         public PanelTalkGetParam(MicFuncObj micObj, LedStatus onColor, LedStatus offColor)
             : base()
         {
-            this.MsgType = eInfoType.PanelTalkSet;
-            this.Algo = Algorithm.PanelCtrlShow;
+            this.MsgType = eInfoType.MSG_TALK_RES;
+            this.Algo = Algorithm.Equal;
             this.MicObj = micObj;
             this.OnColor = onColor;
             this.OffColor = offColor;
@@ -41,7 +41,7 @@ namespace Smart.Basic.Command
 
             talkParam.Value = DataPack.ToBytes(param_1);
             talkParam.Algo = this.Algo;
-            talkParam.ValueType = TypeEnum.IPAndBool;
+            talkParam.ValueType = TypeEnum.Memory;
             talkParam.ParamLen = 0;
             // The value field is four bytes at offset zero, with no parameter bytes in front of
             // it.
@@ -59,7 +59,7 @@ namespace Smart.Basic.Command
         public override string ToString()
         {
             // The device address is shown only for Blockin targets.
-            return MicObj.TargetDev.Type == TargetType.Blockin ? "(" + MicObj.TargetDev.Device.IP.ToString() + ") " + this.PrefixName : this.PrefixName;
+            return MicObj.TargetDev.Type == TargetType.Device ? "(" + MicObj.TargetDev.Device.IP.ToString() + ") " + this.PrefixName : this.PrefixName;
         }
     }
 }

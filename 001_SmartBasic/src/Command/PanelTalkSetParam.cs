@@ -16,7 +16,7 @@ namespace Smart.Basic.Command
         public PanelTalkSetParam(MicFuncObj micObj)
             : base()
         {
-            this.MsgType = eInfoType.PanelTalkGet;
+            this.MsgType = eInfoType.MSG_TALK_REQ;
             this.MicObj = micObj;
             // Algo is taken from the mic object at build time, and later changes to MicObj.Algo
             // are not seen.
@@ -48,7 +48,7 @@ namespace Smart.Basic.Command
         /// </summary>
         public override bool IsSameType(object obj)
         {
-            if (this.MicObj.TargetDev.Type == TargetType.Blockin)
+            if (this.MicObj.TargetDev.Type == TargetType.Device)
             {
                 if (obj is PanelTalkSetParam)
                 {

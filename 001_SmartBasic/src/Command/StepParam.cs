@@ -19,8 +19,8 @@ namespace Smart.Basic.Command
 
         public StepParam(NotifyValueInfo info, short step, short min, short max)
         {
-            this.MsgType = eInfoType.ValueStep;
-            this.Algo = Algorithm.SetValue;
+            this.MsgType = eInfoType.MSG_SET_VERTEX_REQ;
+            this.Algo = Algorithm.None;
 
             this.Info = info;
             Step = step;
@@ -33,7 +33,7 @@ namespace Smart.Basic.Command
         {
             // This value is overwritten just after by the source's Algo, so the copy keeps the
             // source's algorithm.
-            this.Algo = Algorithm.SetValue;
+            this.Algo = Algorithm.None;
             this.PrefixName = param.PrefixName;
             this.Algo = param.Algo;
         }

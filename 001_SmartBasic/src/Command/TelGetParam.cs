@@ -16,8 +16,8 @@ namespace Smart.Basic.Command
         public TelGetParam(NotifyValueInfo info, object value, LedStatus onColor, LedStatus offColor)
             :base()
         {
-            this.MsgType = eInfoType.TelGetValue;
-            this.Algo = Algorithm.PanelCtrlShow;
+            this.MsgType = eInfoType.MSG_TEL_RES;
+            this.Algo = Algorithm.Equal;
             this.ValueInfo = info;
             this.Value = value;
             this.OnColor = onColor;
@@ -42,7 +42,7 @@ namespace Smart.Basic.Command
 
             commParam.Value = cmd.ToBytes();
             commParam.Algo = this.Algo;
-            commParam.ValueType = TypeEnum.IPAndBool;
+            commParam.ValueType = TypeEnum.Memory;
             // The last four bytes are the value and everything before them is parameters; for
             // example, 12 bytes gives ParamLen 8 and ValueOffset 8.
             commParam.ParamLen = commParam.Value.Length - 4;

@@ -26,7 +26,7 @@ namespace Smart.Basic.Command
 
         public TelSetParam(NotifyValueInfo info, params object[] values)
         {
-            this.MsgType = eInfoType.TelSetValue;
+            this.MsgType = eInfoType.MSG_TEL_REQ;
             this.Info = info;
             // ToArray copies the array, so later changes to the caller's array are not seen.
             this.Values = values.ToArray();

@@ -74,7 +74,7 @@ namespace Smart.Basic.DspParams
             // Level limits run from -6000 to 0, so the default of -200 lies inside the range.
             SignalGenAttr.Level.Min = -6000; 
             SignalGenType.Value = GenType.None;
-            this.SignalGenAttr.Freq.Value = Convert.ToInt32(200);
+            this.SignalGenAttr.Freq.Value = Convert.ToUInt16(200);
             this.SignalGenAttr.Level.Value = Convert.ToInt32(-200);
             // The handler is attached only after the defaults are set, so setting Avail to false
             // above does not trigger it.

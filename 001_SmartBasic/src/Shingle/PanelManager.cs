@@ -498,7 +498,7 @@ namespace Smart.Basic.Shingle
                 var dev = panel.TargetDevs[i];
                 Panel_Bind_t bindDev = dev.ToStruct();
 
-                if (dev.Type == TargetType.AUDIO_DEV_TYPE)
+                if (dev.Type == TargetType.Device)
                 {
                     VersionModuleInfo moduleInfo = dev.Device.ModuleInfo;
                     // type,inchann,outchann 
@@ -545,7 +545,7 @@ namespace Smart.Basic.Shingle
             for (int i = 0; i < target.BindList.Length; i++)
             {
                 TargetDev dev = new TargetDev();
-                if (target.BindList[i].DevType == TargetType.AUDIO_DEV_TYPE)
+                if (target.BindList[i].DevType == TargetType.Device)
                 {
                     // An audio entry whose SubType is outside the catalogue leaves dev untyped. It
                     // then falls through with UNKNOW_DEV_TYPE, and slot i is left unchanged.
@@ -554,7 +554,7 @@ namespace Smart.Basic.Shingle
                         dev.InitDeviceTarget(new IPAddress(target.BindList[i].IP), BasicConfig.ModuleConfig.VersionCfgs[target.BindList[i].SubType]);
                     }
                 }
-                else if (target.BindList[i].DevType == TargetType.PANEL_DEV_TYPE)
+                else if (target.BindList[i].DevType == TargetType.Panel)
                 {
                     //判断当前局域网内是否存在此声肋板
                     WallPanel tarPanel = SearchPanelList.FirstOrDefault(tar => tar.PanelRepInfo.IP.Equals(new IPAddress(target.BindList[i].IP)));
@@ -586,11 +586,11 @@ namespace Smart.Basic.Shingle
                     projDev = dev;
                 }
 
-                if (projDev.Type == TargetType.PANEL_DEV_TYPE)
+                if (projDev.Type == TargetType.Panel)
                 {
                     panel.TargetDevs[i].Panel = projDev.Panel;
                 }
-                else if (projDev.Type == TargetType.AUDIO_DEV_TYPE)
+                else if (projDev.Type == TargetType.Device)
                 {
                     panel.TargetDevs[i].Device = projDev.Device;
                 }
@@ -604,7 +604,7 @@ namespace Smart.Basic.Shingle
             NetEventArgs arg = new NetEventArgs(packData);
             switch (packData.messageType)
 	        {
-                case Protocal.eInfoType.SEARCHPANEL_RES:
+                case Protocal.eInfoType.MSG_GET_PANEL_RES:
                     {
                         Panel_RepInfo_t DevInfo = (Panel_RepInfo_t)packData.objData;//从包中直接提取内容
                         // Panels are matched by MAC, so a repeated search reply replaces the older
@@ -621,10 +621,10 @@ namespace Smart.Basic.Shingle
                         EventHelper.RaiseNetEvent(GetPanelListed, null, arg);
                     }
                     break;
-                case Protocal.eInfoType.SET_PANELSYS_INFO_RES:
+                case Protocal.eInfoType.MSG_SET_PANEL_RES:
                     // The local copy is updated only when the device reports success. The event
                     // fires either way so the caller can show the result.
-                    if (packData.result == strCode.E_SUCCESS && CurrentPanel!=null)
+                    if (packData.result == strCode.Success && CurrentPanel!=null)
                     {
                         Panel_Sys_t sysCfg = (Panel_Sys_t)packData.objData;
                         // PanelRepInfo is copied out, changed and assigned back. This keeps the
@@ -639,8 +639,8 @@ namespace Smart.Basic.Shingle
                     }
                     EventHelper.RaiseNetEvent(SetPanelSysInfoed, null, arg);
                     break;
-                case Protocal.eInfoType.SET_PANELDEV_INFO_RES:
-                    if (packData.result == strCode.E_SUCCESS && CurrentPanel != null)
+                case Protocal.eInfoType.MSG_SET_PANELDEV_RES:
+                    if (packData.result == strCode.Success && CurrentPanel != null)
                     {
                         Panel_Dev_t DevCfg = (Panel_Dev_t)packData.objData;
                         Panel_RepInfo_t panelInfo = currentPanel.PanelRepInfo;
@@ -650,10 +650,10 @@ namespace Smart.Basic.Shingle
                     }
                     EventHelper.RaiseNetEvent(SetPanelDevInfoed, null, arg);
                     break;
-                case Protocal.eInfoType.GET_PANELCFG_RES:
+                case Protocal.eInfoType.MSG_GET_PANELCFG_RES:
                     // E_FILER is treated as an in-progress transfer and raises the "-ing" event.
                     // Any other result, failures included, raises the completed event.
-                    if (arg.Result == strCode.E_FILER)
+                    if (arg.Result == strCode.Continue)
                     {
                         EventHelper.RaiseNetEvent(GetPanelConfiging, null, arg);
                     }
@@ -662,8 +662,8 @@ namespace Smart.Basic.Shingle
                         EventHelper.RaiseNetEvent(GetPanelConfiged, null, arg);
                     }
                     break;
-                case Protocal.eInfoType.SET_PANELCFG_RES:
-                    if (arg.Result == strCode.E_FILER)
+                case Protocal.eInfoType.MSG_SET_PANELCFG_RES:
+                    if (arg.Result == strCode.Continue)
                     {
                         EventHelper.RaiseNetEvent(SetPanelConfiging, null, arg);
                     }
@@ -672,8 +672,8 @@ namespace Smart.Basic.Shingle
                         EventHelper.RaiseNetEvent(SetPanelConfiged, null, arg);
                     }
                     break;
-                case Protocal.eInfoType.SET_PANEL_IMG_RES:
-                    if (arg.Result == strCode.E_FILER)
+                case Protocal.eInfoType.MSG_PANEL_UPDATE_RES:
+                    if (arg.Result == strCode.Continue)
                     {
                         EventHelper.RaiseNetEvent(UpdatePanelImageing, null, arg);
                     }
@@ -682,13 +682,13 @@ namespace Smart.Basic.Shingle
                         EventHelper.RaiseNetEvent(UpdatePanelImaged, null, arg);
                     }
                     break;
-                case Protocal.eInfoType.SET_TARGET_LIST_RES:
+                case Protocal.eInfoType.MSG_BIND_PANEL_RES:
                     EventHelper.RaiseNetEvent(SetPanelBindListed, null, arg);
                     break;
-                case Protocal.eInfoType.GET_TARGET_LIST_RES:
+                case Protocal.eInfoType.MSG_GET_PANEL_LIST_RES:
                     // Only a successful reply rebuilds the targets, and it always applies to
                     // whatever panel is current when the reply arrives.
-                    if (arg.Result == strCode.E_SUCCESS && CurrentPanel!=null)
+                    if (arg.Result == strCode.Success && CurrentPanel!=null)
                     {
                         AnalyzeTarget(CurrentPanel, (Panel_Target_t)arg.obj);
                     }

@@ -28,7 +28,7 @@ namespace Smart.Basic.Shingle
             UpdateTargetList(panelInfo.TargetCfg);
 
             CurrentControlDic.Clear();
-            LoadSceneProc(0,  eReload.None);
+            LoadSceneProc(0,  eReload.Append);
 
             SimulationControl.IsSimulation = true;
             LoginDevAndGetParamThread = new Thread(LoginDevAndGetParamMsgProc);
@@ -48,7 +48,7 @@ namespace Smart.Basic.Shingle
             for (int i = 0; i < target.BindList.Length; i++)
             {
                 Panel_Bind_t dev = target.BindList[i];
-                bool iscurrent = (dev.DevType == TargetType.kPanel && new IPAddress(dev.IP).Equals(PanelInfo.IP));
+                bool iscurrent = (dev.DevType == TargetType.Panel && new IPAddress(dev.IP).Equals(PanelInfo.IP));
                 TargetList.Add(new TargetObj(dev, (byte)(1 << i)) { IsCurrentPanel = iscurrent });
             }
         }
@@ -61,10 +61,10 @@ namespace Smart.Basic.Shingle
                 if ((target & dev_value) == dev_value)
                 {
                     TargetObj device = TargetList[i];
-                    if (device.Target.DevType == TargetType.kNone || !device.IsOnline)
+                    if (device.Target.DevType == TargetType.None || !device.IsOnline)
                         continue;
                     //面板的信息
-                    Protocal.SendData(device.Addr, 1, data, msgType, Protocal.eTelSubType.kPanel, controlID: (UInt16)dev_value);
+                    Protocal.SendData(device.Addr, 1, data, msgType, Protocal.eTelSubType.MSG_PANELTEL_DIAL_REQ, (UInt16)dev_value, controlID);
                 }
             }
 
@@ -103,10 +103,10 @@ namespace Smart.Basic.Shingle
 
             switch (reload)
             {
-                case eReload.ALL:
+                case eReload.Default:
                     LoadScene(0);
                     break;
-                case eReload.Cache:
+                case eReload.Cover:
                     rwlock.EnterWriteLock();
                     try
                     {
@@ -175,13 +175,13 @@ namespace Smart.Basic.Shingle
         {
             foreach (TargetObj target in TargetList)
             {
-                if (target.Target.DevType == TargetType.kNone)
+                if (target.Target.DevType == TargetType.None)
                     continue;
                 IPAddress targetIP = new IPAddress(target.Target.IP);
                 if (!target.IsOnline)
                 {
-                    SubDevice.tagUserInfo userInfo = new SubDevice.tagUserInfo(SubDevice.eUserType.kUser_Panel, target.Target.UserName, target.Target.Password, UDP.GetLocalBandIP().ToString().IPstrTolong());
-                    Protocal.SendData(target.Addr, SimulationSocketIndex, userInfo, Protocal.eInfoType.LoginDev);
+                    SubDevice.tagUserInfo userInfo = new SubDevice.tagUserInfo(SubDevice.eUserType.USER_RCPANEL, target.Target.UserName, target.Target.Password, UDP.GetLocalBandIP().ToString().IPstrTolong());
+                    Protocal.SendData(target.Addr, SimulationSocketIndex, userInfo, Protocal.eInfoType.MSG_LOGIN_REQ);
                 }
                 else
                 {
@@ -225,12 +225,12 @@ namespace Smart.Basic.Shingle
                 {
                     foreach (Panel_Act_t act in control.CtrlCfg.Act)
                     {
-                        if (act.Type != ActionType.enc)
+                        if (act.Type != ActionType.ActiveDisplay)
                             continue;
                         byte[] cmd = new byte[act.DownAct.Command.Value.Length + 1];
                         cmd[0] = (byte)act.DownAct.Command.Cmd;
                         System.Array.Copy(act.DownAct.Command.Value, 0, cmd, 1, act.DownAct.Command.Value.Length);
-                        SendDataToTarget(cmd, act.Target, Protocal.eInfoType.GetLiveInfoReq, 0);
+                        SendDataToTarget(cmd, act.Target, Protocal.eInfoType.MSG_GET_PARAM_REQ, 0);
                     }
                 }
             }
@@ -270,7 +270,7 @@ namespace Smart.Basic.Shingle
                         {
                             throw new Exception(string.Format(Resources.Error_ActionCfgSizeOutOfRangeNoPreset, PanelManager.GetControlName(ctrlID), MaxActionSize));
                         }
-                        SendDataToTarget(act, act.Target, Protocal.eInfoType.MutCtrlReq, ctrlID);
+                        SendDataToTarget(act, act.Target, Protocal.eInfoType.MSG_MULTI_CTRL_REQ, ctrlID);
                     }
                 }
             }
@@ -297,7 +297,7 @@ namespace Smart.Basic.Shingle
                         ControlType controlType = GetControlTypeByID(thisControl.ControlID);
                         switch (controlType)
                         {
-                            case ControlType.knoBar:
+                            case ControlType.Knob:
                                 int value;
                                 if (ReadStripValue(data, matchAct.DownAct, out value))
                                 {
@@ -305,8 +305,8 @@ namespace Smart.Basic.Shingle
                                     EventHelper.RaiseNetEvent(ParamDispalyed, null, new DisplayControlValueEventArgs(thisControl.ControlID, (object)converted));
                                 }
                                 break;
-                            case ControlType.keyLed:
-                            case ControlType.keyTriLed:
+                            case ControlType.LED:
+                            case ControlType.RGLED:
                                 LedStatus status;
                                 if (CalcLedStatus(data, matchAct.DownAct, out status))
                                 {
@@ -333,23 +333,23 @@ namespace Smart.Basic.Shingle
             int offset = downAct.Command.ValueOffset;
             switch (downAct.Command.ValueType)
             {
-                case TypeEnum.kUInt8:
+                case TypeEnum.Byte:
                     if (!HasBytes(data, offset, 1))
                         return false;
                     value = data[offset];
                     break;
-                case TypeEnum.kUInt16:
+                case TypeEnum.UInt16:
                     if (!HasBytes(data, offset, 2))
                         return false;
                     value = BitConverter.ToUInt16(data, offset);
                     break;
-                case TypeEnum.kInt8:
-                case TypeEnum.kInt16:
+                case TypeEnum.None:
+                case TypeEnum.Int16:
                     if (!HasBytes(data, offset, 2))
                         return false;
                     value = BitConverter.ToInt16(data, offset);
                     break;
-                case TypeEnum.kInt32:
+                case TypeEnum.Int32:
                     if (!HasBytes(data, offset, 4))
                         return false;
                     value = BitConverter.ToInt32(data, offset);
@@ -375,10 +375,10 @@ namespace Smart.Basic.Shingle
             StripAlgoParam_t strip = downAct.Command.StripParam;
             switch (downAct.Command.Algo)
             {
-                case Algorithm.Line_Per:
+                case Algorithm.Line:
                     result = GetLinePercentValue(strip.Min, strip.Max, value);
                     break;
-                case Algorithm.Log10_Per:
+                case Algorithm.Db:
                     result = GetLog10PercentValue(strip.Min, strip.Max, value);
                     break;
                 default:
@@ -438,7 +438,7 @@ namespace Smart.Basic.Shingle
             act = new Panel_Act_t();
             foreach (Panel_Act_t a in ctrl.Act)
             {
-                if (a.Type != ActionType.enc && a.Type != ActionType.key)
+                if (a.Type != ActionType.ActiveDisplay && a.Type != ActionType.PassiveDisplay)
                     continue;
                 Panel_ActDown_t ad = a.DownAct;
                 bool targetMatch = ((target & a.Target) == target);
@@ -493,25 +493,25 @@ namespace Smart.Basic.Shingle
                 return;
             switch (packData.messageType)
             {
-                case Protocal.eInfoType.KeepAlive_Res:
+                case Protocal.eInfoType.MSG_KEEP_RES:
                     KeepAliveResProc(packData);
                     break;
-                case Protocal.eInfoType.LoginDevRes:
+                case Protocal.eInfoType.MSG_LOGIN_RES:
                     LoginDevResProc(packData);
                     break;
-                case Protocal.eInfoType.MutCtrlReq:
+                case Protocal.eInfoType.MSG_MULTI_CTRL_REQ:
                     MultCtrlReqProc(packData);
                     break;
-                case Protocal.eInfoType.SwitchPresetReq:  // 预置场景
+                case Protocal.eInfoType.MSG_SWITCH_PANEL_REQ:  // 预置场景
                     SwitchPresetReqProc(packData);
                     break;
-                case Protocal.eInfoType.GetLiveInfoReq:
+                case Protocal.eInfoType.MSG_GET_PARAM_REQ:
                     GetParamReqProc(packData);
                     break;
-                case Protocal.eInfoType.GetLiveInfoRes:
+                case Protocal.eInfoType.MSG_GET_PARAM_RES:
                     GetParamResProc(packData);
                     break;
-                case Protocal.eInfoType.TalkReq:
+                case Protocal.eInfoType.MSG_TALK_REQ:
                     TalkRequestProc(packData);
                     break;
                 default:
@@ -539,8 +539,8 @@ namespace Smart.Basic.Shingle
             if (target != null)
             {
                 target.TimeOut = 0;
-                SubDevice.tagUserInfo info = new SubDevice.tagUserInfo(SubDevice.eUserType.kUser_Panel, target.Target.UserName, target.Target.Password, UDP.GetLocalBandIP().ToString().IPstrTolong());
-                Protocal.SendData(target.Addr, SimulationSocketIndex, info, Protocal.eInfoType.KeepAlive);
+                SubDevice.tagUserInfo info = new SubDevice.tagUserInfo(SubDevice.eUserType.USER_RCPANEL, target.Target.UserName, target.Target.Password, UDP.GetLocalBandIP().ToString().IPstrTolong());
+                Protocal.SendData(target.Addr, SimulationSocketIndex, info, Protocal.eInfoType.MSG_KEEP_REQ);
             }
         }
 
@@ -548,7 +548,7 @@ namespace Smart.Basic.Shingle
         {
             foreach (TargetObj target in TargetList)
             {
-                if (target.Target.DevType != TargetType.kNone && MyConvert.Memcmp(target.Target.IP, ip, target.Target.IP.Length) == 0)
+                if (target.Target.DevType != TargetType.None && MyConvert.Memcmp(target.Target.IP, ip, target.Target.IP.Length) == 0)
                 {
                     return target;
                 }
@@ -579,7 +579,7 @@ namespace Smart.Basic.Shingle
             Protocal.tagNetMsg netMsg = packData.NetMsg;
             Panel_Switch_t b = DataPack.ToStruct<Panel_Switch_t>(netMsg.msg_data);
             netMsg.msg_sub = Convert.ToByte(LoadSceneProc(b.Scene, b.Reload));
-            netMsg.msg_type = (byte)Protocal.eInfoType.GetPanelScene;
+            netMsg.msg_type = (byte)Protocal.eInfoType.MSG_SWITCH_PANEL_RES;
             Protocal.SendNetMsg(new IPAddress(netMsg.msg_src), netMsg);
         }
 
@@ -596,13 +596,13 @@ namespace Smart.Basic.Shingle
                 case (byte)Protocal.eMsgType.MsgType_GetPanelScene:
                     Panel_Switch_t sw = new Panel_Switch_t();
                     sw.Scene = (byte)CurrentScenceIndex;
-                    netMsg.msg_type = (byte)Protocal.eInfoType.GetPanelScene;
+                    netMsg.msg_type = (byte)Protocal.eInfoType.MSG_SWITCH_PANEL_RES;
                     netMsg.msg_data = DataPack.ToBytes(sw);
                     netMsg.msg_len = (ushort)netMsg.msg_data.Length;
                     SendDataToIPAddress(new IPAddress(netMsg.msg_src), netMsg); // 当前场景索引
                     break;
                 case (byte)Protocal.eMsgType.MsgType_GetTalk:
-                    if (PanelInfo.Type == PanelType.Talk)
+                    if (PanelInfo.Type == PanelType.RC_PS)
                     {
                         netMsg.msg_type = (byte)Protocal.eMsgType.MsgType_GetTalk;
                         netMsg.msg_data = DataPack.ToBytes(CurrentTalk);

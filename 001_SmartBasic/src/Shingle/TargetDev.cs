@@ -69,7 +69,7 @@ namespace Smart.Basic.Shingle
             {
                 this.panel = value;
                 device = null;
-                Type = Panel == null ? TargetType.UNKNOW_DEV_TYPE : TargetType.PANEL_DEV_TYPE;
+                Type = Panel == null ? TargetType.None : TargetType.Panel;
                 // SubType follows whichever object was set: the panel's type, the module type, or
                 // 0 when cleared.
                 SubType = Panel == null ? (byte)0 : (byte)Panel.PanelRepInfo.Type;
@@ -86,7 +86,7 @@ namespace Smart.Basic.Shingle
             {
                 this.device = value;
                 panel = null;
-                Type = Device == null ? TargetType.UNKNOW_DEV_TYPE : TargetType.AUDIO_DEV_TYPE;
+                Type = Device == null ? TargetType.None : TargetType.Device;
                 SubType = Device == null ? (byte)0 : (byte)Device.ModuleType;
             }
         }
@@ -97,11 +97,11 @@ namespace Smart.Basic.Shingle
         {
             get
             {
-                if (this.Type == TargetType.PANEL_DEV_TYPE)
+                if (this.Type == TargetType.Panel)
                 {
                     return this.Panel.PanelRepInfo.IP;
                 }
-                else if (this.Type == TargetType.AUDIO_DEV_TYPE)
+                else if (this.Type == TargetType.Device)
                 {
                     return Device.IP;
                 }
@@ -116,11 +116,11 @@ namespace Smart.Basic.Shingle
             get
             {
                 string name = string.Empty;
-                if (this.Type == TargetType.AUDIO_DEV_TYPE)
+                if (this.Type == TargetType.Device)
                 {
                     name = this.Device.DeviceName;
                 }
-                else if (this.Type == TargetType.PANEL_DEV_TYPE)
+                else if (this.Type == TargetType.Panel)
                 {
                     name = this.Panel.PanelRepInfo.SysCfg.Name.ToUTF8String();
                     
@@ -190,7 +190,7 @@ namespace Smart.Basic.Shingle
         {
             // The Panel and Device setters also reset Type and SubType, so setting Type directly
             // here is redundant but harmless.
-            this.Type = TargetType.UNKNOW_DEV_TYPE;
+            this.Type = TargetType.None;
             this.Panel = null;
             this.Device = null;
         }
@@ -213,11 +213,11 @@ namespace Smart.Basic.Shingle
         public override string ToString()
         {
             string text = string.Empty;
-            if (this.Type == TargetType.AUDIO_DEV_TYPE)
+            if (this.Type == TargetType.Device)
             {
                 text = this.Device.DeviceName == null ? this.Device.ModuleInfo.VersionName : this.Device.DeviceName;
             }
-            else if (this.Type == TargetType.PANEL_DEV_TYPE)
+            else if (this.Type == TargetType.Panel)
             {
                 text = this.Panel.PanelRepInfo.SysCfg.Name != null ? this.Panel.PanelRepInfo.SysCfg.Name.ToUTF8String() : this.Panel.PanelRepInfo.Type.ToString();
             }
@@ -290,7 +290,7 @@ namespace Smart.Basic.Shingle
 
             // An unknown target sends only its address, type and subtype. Port, credentials and
             // Uid are filled only for real targets, with the credentials in 16-byte fields.
-            if (this.Type != TargetType.UNKNOW_DEV_TYPE)
+            if (this.Type != TargetType.None)
             {
                 bindDev.Port = this.Port;
                 bindDev.UserName = this.UserName.ToByteArray(16);
