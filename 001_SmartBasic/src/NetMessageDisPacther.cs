@@ -178,6 +178,8 @@ namespace Smart.Basic
                             case eInfoType.MSG_SYSMUTE_GET_RES://高级模块获取
                             case eInfoType.MSG_WL_MIC_CTRL_RES:
                             case eInfoType.MSG_WL_MIC_GET_RES:
+                            case eInfoType.MSG_CPU1HIGH_REPORT_RES://VertexCollection.Process: ValueOverFlowed
+                            case eInfoType.MSG_CPU2HIGHL_REPORT_RES://DSP2ValueOverFlowed
                                 VertexCollectionManager.Process(pack);
                                 break;
                             case eInfoType.MSG_TEL_RES:

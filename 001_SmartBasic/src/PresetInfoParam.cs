@@ -91,6 +91,61 @@ namespace Smart.Basic
 		{
 			return Interface.LoadTopo(IP, 0, (uint)index);
 		}
+
+		/// <summary>
+		/// Raises the event of each preset/topology reply. A finished topology download is applied
+		/// to the parameters (LogicDevice.AnalysisTop) before TopoDownLoaded is raised; stray
+		/// download packets (Interrupt) raise nothing.
+		/// </summary>
+		public override void Process(CorePackData packData)
+		{
+			NetEventArgs e = new NetEventArgs(packData);
+			switch (packData.messageType)
+			{
+				case eInfoType.MSG_GET_PRESET_RES:
+					EventHelper.RaiseNetEvent(PresetGeted, this, e);
+					break;
+				case eInfoType.MSG_SET_PRESET_NAME_RES:
+					EventHelper.RaiseNetEvent(PresetNameSeted, this, e);
+					break;
+				case eInfoType.MSG_PC_TOPO_SAVE_RES:
+					EventHelper.RaiseNetEvent(TopoSaved, this, e);
+					break;
+				case eInfoType.MSG_PC_TOPO_LOAD_RES:
+				case eInfoType.MSG_DSP_TOPO_RES:
+					EventHelper.RaiseNetEvent(TopoLoaded, this, e);
+					break;
+				case eInfoType.MSG_PC_TOPO_UP_RES:
+					EventHelper.RaiseNetEvent(packData.result == strCode.Continue ? TopoUpLoading : TopoUpLoaded, this, e);
+					break;
+				case eInfoType.MSG_PC_TOPO_DOWN_RES:
+					switch (packData.result)
+					{
+						case strCode.Continue:
+							EventHelper.RaiseNetEvent(TopoDownLoading, this, e);
+							break;
+						case strCode.TimeOut:
+							EventHelper.RaiseNetEvent(TopoDownLoadTimeOut, this, e);
+							break;
+						case strCode.Interrupt:
+							break;
+						default:
+							if (packData.result == strCode.Complete && packData.objData is Topo_S.topomatStruct_t && DevManager.CurrentDevice != null)
+							{
+								DevManager.CurrentDevice.AnalysisTop(((Topo_S.topomatStruct_t)packData.objData).TopoFileData);
+							}
+							EventHelper.RaiseNetEvent(TopoDownLoaded, this, e);
+							break;
+					}
+					break;
+				case eInfoType.MSG_PC_TOPO_Recover_RES:
+					EventHelper.RaiseNetEvent(TopoRecovered, this, e);
+					break;
+				case eInfoType.MSG_PC_TOPO_RecoverAll_RES:
+					EventHelper.RaiseNetEvent(TopoRecoveredAll, this, e);
+					break;
+			}
+		}
 		#endregion
 	}
 }
