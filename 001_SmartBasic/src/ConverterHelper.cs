@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic
 {
@@ -142,6 +142,14 @@ namespace Smart.Basic
                 return true;
             }
             return false;
+        }
+
+        /// <summary>
+        /// Dotted IPv4 text as the device expects it in tagUserInfo.ClientAddr (Protocal.IPstrTolong).
+        /// </summary>
+        public static uint IPstrTolong(this string ipaddr)
+        {
+            return Protocal.IPstrTolong(ipaddr);
         }
     }
 }
