@@ -65,6 +65,39 @@ namespace Smart.WinUI.Configuration
         }
 
         /// <summary>
+        /// 拖动排序: the strip with sourceID takes the place of the strip with targetID, and the
+        /// strips between them move one place towards the source's old position.
+        /// </summary>
+        public static void MoveConfiginfoIndex(int targetID, int sourceID, ContainerType type)
+        {
+            ChanViewMain main = CurrentInOutputGroupConfiginfos.FirstOrDefault(c => c.ContainType == type);
+            if (main == null)
+            {
+                return;
+            }
+            ChanViewDetail target = main.ChanViewDetailList.FirstOrDefault(d => d.ID == targetID);
+            ChanViewDetail source = main.ChanViewDetailList.FirstOrDefault(d => d.ID == sourceID);
+            if (target == null || source == null || target == source)
+            {
+                return;
+            }
+            int from = source.Index;
+            int to = target.Index;
+            foreach (ChanViewDetail detail in main.ChanViewDetailList)
+            {
+                if (from < to && detail.Index > from && detail.Index <= to)
+                {
+                    detail.Index--;
+                }
+                else if (from > to && detail.Index >= to && detail.Index < from)
+                {
+                    detail.Index++;
+                }
+            }
+            source.Index = to;
+        }
+
+        /// <summary>
         /// 恢复当前版本的默认配置
         /// </summary>
         public static void ResetCurrent()

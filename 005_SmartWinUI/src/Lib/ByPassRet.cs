@@ -1,14 +1,27 @@
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
+using Smart.Basic;
 
 namespace Smart.WinUI
 {
     /// <summary>
-    /// ByPassRet holds small UI helpers shared by the forms and views. ControlAction is what the
-    /// device dialog (DevForm) uses: the group box painting and the enable switch of its buttons.
+    /// ByPassRet holds small helpers shared by the forms and views: ByPass recomputes a processor's
+    /// bypass from the outputs routed to it; ControlAction is what the device dialog (DevForm) uses:
+    /// the group box painting and the enable switch of its buttons.
     /// </summary>
     public static partial class ByPassRet
     {
+        /// <summary>
+        /// A processor is bypassed when no output of the main board or of the expansion board takes
+        /// its signal; the same rule AllMixerView applies inline.
+        /// </summary>
+        public static void ByPass(NotifyValue<bool> byPass, List<NotifyValue<bool>> decideValues, List<NotifyValue<bool>> decideValues_S)
+        {
+            byPass.Value = decideValues.All(v => !v.Value) && decideValues_S.All(v => !v.Value);
+        }
+
         public static class ControlAction
         {
             /// <summary>

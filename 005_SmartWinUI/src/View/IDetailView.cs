@@ -160,7 +160,8 @@ namespace Smart.WinUI.View
         OutputDCA,
         PB,
         InputSource,
-        OutputSource
+        OutputSource,
+        InputDetail
     }
     
     /// <summary>
