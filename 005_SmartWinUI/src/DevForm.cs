@@ -86,7 +86,7 @@ namespace Smart.WinUI
             DevDataGridView.Columns["Version"].HeaderText = Properties.Resources.DevForm_Version;
             DevDataGridView.Columns["Status"].HeaderText = Properties.Resources.DevForm_Status;
             DevDataGridView.Columns["Connect"].HeaderText = Properties.Resources.DevForm_ConnectOrNot;
-            DevDataGridView.Columns["DsporDev"].HeaderText = Properties.Resources.DevForm_DevType;
+            DevDataGridView.Columns["DSPORDEV"].HeaderText = Properties.Resources.DevForm_DevType;
             DevDataGridView.Columns["DeviceName"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             DevDataGridView.Columns["IP"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 
