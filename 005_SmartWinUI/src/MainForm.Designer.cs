@@ -302,16 +302,16 @@ namespace Smart.WinUI
             // panel_Input
             // 
             this.panel_Input.Name = "panel_Input";
+            this.panel_Input.Dock = System.Windows.Forms.DockStyle.Left;
             this.panel_Input.Location = new System.Drawing.Point(0, 0);
             this.panel_Input.Size = new System.Drawing.Size(530, 300);
-            this.panel_Input.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left;
             // 
             // panel_Output
             // 
             this.panel_Output.Name = "panel_Output";
+            this.panel_Output.Dock = System.Windows.Forms.DockStyle.Right;
             this.panel_Output.Location = new System.Drawing.Point(540, 0);
             this.panel_Output.Size = new System.Drawing.Size(530, 300);
-            this.panel_Output.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
             // 
             // Panel_Speech
             // 
@@ -322,14 +322,14 @@ namespace Smart.WinUI
             // panel_InputGroup
             // 
             this.panel_InputGroup.Name = "panel_InputGroup";
-            this.panel_InputGroup.Location = new System.Drawing.Point(2, 88);
-            this.panel_InputGroup.Size = new System.Drawing.Size(60, 220);
+            this.panel_InputGroup.Location = new System.Drawing.Point(2, 70);
+            this.panel_InputGroup.Size = new System.Drawing.Size(60, 200);
             // 
             // panel_OutputGroup
             // 
             this.panel_OutputGroup.Name = "panel_OutputGroup";
-            this.panel_OutputGroup.Location = new System.Drawing.Point(2, 88);
-            this.panel_OutputGroup.Size = new System.Drawing.Size(60, 220);
+            this.panel_OutputGroup.Location = new System.Drawing.Point(2, 70);
+            this.panel_OutputGroup.Size = new System.Drawing.Size(60, 200);
             this.panel_Main.Controls.Add(this.panel_Botton);
             this.panel_Main.Controls.Add(this.panel_Middle);
             this.panel_Main.Controls.Add(this.panel_Top);
@@ -463,7 +463,7 @@ namespace Smart.WinUI
             this.normalButton_InputPageUp.UnCheckedBackPic = Properties.Resources.UNCheckedBackPic;
             this.normalButton_InputPageUp.CheckedBackPic = Properties.Resources.UNCheckedBackPic;
             this.normalButton_InputPageUp.Location = new System.Drawing.Point(2, 2);
-            this.normalButton_InputPageUp.Size = new System.Drawing.Size(60, 24);
+            this.normalButton_InputPageUp.Size = new System.Drawing.Size(60, 20);
             this.normalButton_InputPageUp.Click += new System.EventHandler(this.normalButton_InputPageUp_Click);
             this.panel_ButtonLeft.Controls.Add(this.normalButton_InputPageUp);
             // 
@@ -474,8 +474,8 @@ namespace Smart.WinUI
             this.checkedButton_GroupInput.BackColor = System.Drawing.SystemColors.Control;
             this.checkedButton_GroupInput.UnCheckedBackPic = Properties.Resources.UNCheckedBackPic;
             this.checkedButton_GroupInput.CheckedBackPic = Properties.Resources.UNCheckedBackPic;
-            this.checkedButton_GroupInput.Location = new System.Drawing.Point(2, 30);
-            this.checkedButton_GroupInput.Size = new System.Drawing.Size(60, 24);
+            this.checkedButton_GroupInput.Location = new System.Drawing.Point(2, 24);
+            this.checkedButton_GroupInput.Size = new System.Drawing.Size(60, 20);
             this.checkedButton_GroupInput.Click += new System.EventHandler(this.CheckedButton_GroupInput_Click);
             this.panel_ButtonLeft.Controls.Add(this.checkedButton_GroupInput);
             // 
@@ -486,8 +486,8 @@ namespace Smart.WinUI
             this.normalButton_InputPageDown.BackColor = System.Drawing.SystemColors.Control;
             this.normalButton_InputPageDown.UnCheckedBackPic = Properties.Resources.UNCheckedBackPic;
             this.normalButton_InputPageDown.CheckedBackPic = Properties.Resources.UNCheckedBackPic;
-            this.normalButton_InputPageDown.Location = new System.Drawing.Point(2, 58);
-            this.normalButton_InputPageDown.Size = new System.Drawing.Size(60, 24);
+            this.normalButton_InputPageDown.Location = new System.Drawing.Point(2, 46);
+            this.normalButton_InputPageDown.Size = new System.Drawing.Size(60, 20);
             this.normalButton_InputPageDown.Click += new System.EventHandler(this.normalButton_InputPageDown_Click);
             this.panel_ButtonLeft.Controls.Add(this.normalButton_InputPageDown);
             // 
@@ -499,7 +499,7 @@ namespace Smart.WinUI
             this.normalButton_OutputPageUp.UnCheckedBackPic = Properties.Resources.UNCheckedBackPic;
             this.normalButton_OutputPageUp.CheckedBackPic = Properties.Resources.UNCheckedBackPic;
             this.normalButton_OutputPageUp.Location = new System.Drawing.Point(2, 2);
-            this.normalButton_OutputPageUp.Size = new System.Drawing.Size(60, 24);
+            this.normalButton_OutputPageUp.Size = new System.Drawing.Size(60, 20);
             this.normalButton_OutputPageUp.Click += new System.EventHandler(this.normalButton_OutputPageUp_Click);
             this.panel_ButtonRight.Controls.Add(this.normalButton_OutputPageUp);
             // 
@@ -510,8 +510,8 @@ namespace Smart.WinUI
             this.checkedButton_GroupOutput.BackColor = System.Drawing.SystemColors.Control;
             this.checkedButton_GroupOutput.UnCheckedBackPic = Properties.Resources.UNCheckedBackPic;
             this.checkedButton_GroupOutput.CheckedBackPic = Properties.Resources.UNCheckedBackPic;
-            this.checkedButton_GroupOutput.Location = new System.Drawing.Point(2, 30);
-            this.checkedButton_GroupOutput.Size = new System.Drawing.Size(60, 24);
+            this.checkedButton_GroupOutput.Location = new System.Drawing.Point(2, 24);
+            this.checkedButton_GroupOutput.Size = new System.Drawing.Size(60, 20);
             this.checkedButton_GroupOutput.Click += new System.EventHandler(this.CheckedButton_GroupOutput_Click);
             this.panel_ButtonRight.Controls.Add(this.checkedButton_GroupOutput);
             // 
@@ -522,138 +522,138 @@ namespace Smart.WinUI
             this.normalButton_OutputPageDown.BackColor = System.Drawing.SystemColors.Control;
             this.normalButton_OutputPageDown.UnCheckedBackPic = Properties.Resources.UNCheckedBackPic;
             this.normalButton_OutputPageDown.CheckedBackPic = Properties.Resources.UNCheckedBackPic;
-            this.normalButton_OutputPageDown.Location = new System.Drawing.Point(2, 58);
-            this.normalButton_OutputPageDown.Size = new System.Drawing.Size(60, 24);
+            this.normalButton_OutputPageDown.Location = new System.Drawing.Point(2, 46);
+            this.normalButton_OutputPageDown.Size = new System.Drawing.Size(60, 20);
             this.normalButton_OutputPageDown.Click += new System.EventHandler(this.normalButton_OutputPageDown_Click);
             this.panel_ButtonRight.Controls.Add(this.normalButton_OutputPageDown);
             this.label_InputGroup.Name = "label_InputGroup";
             this.label_InputGroup.Location = new System.Drawing.Point(0, 0);
-            this.label_InputGroup.Size = new System.Drawing.Size(60, 18);
+            this.label_InputGroup.Size = new System.Drawing.Size(60, 16);
             this.label_InputGroup.Text = "Group";
             this.panel_InputGroup.Controls.Add(this.label_InputGroup);
             this.checkedButton_InputGroup1.Name = "checkedButton_InputGroup1";
-            this.checkedButton_InputGroup1.Location = new System.Drawing.Point(0, 20);
-            this.checkedButton_InputGroup1.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_InputGroup1.Location = new System.Drawing.Point(0, 16);
+            this.checkedButton_InputGroup1.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputGroup1.MyText = "G1";
             this.checkedButton_InputGroup1.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputGroup1.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputGroup1);
             this.checkedButton_InputGroup2.Name = "checkedButton_InputGroup2";
-            this.checkedButton_InputGroup2.Location = new System.Drawing.Point(0, 44);
-            this.checkedButton_InputGroup2.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_InputGroup2.Location = new System.Drawing.Point(0, 36);
+            this.checkedButton_InputGroup2.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputGroup2.MyText = "G2";
             this.checkedButton_InputGroup2.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputGroup2.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputGroup2);
             this.checkedButton_InputGroup3.Name = "checkedButton_InputGroup3";
-            this.checkedButton_InputGroup3.Location = new System.Drawing.Point(0, 68);
-            this.checkedButton_InputGroup3.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_InputGroup3.Location = new System.Drawing.Point(0, 56);
+            this.checkedButton_InputGroup3.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputGroup3.MyText = "G3";
             this.checkedButton_InputGroup3.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputGroup3.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputGroup3);
             this.checkedButton_InputGroup4.Name = "checkedButton_InputGroup4";
-            this.checkedButton_InputGroup4.Location = new System.Drawing.Point(0, 92);
-            this.checkedButton_InputGroup4.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_InputGroup4.Location = new System.Drawing.Point(0, 76);
+            this.checkedButton_InputGroup4.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputGroup4.MyText = "G4";
             this.checkedButton_InputGroup4.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputGroup4.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputGroup4);
             this.label_InputDCA.Name = "label_InputDCA";
-            this.label_InputDCA.Location = new System.Drawing.Point(0, 116);
-            this.label_InputDCA.Size = new System.Drawing.Size(60, 18);
+            this.label_InputDCA.Location = new System.Drawing.Point(0, 96);
+            this.label_InputDCA.Size = new System.Drawing.Size(60, 16);
             this.label_InputDCA.Text = "DCA";
             this.panel_InputGroup.Controls.Add(this.label_InputDCA);
             this.checkedButton_InputDCA1.Name = "checkedButton_InputDCA1";
-            this.checkedButton_InputDCA1.Location = new System.Drawing.Point(0, 136);
-            this.checkedButton_InputDCA1.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_InputDCA1.Location = new System.Drawing.Point(0, 112);
+            this.checkedButton_InputDCA1.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputDCA1.MyText = "DCA1";
             this.checkedButton_InputDCA1.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputDCA1.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputDCA1);
             this.checkedButton_InputDCA2.Name = "checkedButton_InputDCA2";
-            this.checkedButton_InputDCA2.Location = new System.Drawing.Point(0, 160);
-            this.checkedButton_InputDCA2.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_InputDCA2.Location = new System.Drawing.Point(0, 132);
+            this.checkedButton_InputDCA2.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputDCA2.MyText = "DCA2";
             this.checkedButton_InputDCA2.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputDCA2.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputDCA2);
             this.checkedButton_InputDCA3.Name = "checkedButton_InputDCA3";
-            this.checkedButton_InputDCA3.Location = new System.Drawing.Point(0, 184);
-            this.checkedButton_InputDCA3.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_InputDCA3.Location = new System.Drawing.Point(0, 152);
+            this.checkedButton_InputDCA3.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputDCA3.MyText = "DCA3";
             this.checkedButton_InputDCA3.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputDCA3.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputDCA3);
             this.checkedButton_InputDCA4.Name = "checkedButton_InputDCA4";
-            this.checkedButton_InputDCA4.Location = new System.Drawing.Point(0, 208);
-            this.checkedButton_InputDCA4.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_InputDCA4.Location = new System.Drawing.Point(0, 172);
+            this.checkedButton_InputDCA4.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputDCA4.MyText = "DCA4";
             this.checkedButton_InputDCA4.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputDCA4.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputDCA4);
             this.label_OutputGroup.Name = "label_OutputGroup";
             this.label_OutputGroup.Location = new System.Drawing.Point(0, 0);
-            this.label_OutputGroup.Size = new System.Drawing.Size(60, 18);
+            this.label_OutputGroup.Size = new System.Drawing.Size(60, 16);
             this.label_OutputGroup.Text = "Group";
             this.panel_OutputGroup.Controls.Add(this.label_OutputGroup);
             this.checkedButton_OutputGroup1.Name = "checkedButton_OutputGroup1";
-            this.checkedButton_OutputGroup1.Location = new System.Drawing.Point(0, 20);
-            this.checkedButton_OutputGroup1.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_OutputGroup1.Location = new System.Drawing.Point(0, 16);
+            this.checkedButton_OutputGroup1.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_OutputGroup1.MyText = "G1";
             this.checkedButton_OutputGroup1.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_OutputGroup1.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_OutputGroup.Controls.Add(this.checkedButton_OutputGroup1);
             this.checkedButton_OutputGroup2.Name = "checkedButton_OutputGroup2";
-            this.checkedButton_OutputGroup2.Location = new System.Drawing.Point(0, 44);
-            this.checkedButton_OutputGroup2.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_OutputGroup2.Location = new System.Drawing.Point(0, 36);
+            this.checkedButton_OutputGroup2.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_OutputGroup2.MyText = "G2";
             this.checkedButton_OutputGroup2.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_OutputGroup2.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_OutputGroup.Controls.Add(this.checkedButton_OutputGroup2);
             this.checkedButton_OutputGroup3.Name = "checkedButton_OutputGroup3";
-            this.checkedButton_OutputGroup3.Location = new System.Drawing.Point(0, 68);
-            this.checkedButton_OutputGroup3.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_OutputGroup3.Location = new System.Drawing.Point(0, 56);
+            this.checkedButton_OutputGroup3.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_OutputGroup3.MyText = "G3";
             this.checkedButton_OutputGroup3.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_OutputGroup3.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_OutputGroup.Controls.Add(this.checkedButton_OutputGroup3);
             this.checkedButton_OutputGroup4.Name = "checkedButton_OutputGroup4";
-            this.checkedButton_OutputGroup4.Location = new System.Drawing.Point(0, 92);
-            this.checkedButton_OutputGroup4.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_OutputGroup4.Location = new System.Drawing.Point(0, 76);
+            this.checkedButton_OutputGroup4.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_OutputGroup4.MyText = "G4";
             this.checkedButton_OutputGroup4.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_OutputGroup4.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_OutputGroup.Controls.Add(this.checkedButton_OutputGroup4);
             this.label_OutputDCA.Name = "label_OutputDCA";
-            this.label_OutputDCA.Location = new System.Drawing.Point(0, 116);
-            this.label_OutputDCA.Size = new System.Drawing.Size(60, 18);
+            this.label_OutputDCA.Location = new System.Drawing.Point(0, 96);
+            this.label_OutputDCA.Size = new System.Drawing.Size(60, 16);
             this.label_OutputDCA.Text = "DCA";
             this.panel_OutputGroup.Controls.Add(this.label_OutputDCA);
             this.checkedButton_OutputDCA1.Name = "checkedButton_OutputDCA1";
-            this.checkedButton_OutputDCA1.Location = new System.Drawing.Point(0, 136);
-            this.checkedButton_OutputDCA1.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_OutputDCA1.Location = new System.Drawing.Point(0, 112);
+            this.checkedButton_OutputDCA1.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_OutputDCA1.MyText = "DCA1";
             this.checkedButton_OutputDCA1.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_OutputDCA1.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_OutputGroup.Controls.Add(this.checkedButton_OutputDCA1);
             this.checkedButton_OutputDCA2.Name = "checkedButton_OutputDCA2";
-            this.checkedButton_OutputDCA2.Location = new System.Drawing.Point(0, 160);
-            this.checkedButton_OutputDCA2.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_OutputDCA2.Location = new System.Drawing.Point(0, 132);
+            this.checkedButton_OutputDCA2.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_OutputDCA2.MyText = "DCA2";
             this.checkedButton_OutputDCA2.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_OutputDCA2.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_OutputGroup.Controls.Add(this.checkedButton_OutputDCA2);
             this.checkedButton_OutputDCA3.Name = "checkedButton_OutputDCA3";
-            this.checkedButton_OutputDCA3.Location = new System.Drawing.Point(0, 184);
-            this.checkedButton_OutputDCA3.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_OutputDCA3.Location = new System.Drawing.Point(0, 152);
+            this.checkedButton_OutputDCA3.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_OutputDCA3.MyText = "DCA3";
             this.checkedButton_OutputDCA3.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_OutputDCA3.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_OutputGroup.Controls.Add(this.checkedButton_OutputDCA3);
             this.checkedButton_OutputDCA4.Name = "checkedButton_OutputDCA4";
-            this.checkedButton_OutputDCA4.Location = new System.Drawing.Point(0, 208);
-            this.checkedButton_OutputDCA4.Size = new System.Drawing.Size(60, 22);
+            this.checkedButton_OutputDCA4.Location = new System.Drawing.Point(0, 172);
+            this.checkedButton_OutputDCA4.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_OutputDCA4.MyText = "DCA4";
             this.checkedButton_OutputDCA4.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_OutputDCA4.CheckedBackPic = Properties.Resources.Group_RadioChecked;
