@@ -107,9 +107,9 @@ namespace ZenriLor
         public static void SendCenControlCmdMessage(int index, uint item, uint len, int[] ary)
         {
 
-            // Indexes from 660 upward are dropped, except 65534 (telephone) and 65533, which pass
-            // through.
-            if (index >= 660 && index != 65534 && index != 65533) { return; }
+            // Indexes from 660 upward are dropped, except 65535 (scenes), 65534 (telephone) and 65533,
+            // which pass through.
+            if (index >= 660 && index != 65535 && index != 65534 && index != 65533) { return; }
 
             // These controller numbers are reserved, so no record is raised for them.
             if (index >= 280 && index <= 309 || index == 586 || index == 587 || (index >= 604 && index <= 635)) { return; }
