@@ -118,8 +118,8 @@ namespace Smart.WinUI
         void PresetManager_TopoLoaded(object sender, NetEventArgs e)
         {//拓扑切换结束 
             strCode code = e.Result;
-            // ip_error, timeout and ni_read_tmout produce no message here, while the download
-            // handler does report ip_error. bLoadTopo chooses between the DSP-load message and the
+            // DataErr, TimeOut and Interrupt produce no message here, while the download
+            // handler does report DataErr. bLoadTopo chooses between the DSP-load message and the
             // download message.
             if ((code != strCode.Complete) && (code != strCode.DataErr) &&
             (code != strCode.TimeOut) && (code != strCode.Interrupt))
@@ -191,7 +191,7 @@ namespace Smart.WinUI
             this.listView_Scenes.Items.Clear();
 
             // Only a strCode.Success result replaces group_info and current_scene. On strCode.Complete
-            // the rows are rebuilt from the values kept from the last geted result.
+            // the rows are rebuilt from the values kept from the last Success result.
             if (e.Result == strCode.Success)
             {
                 group_info = (GroupPresetInfo_t)e.obj; //传过来的对象，表示场景列表信息
