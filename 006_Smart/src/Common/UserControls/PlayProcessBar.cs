@@ -6,12 +6,10 @@ using System.Windows.Forms;
 using System.Linq;
 
 using Smart.Basic;
-using Smart.Panel.LayOut;
 using Smart.WinUI.Lib;
 using Smart.WinUI.UserControls;
 using Smart.Common.Lib;
 using ZenriLor;
-using Smart.WinUI.FormBase;
 using System.Drawing.Drawing2D;
 using Smart.Basic.Command;
 
