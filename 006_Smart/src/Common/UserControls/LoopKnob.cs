@@ -280,9 +280,9 @@ namespace Smart.Common.UserControls
         {
             //主机
             CommonHost commonHost = new CommonHost();
-            commonHost.UpdateType = ActionType.WheelChange;
-            // The host reports this knob as a wheel control with wheel-change updates.
-            commonHost.ControlType = ControlType.Wheel;
+            commonHost.UpdateType = ZenriLor.ActionType.Increment;
+            // The host reports this knob as a knob control with increment updates.
+            commonHost.ControlType = ZenriLor.ControlType.Knob;
             commonHost.ControlID = this.ControlID;
             commonHost.ControlName = this.MyText;
 

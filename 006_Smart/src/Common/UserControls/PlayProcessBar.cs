@@ -1014,8 +1014,8 @@ namespace Smart.Common.UserControls
         public override void InitNewHost()
         {
             CommonHost commonHost = new CommonHost();
-            // The host reports this bar as a knob control with knob-change updates.
-            commonHost.UpdateType = ActionType.KnobChange;
+            // The host reports this bar as a knob control with absolute updates.
+            commonHost.UpdateType = ActionType.Absolute;
             commonHost.ControlType = ControlType.Knob;
             commonHost.ControlID = this.ControlID;
             commonHost.ControlName = this.MyText;

@@ -204,8 +204,8 @@ namespace Smart.Common.UserControls
 		{
 			this.DisplayHost = new DisplayCommandHost
 			{
-				UpdateType = ZenriLor.ActionType.Display,
-				ControlType = ZenriLor.ControlType.Display,
+				UpdateType = ZenriLor.ActionType.PassiveDisplay,
+				ControlType = ZenriLor.ControlType.StripLED,
 				ControlID = base.ControlID,
 				ControlName = base.MyText
 			};

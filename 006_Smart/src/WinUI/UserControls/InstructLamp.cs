@@ -245,10 +245,10 @@ namespace Smart.WinUI.UserControls
         /// </summary>
         public override void InitNewHost()
         {
-            ZenriLor.ControlType controlType = this.IsRGLed ? ZenriLor.ControlType.LED_TWO : ZenriLor.ControlType.LED;
+            ZenriLor.ControlType controlType = this.IsRGLed ? ZenriLor.ControlType.RGLED : ZenriLor.ControlType.LED;
 
             var csto = new DisplayCommandHost();
-            csto.UpdateType = ZenriLor.ActionType.命令发送状态;
+            csto.UpdateType = ZenriLor.ActionType.PassiveDisplay;
             csto.ControlType = controlType;
             csto.ControlID = ControlID;
             // The display text becomes the command's control name.

@@ -987,8 +987,8 @@ namespace Smart.WinUI.UserControls
             CommonHost host = new CommonHost();
             // Registers the control with the device as a tracker that sends set actions, using
             // this control's ID and text.
-            host.UpdateType = ZenriLor.ActionType.ACTION_ID_SET;
-            host.ControlType = ZenriLor.ControlType.CONTROL_TYPE_TRACKER;
+            host.UpdateType = ZenriLor.ActionType.Absolute;
+            host.ControlType = ZenriLor.ControlType.Slioer;
             host.ControlID = this.ControlID;
             host.ControlName = this.MyText;
             this.CommonHost = host;

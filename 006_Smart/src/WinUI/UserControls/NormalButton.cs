@@ -86,8 +86,8 @@ namespace Smart.WinUI.UserControls
         public override void InitNewHost()
         {
             CommonHost tHost = new CommonHost();
-            tHost.UpdateType = ActionType.BUTTON;
-            tHost.ControlType = ControlType.BUTTON;
+            tHost.UpdateType = ActionType.Normal;
+            tHost.ControlType = ControlType.KEY;
             tHost.ControlID = this.ControlID;
             // ControlName is taken from MyText at this call, so later text changes do not update
             // the host.

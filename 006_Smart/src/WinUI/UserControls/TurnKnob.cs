@@ -466,8 +466,8 @@ namespace Smart.WinUI.UserControls
         public override void InitNewHost()
         {
             CommonHost tHost = new CommonHost();
-            tHost.UpdateType = ActionType.TURNKNOB;
-            tHost.ControlType = ControlType.TURNKNOB;
+            tHost.UpdateType = ActionType.Absolute;
+            tHost.ControlType = ControlType.Knob;
             tHost.ControlID = this.ControlID;
             tHost.ControlName = this.MyText;
             CommonHost = tHost;
