@@ -11,7 +11,7 @@ namespace Smart.Common.Lib
     /// DesiredValue, or else firstValue plus its index); checking a button writes its value, and a
     /// value change checks the matching button and clears the others. A button belongs to one
     /// binding at a time: binding it again moves it. A value pair: a change of either side
-    /// writes the other side through the given function.
+    /// writes the other side through the given function, without that write coming back.
     /// </summary>
     public static class NotifyValueBinding
     {
@@ -99,8 +99,26 @@ namespace Smart.Common.Lib
                 return;
             }
 
-            PropertyChangedEventHandler value1Changed = (s, e) => value2.Value = toValue2(value1.Value, value2.Value);
-            PropertyChangedEventHandler value2Changed = (s, e) => value1.Value = toValue1(value1.Value, value2.Value);
+            // The side being written does not write back: a change passes over once.
+            bool passing = false;
+            PropertyChangedEventHandler value1Changed = (s, e) =>
+            {
+                if (!passing)
+                {
+                    passing = true;
+                    try { value2.Value = toValue2(value1.Value, value2.Value); }
+                    finally { passing = false; }
+                }
+            };
+            PropertyChangedEventHandler value2Changed = (s, e) =>
+            {
+                if (!passing)
+                {
+                    passing = true;
+                    try { value1.Value = toValue1(value1.Value, value2.Value); }
+                    finally { passing = false; }
+                }
+            };
             value1.PropertyChanged += value1Changed;
             value2.PropertyChanged += value2Changed;
             valueBindings.Add(key, new[] { value1Changed, value2Changed });

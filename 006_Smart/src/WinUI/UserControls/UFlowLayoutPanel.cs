@@ -274,7 +274,7 @@ namespace Smart.WinUI.UserControls
 
         public void PageUp()
         {
-            this.beginShowIndex = Math.Max(0, this.beginShowIndex - this.GetPageCount());
+            this.beginShowIndex = Math.Max(0, this.beginShowIndex - this.GetPageCount(this.beginShowIndex - 1, -1));
             this.UpdatePanelStatus();
         }
 
@@ -282,20 +282,21 @@ namespace Smart.WinUI.UserControls
         {
             if (this.isPageDownEnabled)
             {
-                this.beginShowIndex += this.GetPageCount();
+                this.beginShowIndex += this.GetPageCount(this.beginShowIndex, 1);
                 this.UpdatePanelStatus();
             }
         }
 
         /// <summary>
-        /// Number of controls, from BeginShowIndex on, that fit wholly in the panel (at least 1).
+        /// Number of controls that fit wholly in the panel (at least 1), counted from the control
+        /// at first onwards (step 1) or backwards (step -1).
         /// </summary>
-        private int GetPageCount()
+        private int GetPageCount(int first, int step)
         {
             int extent = this.Horizontal ? this.ClientSize.Width : this.ClientSize.Height;
             int used = this.Horizontal ? this.Padding.Horizontal : this.Padding.Vertical;
             int count = 0;
-            for (int i = this.beginShowIndex; i < this.Controls.Count; i++)
+            for (int i = first; i >= 0 && i < this.Controls.Count; i += step)
             {
                 Control control = this.Controls[i];
                 used += this.Horizontal ? control.Width + this.GetMinMargin(control).Horizontal : control.Height + this.GetMinMargin(control).Vertical;
@@ -425,7 +426,7 @@ namespace Smart.WinUI.UserControls
         /// </summary>
         private void SpreadMargins()
         {
-            int pageCount = this.GetPageCount();
+            int pageCount = this.GetPageCount(this.beginShowIndex, 1);
             int extent = this.Horizontal ? this.ClientSize.Width - this.Padding.Horizontal : this.ClientSize.Height - this.Padding.Vertical;
             int sizes = 0;
             int last = Math.Min(this.Controls.Count, this.beginShowIndex + pageCount);
