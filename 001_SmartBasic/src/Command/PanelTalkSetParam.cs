@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ZenriLor;
-using ZenriLor.Protocal;
-using ZenriLor.DataPackage;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {
@@ -17,7 +16,7 @@ namespace Smart.Basic.Command
         public PanelTalkSetParam(MicFuncObj micObj)
             : base()
         {
-            this.MsgType = eInfoType.PanelTalkGet;
+            this.MsgType = eInfoType.MSG_TALK_REQ;
             this.MicObj = micObj;
             // Algo is taken from the mic object at build time, and later changes to MicObj.Algo
             // are not seen.
@@ -49,7 +48,7 @@ namespace Smart.Basic.Command
         /// </summary>
         public override bool IsSameType(object obj)
         {
-            if (this.MicObj.TargetDev.Type == TargetType.Blockin)
+            if (this.MicObj.TargetDev.Type == TargetType.Device)
             {
                 if (obj is PanelTalkSetParam)
                 {
