@@ -5,6 +5,8 @@ using Xunit;
 
 namespace Smart.Tests.SmartCommon
 {
+    // Windows Forms under Mono is not safe to start from several threads at once.
+    [Collection("WinForms")]
     public class NotifyValueBindingTests
     {
         [Fact]

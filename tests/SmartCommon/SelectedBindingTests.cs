@@ -3,6 +3,8 @@ using Xunit;
 
 namespace Smart.Tests.SmartCommon
 {
+    // Windows Forms under Mono is not safe to start from several threads at once.
+    [Collection("WinForms")]
     public class SelectedBindingTests
     {
         private class Item : ISelectedable
