@@ -410,8 +410,11 @@ namespace Smart.WinUI.UserControls
         {
             if (pagedOut)
             {
-                if (this.pagedOut.Add(control))
+                // A control its owner hid while the panel shows stays the owner's: paging does
+                // not show it again later.
+                if (!this.pagedOut.Contains(control) && (control.Visible || !this.Visible))
                 {
+                    this.pagedOut.Add(control);
                     control.Visible = false;
                 }
             }
