@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using CenControl.Common;
 using Smart.Basic;
 using Smart.Basic.Configuration;
+using DspConfig = CenControl.Common.DspConfig;
 
 namespace CenControl.Lib
 {

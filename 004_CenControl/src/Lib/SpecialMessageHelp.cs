@@ -15,6 +15,7 @@ using CenControl.Common.Config;
 using Smart.Basic.Configuration;
 using System.Timers;
 using Smart.CenterControlCommand;
+using BasicConfig = Smart.Basic.Configuration.BasicConfig;
 
 namespace CenControl.Lib
 {

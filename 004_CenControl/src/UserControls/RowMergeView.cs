@@ -1,0 +1,67 @@
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace CenControl.UserControls
+{
+    /// <summary>
+    /// A DataGridView that draws runs of equal cells in the columns named in MergeColumnNames as
+    /// one cell, with the headers of those columns on MergeColumnHeaderBackColor.
+    /// </summary>
+    public class RowMergeView : DataGridView
+    {
+        public List<string> MergeColumnNames { get; set; } = new List<string>();
+
+        public Color MergeColumnHeaderBackColor { get; set; } = SystemColors.Control;
+
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.ColumnIndex >= 0 && MergeColumnNames != null && MergeColumnNames.Contains(Columns[e.ColumnIndex].Name))
+            {
+                if (e.RowIndex == -1)
+                {
+                    e.CellStyle.BackColor = MergeColumnHeaderBackColor;
+                }
+                else
+                {
+                    PaintMergedCell(e);
+                    e.Handled = true;
+                }
+            }
+            base.OnCellPainting(e);
+        }
+
+        private void PaintMergedCell(DataGridViewCellPaintingEventArgs e)
+        {
+            string value = e.Value == null ? string.Empty : e.Value.ToString();
+            bool sameAsAbove = e.RowIndex > 0 && value == CellText(e.RowIndex - 1, e.ColumnIndex);
+            bool sameAsBelow = e.RowIndex < Rows.Count - 1 && value == CellText(e.RowIndex + 1, e.ColumnIndex);
+
+            using (Brush back = new SolidBrush(e.CellStyle.BackColor))
+            {
+                e.Graphics.FillRectangle(back, e.CellBounds);
+            }
+            using (Pen grid = new Pen(GridColor))
+            {
+                // The right border always, the bottom one only where the run ends.
+                e.Graphics.DrawLine(grid, e.CellBounds.Right - 1, e.CellBounds.Top, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
+                if (!sameAsBelow)
+                {
+                    e.Graphics.DrawLine(grid, e.CellBounds.Left, e.CellBounds.Bottom - 1, e.CellBounds.Right - 1, e.CellBounds.Bottom - 1);
+                }
+            }
+            // The text is drawn once, in the first row of the run.
+            if (!sameAsAbove && value.Length > 0)
+            {
+                TextRenderer.DrawText(e.Graphics, value, e.CellStyle.Font, e.CellBounds, e.CellStyle.ForeColor,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            }
+        }
+
+        private string CellText(int row, int column)
+        {
+            object value = Rows[row].Cells[column].Value;
+            return value == null ? string.Empty : value.ToString();
+        }
+    }
+}
