@@ -6,7 +6,6 @@ namespace Smart.CenterControlCommand
     using CenControl.UserControls;
     using ZenriLor;
     using Smart.Basic;
-    using Smart.Basic.Util;
     using Smart.Common.Lib;
     using Smart.WinUI.UserControls;
     using System;
