@@ -1,0 +1,73 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using CenControl.UserControls;
+using Smart.Basic;
+using Smart.CenterControlCommand;
+using Smart.WinUI.UserControls;
+using Xunit;
+using ZenriLor;
+
+namespace Smart.Tests.CenControl
+{
+    public class CenControlFormTests
+    {
+        private static T Field<T>(CenControlForm form, string name)
+        {
+            return (T)typeof(CenControlForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>
+        /// The window as the main program opens it: the topology loaded, the main form in Tag.
+        /// </summary>
+        private static CenControlForm OpenForm()
+        {
+            if (VertexCollectionManager.CurrentVertex == null)
+            {
+                VertexCollectionManager.Start();
+            }
+            var form = new CenControlForm { Tag = new Form() };
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void TypedValuesBuildTheFrameWithItsChecksum()
+        {
+            using (CenControlForm form = OpenForm())
+            {
+                Field<ComboBox>(form, "cbProcType").SelectedIndex = 12; // AFC, type 0x0F
+                Field<CenControlNumericUpDown>(form, "nudProcIndex").Value = -1;
+                Field<List<CenControlNumericUpDown>>(form, "ValueNumericUpDownList")[0].Value = 1;
+                Field<CenControlNumericUpDown>(form, "nudBeginChannel").Value = 3;
+                Field<CenControlNumericUpDown>(form, "nudEndChannel").Value = 4;
+
+                // 0F + FF(-1) + 01 + 01 + 02 + 03 = 0x115, kept mod 256.
+                Assert.Equal("A5AC0FFF0101000000020315", Field<MyTextBox>(form, "textBox_cmd").MyText);
+                Assert.Equal("15", Field<TextBox>(form, "txtCheckSum").Text);
+            }
+        }
+
+        [Fact]
+        public void ParameterEditReachesTheWindowAsItsFrame()
+        {
+            using (CenControlForm form = OpenForm())
+            {
+                EventHandler<CenControlEventArgs> handler = (s, e) => form.RcvEventData(e);
+                InformUI.CenControlEvent += handler;
+                try
+                {
+                    // Invert on, third channel of the Invert block (compile indices 249-264 in CenControlDspConfig.xml).
+                    InformUI.SendCenControlCmdMessage(251, 1, 1, new[] { 1 });
+                    Application.DoEvents();
+                }
+                finally
+                {
+                    InformUI.CenControlEvent -= handler;
+                }
+                Assert.Equal("A5AC0A000101000000020210", Field<MyTextBox>(form, "textBox_cmd").MyText);
+            }
+        }
+    }
+}
