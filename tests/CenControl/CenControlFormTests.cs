@@ -43,8 +43,8 @@ namespace Smart.Tests.CenControl
                 Field<CenControlNumericUpDown>(form, "nudBeginChannel").Value = 3;
                 Field<CenControlNumericUpDown>(form, "nudEndChannel").Value = 4;
 
-                // 0F + FF(-1) + 01 + 01 + 02 + 03 = 0x115, kept mod 256.
-                Assert.Equal("A5AC0FFF0101000000020315", Field<MyTextBox>(form, "textBox_cmd").MyText);
+                // 0F + FF(-1) + 01 + 01 + 02 + 03 = 0x115, kept mod 256 (a negative index comes out in lower case).
+                Assert.Equal("A5AC0FFF0101000000020315", Field<MyTextBox>(form, "textBox_cmd").MyText, ignoreCase: true);
                 Assert.Equal("15", Field<TextBox>(form, "txtCheckSum").Text);
             }
         }

@@ -12,8 +12,8 @@ namespace CenControl.ProcType
         public Group()
         {
             ProcTypeID = 255;
-            ProcTypeIndexMax = 16;
-            ProcTypeIndexMin = 1;
+            ProcTypeIndexMax = 127;
+            ProcTypeIndexMin = -128;
 
             ItemIndexDic.Add((byte)0, (byte)1);
             ItemIndexDic.Add((byte)1, (byte)2);
@@ -44,7 +44,6 @@ namespace CenControl.ProcType
             ByteDic[2][0].TipText = Properties.Resources.YseNoTip;
             ByteDic[3][0].TitleText = Properties.Resources.Group_InOut;
             ByteDic[4][0].TitleText = Properties.Resources.Group_InOut;
-            ProcTypeIndexTip = "[1,16]";
         }
     }
 }

@@ -4,8 +4,42 @@ namespace CenControl.UserControls
 {
     /// <summary>
     /// The numeric editor laid over the command grid (processor index, channels and value bytes).
+    /// Text set from code is taken as the value at once, as Windows' NumericUpDown does; Mono's
+    /// keeps it unparsed until the user leaves the box.
     /// </summary>
     public class CenControlNumericUpDown : NumericUpDown
     {
+        private bool constructed;
+
+        private bool validating;
+
+        public CenControlNumericUpDown()
+        {
+            constructed = true;
+        }
+
+        public override string Text
+        {
+            get
+            {
+                return base.Text;
+            }
+            set
+            {
+                base.Text = value;
+                if (constructed && !validating)
+                {
+                    validating = true;
+                    try
+                    {
+                        ValidateEditText();
+                    }
+                    finally
+                    {
+                        validating = false;
+                    }
+                }
+            }
+        }
     }
 }

@@ -1,4 +1,7 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -13,6 +16,36 @@ namespace CenControl.UserControls
         public List<string> MergeColumnNames { get; set; } = new List<string>();
 
         public Color MergeColumnHeaderBackColor { get; set; } = SystemColors.Control;
+
+        private DataTable boundTable;
+
+        /// <summary>
+        /// Columns added to the bound table after binding get their grid columns here too: Mono's
+        /// DataGridView does not add them by itself as Windows does.
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            DataTable table = DataSource as DataTable;
+            if (table != null && table != boundTable)
+            {
+                if (boundTable != null)
+                {
+                    boundTable.Columns.CollectionChanged -= BoundTableColumnsChanged;
+                }
+                boundTable = table;
+                boundTable.Columns.CollectionChanged += BoundTableColumnsChanged;
+            }
+            base.OnDataSourceChanged(e);
+        }
+
+        private void BoundTableColumnsChanged(object sender, CollectionChangeEventArgs e)
+        {
+            if (AutoGenerateColumns && DataSource == boundTable && Columns.Count != boundTable.Columns.Count)
+            {
+                DataSource = null;
+                DataSource = boundTable;
+            }
+        }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
