@@ -19,6 +19,8 @@ namespace CenControl.UserControls
 
         private DataTable boundTable;
 
+        private readonly Dictionary<string, int> columnWidths = new Dictionary<string, int>();
+
         /// <summary>
         /// Columns added to the bound table after binding get their grid columns here too: Mono's
         /// DataGridView does not add them by itself as Windows does.
@@ -45,6 +47,26 @@ namespace CenControl.UserControls
                 DataSource = null;
                 DataSource = boundTable;
             }
+        }
+
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+        {
+            columnWidths[e.Column.Name] = e.Column.Width;
+            base.OnColumnWidthChanged(e);
+        }
+
+        /// <summary>
+        /// Mono builds the bound columns again when the handle is made (Windows keeps them); the new
+        /// ones get the widths set before.
+        /// </summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            int width;
+            if (columnWidths.TryGetValue(e.Column.Name, out width))
+            {
+                e.Column.Width = width;
+            }
+            base.OnColumnAdded(e);
         }
 
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
