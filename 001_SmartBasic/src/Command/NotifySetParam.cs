@@ -3,8 +3,8 @@ using Smart.Basic.DspParams;
 using System.Linq;
 using System.Collections.Generic;
 using ZenriLor;
-using ZenriLor.ParmControl;
-using ZenriLor.Protocal;
+using static ZenriLor.ParmControl;
+using static ZenriLor.Protocal;
 
 namespace Smart.Basic.Command
 {
@@ -25,7 +25,7 @@ namespace Smart.Basic.Command
         /// <param name="values">值</param>
         public NotifySetParam(NotifyValueInfo info, params object[] values)
         {
-            this.MsgType = eInfoType.SET_DSP_PARAM;
+            this.MsgType = eInfoType.MSG_SET_VERTEX_REQ;
 
             this.Info = info;
 
