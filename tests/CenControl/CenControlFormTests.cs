@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using CenControl.UserControls;
-using Smart.Basic;
 using Smart.CenterControlCommand;
+using Smart.Tests.SmartBasic;
 using Smart.WinUI.UserControls;
 using Xunit;
 using ZenriLor;
@@ -13,20 +15,29 @@ namespace Smart.Tests.CenControl
 {
     public class CenControlFormTests
     {
+        static CenControlFormTests()
+        {
+            // Settings and topology as 001's tests set them up (VertexCollectionManager started).
+            RuntimeHelpers.RunClassConstructor(typeof(SmartBasicTests).TypeHandle);
+            // The window reads Config\ beside the exe, which under dotnet test is the test host's folder.
+            string target = Path.Combine(Application.StartupPath, "Config");
+            Directory.CreateDirectory(target);
+            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config")))
+            {
+                File.Copy(file, Path.Combine(target, Path.GetFileName(file)), true);
+            }
+        }
+
         private static T Field<T>(CenControlForm form, string name)
         {
             return (T)typeof(CenControlForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>
-        /// The window as the main program opens it: the topology loaded, the main form in Tag.
+        /// The window as the main program opens it, the main form in Tag.
         /// </summary>
         private static CenControlForm OpenForm()
         {
-            if (VertexCollectionManager.CurrentVertex == null)
-            {
-                VertexCollectionManager.Start();
-            }
             var form = new CenControlForm { Tag = new Form() };
             form.Show();
             return form;
@@ -54,7 +65,14 @@ namespace Smart.Tests.CenControl
         {
             using (CenControlForm form = OpenForm())
             {
-                EventHandler<CenControlEventArgs> handler = (s, e) => form.RcvEventData(e);
+                // As MainForm hands it on; only this test's message (other tests edit parameters too).
+                EventHandler<CenControlEventArgs> handler = (s, e) =>
+                {
+                    if (e.CopyData.lpData.StartsWith("251;"))
+                    {
+                        form.RcvEventData(e);
+                    }
+                };
                 InformUI.CenControlEvent += handler;
                 try
                 {
