@@ -17,6 +17,7 @@ namespace Smart.Tests.WinUI
     /// and topology files it ships. The program's settings are process-wide statics, so it runs in
     /// its own application domain, apart from the other parts' tests.
     /// </summary>
+    [Collection("WinForms")]
     public class WinUITests
     {
         static readonly Lazy<Runner> runner = new Lazy<Runner>(() =>
