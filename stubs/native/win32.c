@@ -10,6 +10,8 @@
  * library knows no window: GetWindow finds no child (MsgBoxEx then keeps the box's own button
  * texts), GetClassNameW gives an empty name, SetWindowText changes nothing, and SetWindowPos
  * reports success, leaving the owner form where MsgBoxEx put it (off screen).
+ * ReleaseCapture, SendMessage: CenControlForm's drag of its borderless window (mapped by CenControl.dll.config);
+ * with no user32 window to move, the window stays where it is.
  */
 #include <stdint.h>
 #include <time.h>
@@ -46,5 +48,16 @@ int GetClassNameW(void *hWnd, uint16_t *className, int maxCount)
     {
         className[0] = 0;
     }
+    return 0;
+}
+
+int ReleaseCapture(void)
+{
+    return 1;
+}
+
+intptr_t SendMessage(void *hWnd, int msg, int wParam, int lParam)
+{
+    (void)hWnd; (void)msg; (void)wParam; (void)lParam;
     return 0;
 }
