@@ -1,0 +1,147 @@
+// Stand-in DSP device: its identity, taken from the command line, the program's ModuleConfig.xml and the topology (.dat) it runs.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Xml.Linq;
+
+namespace DspDevice
+{
+    public class Config
+    {
+        public IPAddress IP = IPAddress.Parse("127.0.0.2");
+        public string Mask = "255.0.0.0";
+        public string Gateway = "127.0.0.1";
+        public byte[] Mac = { 0x00, 0x1C, 0x5A, 0x00, 0x00, 0x02 };
+        public string Version = "v5.0.0";
+        public string Alias = "DSP";
+        public ushort InChannels = 8;
+        public ushort OutChannels = 8;
+        /// <summary>Feature bits as the device reports them (bit 0 AFC, 1 ANS, 2 AEC, 3 TEL ... 19 FFT).</summary>
+        public uint Features;
+        public int TopoType = 5;
+        public string TopoFile;
+        public uint? TopoKey;
+        /// <summary>Licence state: 0 normal, 1 time-limited (LicenceDate), 2 invalid.</summary>
+        public byte LicenceStatus;
+        public int LicenceDate;
+        public List<string[]> Users = new List<string[]>();
+        public int MeterCount = 300;
+        public int KeepAliveSeconds = 5;
+        public int DspCount = 1;
+        public string StateDir;
+        public bool Verbose;
+
+        public static Config FromArgs(string[] args)
+        {
+            Config c = new Config();
+            string app = null, model = null, features = null, topoType = null, inCh = null, outCh = null;
+            for (int i = 0; i < args.Length; i++)
+            {
+                string a = args[i];
+                Func<string> next = () => { if (i + 1 >= args.Length) throw new ArgumentException("missing value after " + a); return args[++i]; };
+                switch (a)
+                {
+                    case "--ip": c.IP = IPAddress.Parse(next()); break;
+                    case "--mask": c.Mask = next(); break;
+                    case "--gateway": c.Gateway = next(); break;
+                    case "--mac": c.Mac = next().Split(':', '-').Select(x => Convert.ToByte(x, 16)).ToArray(); break;
+                    case "--app": app = next(); break;
+                    case "--model": model = next(); break;
+                    case "--topo": c.TopoFile = next(); break;
+                    case "--topokey": c.TopoKey = ParseUInt(next()); break;
+                    case "--version": c.Version = next(); break;
+                    case "--name": c.Alias = next(); break;
+                    case "--in": inCh = next(); break;
+                    case "--out": outCh = next(); break;
+                    case "--features": features = next(); break;
+                    case "--topotype": topoType = next(); break;
+                    case "--dsps": c.DspCount = int.Parse(next()); break;
+                    case "--user": c.Users.Add(next().Split(':')); break;
+                    case "--licence":
+                        {
+                            string l = next();
+                            if (l == "normal") c.LicenceStatus = 0;
+                            else if (l == "invalid") c.LicenceStatus = 2;
+                            else if (l.StartsWith("period:")) { c.LicenceStatus = 1; c.LicenceDate = int.Parse(l.Substring(7)); }
+                            else throw new ArgumentException("--licence normal|invalid|period:yyyyMMdd");
+                        }
+                        break;
+                    case "--meters": c.MeterCount = int.Parse(next()); break;
+                    case "--keepalive": c.KeepAliveSeconds = int.Parse(next()); break;
+                    case "--state": c.StateDir = next(); break;
+                    case "-v": case "--verbose": c.Verbose = true; break;
+                    default: throw new ArgumentException("unknown option " + a);
+                }
+            }
+            if (app != null)
+                c.ReadModuleConfig(app, model);
+            if (inCh != null) c.InChannels = ushort.Parse(inCh);
+            if (outCh != null) c.OutChannels = ushort.Parse(outCh);
+            if (features != null) c.Features = ParseUInt(features);
+            if (topoType != null) c.TopoType = int.Parse(topoType);
+            if (c.Users.Count == 0)
+                c.Users.Add(new[] { "admin", "admin", "1" });
+            return c;
+        }
+
+        static uint ParseUInt(string s)
+        {
+            return s.StartsWith("0x") ? uint.Parse(s.Substring(2), NumberStyles.HexNumber) : uint.Parse(s);
+        }
+
+        /// <summary>
+        /// Takes the model the program is set to (ModuleConfig.xml: SoftVersion and TopoType, or the given model name) so that the
+        /// device reports the same channel counts, features and topology type, and runs that model's topology file.
+        /// </summary>
+        void ReadModuleConfig(string appDir, string model)
+        {
+            string path = Path.Combine(appDir, "ModuleConfig.xml");
+            XDocument doc = XDocument.Load(path);
+            XElement root = doc.Root;
+            string soft = model ?? Value(root, "SoftVersion");
+            string topoType = Value(root, "TopoType");
+            List<XElement> cfgs = root.Descendants().Where(e => e.Attribute("VersionName") != null).ToList();
+            if (cfgs.Count == 0)
+                throw new InvalidDataException(path + " lists no model");
+            XElement m = cfgs.FirstOrDefault(e => string.Equals((string)e.Attribute("VersionName"), soft, StringComparison.OrdinalIgnoreCase)
+                                                  && (model != null || topoType == null || Attr(e, "TopoType") == topoType))
+                         ?? cfgs[0];
+            InChannels = ushort.Parse(Attr(m, "InChnnNum") ?? "8");
+            OutChannels = ushort.Parse(Attr(m, "OutChnnNum") ?? "8");
+            TopoType = int.Parse(Attr(m, "TopoType") ?? "5");
+            Features = 0;
+            // Bit positions as the program decodes them (SubDevice.DevMode); DuckSPL sets both Duck and SPL.
+            string[][] bits =
+            {
+                new[] { "IsHaveAFC" }, new[] { "IsHaveANS" }, new[] { "IsHaveAEC" }, new[] { "IsHaveTel" }, new[] { "IsHaveTiny" },
+                new[] { "IsHaveDuckSPL" }, new[] { "IsHaveDuckSPL" }, new[] { "IsHaveAutoMixer" }, new[] { "IsEX" }, new[] { "IsCobranet" },
+                new[] { "IsHaveCA" }, new[] { "IsDante" }, new[] { "IsHaveAES" }, new[] { "IsSpeech" }, new[] { "IsNewEX" },
+                new string[0], new[] { "I2SEx" }, new[] { "IsHaveUSB" }
+            };
+            for (int i = 0; i < bits.Length; i++)
+                if (bits[i].Any(n => string.Equals(Attr(m, n), "true", StringComparison.OrdinalIgnoreCase)))
+                    Features |= 1u << i;
+            string topoName = Attr(m, "TopoName");
+            if (TopoFile == null && !string.IsNullOrEmpty(topoName))
+                TopoFile = Path.Combine(appDir, "topo", topoName + ".dat");
+            Console.WriteLine("model {0}: {1}x{2}, features 0x{3:X}, topology type {4}, topology {5}", Attr(m, "VersionName"), InChannels, OutChannels, Features, TopoType, TopoFile);
+        }
+
+        static string Attr(XElement e, string name)
+        {
+            XAttribute a = e.Attribute(name);
+            return a == null ? null : a.Value;
+        }
+
+        static string Value(XElement root, string name)
+        {
+            XElement e = root.Element(name);
+            if (e != null)
+                return e.Value;
+            return Attr(root, name);
+        }
+    }
+}
