@@ -102,6 +102,8 @@ namespace DspDevice
             Msg.PutText(NetCfg, 32, 16, config.Gateway, Encoding.ASCII);
             Array.Copy(config.Mac, 0, NetCfg, 48, 6);
             SampleRate = 0;
+            // Get_Custom reports the topology type the device runs.
+            Custom = config.TopoType;
             for (int i = 0; i < 3; i++)
             {
                 // SerialInfo: port, baud, parity, data bits, stop bits, reply.
