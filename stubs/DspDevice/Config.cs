@@ -99,6 +99,11 @@ namespace DspDevice
         void ReadModuleConfig(string appDir, string model)
         {
             string path = Path.Combine(appDir, "ModuleConfig.xml");
+            if (!File.Exists(path))
+            {
+                Console.WriteLine("{0} not found: default model", path);
+                return;
+            }
             XDocument doc = XDocument.Load(path);
             XElement root = doc.Root;
             string soft = model ?? Value(root, "SoftVersion");
@@ -126,7 +131,14 @@ namespace DspDevice
                     Features |= 1u << i;
             string topoName = Attr(m, "TopoName");
             if (TopoFile == null && !string.IsNullOrEmpty(topoName))
+            {
                 TopoFile = Path.Combine(appDir, "topo", topoName + ".dat");
+                if (!File.Exists(TopoFile))
+                {
+                    Console.WriteLine("{0} not found: empty topology", TopoFile);
+                    TopoFile = null;
+                }
+            }
             Console.WriteLine("model {0}: {1}x{2}, features 0x{3:X}, topology type {4}, topology {5}", Attr(m, "VersionName"), InChannels, OutChannels, Features, TopoType, TopoFile);
         }
 
