@@ -284,7 +284,7 @@ namespace DspDevice
                     }
                     break;
 
-                case GET_GPIO: Chunked(m, from, state.Gpio); break;
+                case GET_GPIO: Chunked(m, from, state.Gpio, 0); break;
                 case SET_GPIOCHN:
                     {
                         byte[] d = Fixed(m.Data, 96);
@@ -563,7 +563,7 @@ namespace DspDevice
         }
 
         /// <summary>Answers a pulled transfer: packet 0 carries the first chunk and the count, packet i (requested with num i) chunk i.</summary>
-        void Chunked(Msg m, IPEndPoint from, byte[] data)
+        void Chunked(Msg m, IPEndPoint from, byte[] data, byte sub)
         {
             ushort total = (ushort)((data.Length + Msg.MaxData - 1) / Msg.MaxData);
             int i = m.Num;
@@ -576,6 +576,7 @@ namespace DspDevice
             r.TotalNum = total;
             r.TotalLen = (uint)data.Length;
             r.Ack = 0;
+            r.Sub = sub;
             Send(from, r);
         }
 
