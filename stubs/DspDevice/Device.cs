@@ -55,6 +55,7 @@ namespace DspDevice
         readonly object locker = new object();
         readonly Dictionary<IPAddress, Session> sessions = new Dictionary<IPAddress, Session>();
         readonly Dictionary<string, Transfer> transfers = new Dictionary<string, Transfer>();
+        readonly TopologyEdits edits = new TopologyEdits();
         UdpClient unicast;
         UdpClient search;
         volatile bool running;
@@ -68,6 +69,7 @@ namespace DspDevice
 
         public void Start()
         {
+            edits.Load(state.Topology);
             unicast = new UdpClient(new IPEndPoint(config.IP, Port));
             search = new UdpClient();
             search.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);

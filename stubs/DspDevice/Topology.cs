@@ -25,28 +25,28 @@ namespace DspDevice
             for (int i = 0; i < n; i++)
                 values[i] = BitConverter.ToInt32(m.Data, 12 + 4 * i);
             state.Parameters[Tuple.Create(index, item)] = values;
-            ApplyToTopology(m.Data);
+            edits.Apply(m.Data);
             Msg echo = m.Reply(m.Data);
             echo.Src = m.Src;
             echo.TotalLen = 0;
             Notify(echo, from);
         }
 
-        /// <summary>Where the project's own parameter code is linked in, a write also changes the running topology; see TopologyEdit.cs.</summary>
-        partial void ApplyTopologyEdit(byte[] cmd, ref byte[] topology);
-
-        void ApplyToTopology(byte[] cmd)
-        {
-            byte[] t = state.Topology;
-            ApplyTopologyEdit(cmd, ref t);
-            state.Topology = t;
-        }
-
         void SetTopology(byte[] topology)
         {
             state.Topology = (byte[])topology.Clone();
             state.Parameters.Clear();
+            edits.Load(state.Topology);
             Log("running topology key 0x{0:X8}, {1} bytes", state.TopoKey, topology.Length);
+        }
+
+        /// <summary>The running topology with the parameter writes received so far.</summary>
+        byte[] RunningTopology()
+        {
+            byte[] t = edits.Flush();
+            if (t != null)
+                state.Topology = t;
+            return state.Topology;
         }
 
         Preset Slot(ushort tag)
@@ -75,7 +75,7 @@ namespace DspDevice
                 }
                 else if (m.Tag == 0 || m.Tag == CurrentTag)
                 {
-                    data = state.Topology;
+                    data = RunningTopology();
                     tag = CurrentTag;
                 }
                 else
@@ -200,7 +200,7 @@ namespace DspDevice
             Preset slot = Slot(m.Tag);
             if (slot != null)
             {
-                slot.Topology = (byte[])state.Topology.Clone();
+                slot.Topology = (byte[])RunningTopology().Clone();
                 if (slot.Name.Length == 0)
                     slot.Name = "Preset " + (m.Tag & 0xF);
                 Log("running topology saved to preset {0}/{1}", m.Tag >> 4, m.Tag & 0xF);
