@@ -70,17 +70,67 @@ namespace DspDevice
         public void Start()
         {
             edits.Load(state.Topology);
-            unicast = new UdpClient(new IPEndPoint(config.IP, Port));
-            search = new UdpClient();
-            search.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-            search.Client.Bind(new IPEndPoint(IPAddress.Any, SearchGroup.Port));
-            search.JoinMulticastGroup(SearchGroup.Address, config.IP);
             running = true;
-            new Thread(() => ReceiveLoop(unicast)) { IsBackground = true, Name = "unicast" }.Start();
-            new Thread(() => ReceiveLoop(search)) { IsBackground = true, Name = "search" }.Start();
+            Listen();
             new Thread(PushLoop) { IsBackground = true, Name = "push" }.Start();
             Log("listening on {0}:{1} and {2}, topology key 0x{3:X8}, users: {4}", config.IP, Port, SearchGroup, state.TopoKey,
                 string.Join(", ", state.Users.Select(u => u.Name)));
+        }
+
+        /// <summary>Opens the sockets on the device's address: unicast port 1177 and the search group.</summary>
+        void Listen()
+        {
+            UdpClient u = new UdpClient(new IPEndPoint(config.IP, Port));
+            UdpClient g = new UdpClient();
+            g.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+            g.Client.Bind(new IPEndPoint(IPAddress.Any, SearchGroup.Port));
+            g.JoinMulticastGroup(SearchGroup.Address, config.IP);
+            unicast = u;
+            search = g;
+            new Thread(() => ReceiveLoop(u)) { IsBackground = true, Name = "unicast" }.Start();
+            new Thread(() => ReceiveLoop(g)) { IsBackground = true, Name = "search" }.Start();
+        }
+
+        /// <summary>
+        /// A new address in the network settings: like the device restarting its network, it drops its sessions and answers on
+        /// the new address, when that is one of this machine's loopback addresses; any other address is only stored.
+        /// </summary>
+        void MoveTo(string address)
+        {
+            IPAddress ip;
+            if (!IPAddress.TryParse(address, out ip) || ip.Equals(config.IP))
+                return;
+            byte[] b = ip.GetAddressBytes();
+            if (b.Length != 4 || b[0] != 127 || ip.Equals(IPAddress.Loopback))
+            {
+                Log("new address {0} stored; still answering on {1} (only loopback addresses exist here)", ip, config.IP);
+                return;
+            }
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                Thread.Sleep(300);
+                lock (locker)
+                {
+                    sessions.Clear();
+                    transfers.Clear();
+                    UdpClient u = unicast, g = search;
+                    IPAddress old = config.IP;
+                    config.IP = ip;
+                    try
+                    {
+                        u.Close();
+                        g.Close();
+                        Listen();
+                        Log("network restarted on {0}", ip);
+                    }
+                    catch (Exception e)
+                    {
+                        config.IP = old;
+                        Listen();
+                        Log("cannot move to {0} ({1}); still on {2}", ip, e.Message, old);
+                    }
+                }
+            });
         }
 
         public void Stop()
@@ -107,6 +157,8 @@ namespace DspDevice
                 }
                 catch (SocketException)
                 {
+                    if (udp != unicast && udp != search)
+                        return;
                     continue;
                 }
                 catch (ObjectDisposedException)
@@ -224,6 +276,8 @@ namespace DspDevice
                         if (ok)
                             Msg.PutText(state.NetCfg, 0, 16, parsed.ToString(), Encoding.ASCII);
                         Reply(from, m, ok ? OK : FAIL, m.Data);
+                        if (ok)
+                            MoveTo(parsed.ToString());
                     }
                     break;
                 case SET_ALIAS:
@@ -541,6 +595,8 @@ namespace DspDevice
                 state.NetCfg = d;
             }
             Reply(from, m, ok ? OK : FAIL, state.NetCfg);
+            if (ok)
+                MoveTo(Msg.Text(d, 0, 16, Encoding.ASCII));
         }
 
         void WirelessMic(Msg m, IPEndPoint from)
