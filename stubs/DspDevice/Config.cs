@@ -37,7 +37,7 @@ namespace DspDevice
         public static Config FromArgs(string[] args)
         {
             Config c = new Config();
-            string app = null, model = null, features = null, topoType = null, inCh = null, outCh = null;
+            string app = null, model = null, version = null, features = null, topoType = null, inCh = null, outCh = null;
             for (int i = 0; i < args.Length; i++)
             {
                 string a = args[i];
@@ -52,7 +52,7 @@ namespace DspDevice
                     case "--model": model = next(); break;
                     case "--topo": c.TopoFile = next(); break;
                     case "--topokey": c.TopoKey = ParseUInt(next()); break;
-                    case "--version": c.Version = next(); break;
+                    case "--version": version = next(); break;
                     case "--name": c.Alias = next(); break;
                     case "--in": inCh = next(); break;
                     case "--out": outCh = next(); break;
@@ -77,7 +77,18 @@ namespace DspDevice
                 }
             }
             if (app != null)
+            {
                 c.ReadModuleConfig(app, model);
+                // The firmware image the program ships (its version at offset 8): the device runs that version.
+                string image = Path.Combine(app, "topo", "dspv2.7.img");
+                if (File.Exists(image))
+                {
+                    byte[] b = File.ReadAllBytes(image);
+                    if (b.Length >= 12 && BitConverter.ToInt32(b, 8) > 0)
+                        c.Version = VersionText(BitConverter.ToInt32(b, 8));
+                }
+            }
+            if (version != null) c.Version = version;
             if (inCh != null) c.InChannels = ushort.Parse(inCh);
             if (outCh != null) c.OutChannels = ushort.Parse(outCh);
             if (features != null) c.Features = ParseUInt(features);
@@ -85,6 +96,12 @@ namespace DspDevice
             if (c.Users.Count == 0)
                 c.Users.Add(new[] { "admin", "admin", "1" });
             return c;
+        }
+
+        /// <summary>The version text of a version number a*1000 + b*100 + c, as the program reads it ("va.b.c").</summary>
+        public static string VersionText(int version)
+        {
+            return string.Format("v{0}.{1}.{2}", version / 1000, version / 100 % 10, version % 100);
         }
 
         static uint ParseUInt(string s)

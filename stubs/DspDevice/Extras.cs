@@ -12,10 +12,14 @@ namespace DspDevice
     {
         const byte DSP_IMAGE_DOWN_RES = 197, DEV_UPDATE_RES = 201;
 
-        /// <summary>After a whole image: the DSP image is written (197), then the upgrade result (201). An image of only zeros is refused.</summary>
+        /// <summary>
+        /// After a whole image: the DSP image is written (197), then the upgrade result (201). The image carries its version as
+        /// a 32-bit int at offset 8 (a*1000 + b*100 + c); the device then reports version va.b.c. Anything else is refused.
+        /// </summary>
         void Upgrade(byte[] image, IPEndPoint to)
         {
-            bool ok = image.Any(b => b != 0);
+            int version = image.Length >= 12 ? BitConverter.ToInt32(image, 8) : 0;
+            bool ok = version > 0 && version < 100000;
             ThreadPool.QueueUserWorkItem(_ =>
             {
                 Thread.Sleep(500);
@@ -23,8 +27,12 @@ namespace DspDevice
                     Send(to, new Msg { Type = DSP_IMAGE_DOWN_RES, Sub = ok ? OK : FAIL });
                 Thread.Sleep(1000);
                 lock (locker)
+                {
+                    if (ok)
+                        config.Version = Config.VersionText(version);
                     Send(to, new Msg { Type = DEV_UPDATE_RES, Sub = ok ? OK : FAIL });
-                Log("upgrade {0}", ok ? "done" : "refused");
+                }
+                Log("upgrade {0}", ok ? "to " + config.Version : "refused: no version in the image");
             });
         }
 
