@@ -29,7 +29,7 @@ namespace DspDevice
             CMD_SET = 220, CPULOAD = 245, WL_MIC_GET = 247, WL_MIC_CTRL = 252;
 
         // Reply sub-codes.
-        const byte OK = 0, FAIL = 1, USER_ONLINE = 2, LICENCE_INVALID = 5, LICENCE_EXPIRED = 6;
+        const byte OK = 0, FAIL = 1, USER_ONLINE = 2, USER_INVALID = 3, LICENCE_INVALID = 5, LICENCE_EXPIRED = 6;
 
         class Session
         {
@@ -232,6 +232,12 @@ namespace DspDevice
             }
             if (viaSearch && m.Type != GET_DEV)
                 return;
+            // Only the search and the log-in itself are answered before a user has logged in from that address.
+            if (session == null && m.Type != GET_DEV && m.Type != LOGIN && m.Type != LOGOUT && m.Type != KEEP + 1)
+            {
+                Reply(from, m, USER_INVALID, null);
+                return;
+            }
             switch (m.Type)
             {
                 case GET_DEV: Reply(from, m, OK, DevInfo()); break;
