@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using ZenriLor;
-using ZenriLor.ParmControl;
+using static ZenriLor.ParmControl;
 
 namespace Smart.Basic.Command
 {
@@ -26,7 +26,7 @@ namespace Smart.Basic.Command
 
         public TelSetParam(NotifyValueInfo info, params object[] values)
         {
-            this.MsgType = eInfoType.TelSetValue;
+            this.MsgType = eInfoType.MSG_TEL_REQ;
             this.Info = info;
             // ToArray copies the array, so later changes to the caller's array are not seen.
             this.Values = values.ToArray();
