@@ -412,7 +412,7 @@ namespace DspDevice
                 case COBRANET_SET:
                     {
                         byte[] d = Fixed(m.Data, 16);
-                        int i = state.Cobranet.FindIndex(c => c[0] == d[0] && c[4] == d[4] && c[5] == d[5]);
+                        int i = state.Cobranet.FindIndex(c => BitConverter.ToUInt32(c, 0) == BitConverter.ToUInt32(d, 0));
                         if (i >= 0)
                             state.Cobranet[i] = d;
                         else

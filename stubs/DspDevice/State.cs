@@ -124,7 +124,17 @@ namespace DspDevice
                 Msg.Put16(Gpio, off + 4, 1);
                 Msg.Put(Gpio, off + 8, i < GpioChannels / 2 ? 0 : 1);
             }
-            Cascade[0] = 0;
+            // CobranetInfo_t: type (1 transmitter, 2 receiver), index, bundle, lamp, text[8].
+            for (int i = 0; i < 8; i++)
+            {
+                byte[] c = new byte[16];
+                bool tx = i < 4;
+                Msg.Put16(c, 0, (ushort)(tx ? 1 : 2));
+                Msg.Put16(c, 2, (ushort)(i % 4));
+                Msg.Put16(c, 4, (ushort)(tx ? 1 + i : 0));
+                Msg.PutText(c, 8, 8, (tx ? "Tx" : "Rx") + (i % 4 + 1), Encoding.ASCII);
+                Cobranet.Add(c);
+            }
             WirelessMic[0] = 1;
             WirelessMic[3] = 1;
         }
