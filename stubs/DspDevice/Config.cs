@@ -28,7 +28,7 @@ namespace DspDevice
         public byte LicenceStatus;
         public int LicenceDate;
         public List<string[]> Users = new List<string[]>();
-        public int MeterCount = 300;
+        public int MeterCount = 512;
         public int KeepAliveSeconds = 5;
         public int DspCount = 1;
         public string StateDir;

@@ -228,7 +228,9 @@ namespace DspDevice
             if (session != null)
             {
                 session.LastSeen = Environment.TickCount;
-                session.EndPoint = from;
+                // Searches come from the client's search sockets; pushes go to the socket it logged in and talks from.
+                if (m.Type != GET_DEV)
+                    session.EndPoint = from;
             }
             if (viaSearch && m.Type != GET_DEV)
                 return;
