@@ -30,8 +30,8 @@ namespace DspDevice
         public List<string[]> Users = new List<string[]>();
         public int MeterCount = 512;
         public int KeepAliveSeconds = 5;
-        public int DspCount = 1;
-        public string StateDir;
+        /// <summary>DSP cards reported; 0: as many as the topology places (1 to 4).</summary>
+        public int DspCount;
         public bool Verbose;
 
         public static Config FromArgs(string[] args)
@@ -71,7 +71,6 @@ namespace DspDevice
                         break;
                     case "--meters": c.MeterCount = int.Parse(next()); break;
                     case "--keepalive": c.KeepAliveSeconds = int.Parse(next()); break;
-                    case "--state": c.StateDir = next(); break;
                     case "-v": case "--verbose": c.Verbose = true; break;
                     default: throw new ArgumentException("unknown option " + a);
                 }

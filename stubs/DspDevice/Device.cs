@@ -483,7 +483,7 @@ namespace DspDevice
         /// <summary>devinfo_t: the main controller (AudDev_t, 220 bytes), DspNum, then one AudDsp_t (60 bytes) per DSP.</summary>
         byte[] DevInfo()
         {
-            int dsps = config.DspCount;
+            int dsps = config.DspCount > 0 ? config.DspCount : Math.Max(1, Math.Min(4, state.TopoCount(1)));
             byte[] b = new byte[224 + 60 * dsps];
             Msg.PutText(b, 0, 16, config.Version, Encoding.ASCII);
             Msg.Put16(b, 16, config.InChannels);
@@ -652,32 +652,43 @@ namespace DspDevice
             while (running)
             {
                 Thread.Sleep(250);
-                lock (locker)
+                try
                 {
-                    int now = Environment.TickCount;
-                    foreach (Session s in sessions.Values.Where(s => now - s.LastSeen > 30000).ToList())
-                    {
-                        sessions.Remove(s.EndPoint.Address);
-                        Log("{0} at {1} timed out", s.User.Name, s.EndPoint);
-                    }
-                    if (sessions.Count == 0)
-                        continue;
-                    tick++;
-                    if (now - lastKeep >= config.KeepAliveSeconds * 1000)
-                    {
-                        lastKeep = now;
-                        foreach (Session s in sessions.Values)
-                            Send(s.EndPoint, new Msg { Type = KEEP });
-                    }
-                    if (now - lastLoad >= 2000)
-                    {
-                        lastLoad = now;
-                        int[] load = state.DspLoad();
-                        Notify(new Msg { Type = CPULOAD, Data = load.SelectMany(BitConverter.GetBytes).ToArray() }, null);
-                    }
-                    Notify(new Msg { Type = LEVEL_REPORT_RES, Tag = 0, Ack = 0, Data = Meters() }, null);
+                    lock (locker)
+                        Push(ref lastKeep, ref lastLoad);
+                }
+                catch (Exception e)
+                {
+                    Log("push failed: {0}", e.Message);
                 }
             }
+        }
+
+        /// <summary>Every 250 ms: drops sessions silent for 30 s; to the others keepalives, DSP load every 2 s, level meters.</summary>
+        void Push(ref int lastKeep, ref int lastLoad)
+        {
+            int now = Environment.TickCount;
+            foreach (Session s in sessions.Values.Where(s => now - s.LastSeen > 30000).ToList())
+            {
+                sessions.Remove(s.EndPoint.Address);
+                Log("{0} at {1} timed out", s.User.Name, s.EndPoint);
+            }
+            if (sessions.Count == 0)
+                return;
+            tick++;
+            if (now - lastKeep >= config.KeepAliveSeconds * 1000)
+            {
+                lastKeep = now;
+                foreach (Session s in sessions.Values)
+                    Send(s.EndPoint, new Msg { Type = KEEP });
+            }
+            if (now - lastLoad >= 2000)
+            {
+                lastLoad = now;
+                int[] load = state.DspLoad();
+                Notify(new Msg { Type = CPULOAD, Data = load.SelectMany(BitConverter.GetBytes).ToArray() }, null);
+            }
+            Notify(new Msg { Type = LEVEL_REPORT_RES, Tag = 0, Ack = 0, Data = Meters() }, null);
         }
 
         /// <summary>
