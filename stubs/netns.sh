@@ -3,11 +3,11 @@
 # address other than 127.0.0.1. Inside the namespace only lo exists (up, multicast on, 224.0.0.0/4 routed to it), so the
 # program's device search and every packet stay on this machine. Needs root (ip netns) and mono.
 #
-#   stubs/netns.sh [--app DIR] [--ip ADDR] [--no-device] [-- DEVICE-ARGS... --] -- COMMAND [ARGS...]
+#   stubs/netns.sh [--app DIR] [--ip ADDR] [--no-device] -- COMMAND [ARGS...]
 #     --app DIR     the program's folder: the device takes its model from DIR/ModuleConfig.xml and runs DIR/topo/<TopoName>.dat
 #     --ip ADDR     the device's address (default 127.0.0.2)
 #     --no-device   only the namespace
-#   Extra device options (see DspDevice.exe without arguments) may also come in DSP_DEVICE_ARGS.
+#   Further device options (DspDevice.exe --help lists them) go in DSP_DEVICE_ARGS, e.g. "--licence invalid -v".
 #   COMMAND sees DSP_DEVICE_IP (the device's address) and DSP_NETNS (the namespace). The device's log: DSP_DEVICE_LOG
 #   (default /tmp/<namespace>-device.log). Exit status: COMMAND's.
 #
@@ -70,24 +70,14 @@ netns_down() {
 }
 
 netns_main() {
-    local app="" ip="127.0.0.2" device=1 devargs=()
+    local app="" ip="127.0.0.2" device=1
     while [ $# -gt 0 ]; do
         case "$1" in
             --app) app="$(cd "$2" && pwd)" || return 2; shift 2 ;;
             --ip) ip="$2"; shift 2 ;;
             --no-device) device=0; shift ;;
-            --) shift
-                # A second "--" closes a list of device options.
-                local rest=("$@") i
-                for ((i = 0; i < ${#rest[@]}; i++)); do
-                    if [ "${rest[$i]}" = "--" ]; then
-                        devargs=("${rest[@]:0:$i}")
-                        set -- "${rest[@]:$((i + 1))}"
-                        break
-                    fi
-                done
-                break ;;
-            *) echo "usage: $0 [--app DIR] [--ip ADDR] [--no-device] [-- DEVICE-ARGS... --] -- COMMAND [ARGS...]" >&2; return 2 ;;
+            --) shift; break ;;
+            *) echo "usage: $0 [--app DIR] [--ip ADDR] [--no-device] -- COMMAND [ARGS...]" >&2; return 2 ;;
         esac
     done
     [ $# -gt 0 ] || { echo "$0: no command given" >&2; return 2; }
@@ -96,7 +86,7 @@ netns_main() {
     trap 'netns_down "'"$ns"'"' EXIT
     trap 'exit 130' INT TERM
     if [ "$device" = 1 ]; then
-        netns_device_start "$ns" "$ip" "$app" "${devargs[@]}" || return 1
+        netns_device_start "$ns" "$ip" "$app" || return 1
     fi
     ip netns exec "$ns" env DSP_DEVICE_IP="$ip" DSP_NETNS="$ns" "$@"
 }
