@@ -24,7 +24,7 @@ namespace DspDevice
         public int TopoType = 5;
         public string TopoFile;
         public uint? TopoKey;
-        /// <summary>Licence state: 0 normal, 1 time-limited (LicenceDate), 2 invalid.</summary>
+        /// <summary>Licence state: 0 normal, 1 period (ends at LicenceDate, yyyyMMdd), 2 invalid.</summary>
         public byte LicenceStatus;
         public int LicenceDate;
         public List<string[]> Users = new List<string[]>();
@@ -62,11 +62,13 @@ namespace DspDevice
                     case "--user": c.Users.Add(next().Split(':')); break;
                     case "--licence":
                         {
-                            string l = next();
-                            if (l == "normal") c.LicenceStatus = 0;
-                            else if (l == "invalid") c.LicenceStatus = 2;
-                            else if (l.StartsWith("period:")) { c.LicenceStatus = 1; c.LicenceDate = int.Parse(l.Substring(7)); }
-                            else throw new ArgumentException("--licence normal|invalid|period:yyyyMMdd");
+                            // STATE[:yyyyMMdd]: the licence state the device holds (0 normal, 1 period, 2 invalid) and its date.
+                            string[] l = next().Split(':');
+                            int state = Array.IndexOf(new[] { "normal", "period", "invalid" }, l[0]);
+                            if (state < 0)
+                                throw new ArgumentException("--licence normal|period|invalid[:yyyyMMdd]");
+                            c.LicenceStatus = (byte)state;
+                            c.LicenceDate = l.Length > 1 ? int.Parse(l[1]) : 0;
                         }
                         break;
                     case "--meters": c.MeterCount = int.Parse(next()); break;

@@ -542,7 +542,7 @@ namespace DspDevice
             byte sub = OK;
             if (config.LicenceStatus == 2)
                 sub = LICENCE_INVALID;
-            else if (config.LicenceStatus == 1 && int.Parse(DateTime.Now.ToString("yyyyMMdd")) > config.LicenceDate)
+            else if (config.LicenceStatus == 1 && config.LicenceDate > 0 && int.Parse(DateTime.Now.ToString("yyyyMMdd")) > config.LicenceDate)
                 sub = LICENCE_EXPIRED;
             else if (user == null)
                 sub = FAIL;
