@@ -8,7 +8,8 @@
 #     --ip ADDR     the device's address (default 127.0.0.2)
 #     --no-device   only the namespace
 #   Further device options (DspDevice.exe --help lists them) go in DSP_DEVICE_ARGS, e.g. "--licence invalid -v".
-#   COMMAND sees DSP_DEVICE_IP (the device's address) and DSP_NETNS (the namespace). The device's log: DSP_DEVICE_LOG
+#   COMMAND sees DSP_DEVICE_IP (the device's address), DSP_NETNS (the namespace) and stubs/cmd first on PATH (a cmd.exe
+#   stand-in for the program's "arp -d"). The device's log: DSP_DEVICE_LOG
 #   (default /tmp/<namespace>-device.log). Exit status: COMMAND's.
 #
 # Other scripts may source this file and call: netns_up NAME; netns_device_start NAME IP APPDIR [ARGS...]; netns_down NAME.
@@ -88,7 +89,7 @@ netns_main() {
     if [ "$device" = 1 ]; then
         netns_device_start "$ns" "$ip" "$app" || return 1
     fi
-    ip netns exec "$ns" env DSP_DEVICE_IP="$ip" DSP_NETNS="$ns" "$@"
+    ip netns exec "$ns" env PATH="$NETNS_ROOT/stubs/cmd:$PATH" DSP_DEVICE_IP="$ip" DSP_NETNS="$ns" "$@"
 }
 
 if [ "${BASH_SOURCE[0]}" = "$0" ]; then
