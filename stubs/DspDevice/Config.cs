@@ -14,7 +14,8 @@ namespace DspDevice
         public IPAddress IP = IPAddress.Parse("127.0.0.2");
         public string Mask = "255.0.0.0";
         public string Gateway = "127.0.0.1";
-        public byte[] Mac = { 0x00, 0x1C, 0x5A, 0x00, 0x00, 0x02 };
+        /// <summary>The MAC address; by default one of its own for each address (the program tells devices apart by it).</summary>
+        public byte[] Mac;
         public string Version = "v5.0.0";
         public string Alias = "DSP";
         public ushort InChannels = 8;
@@ -94,6 +95,11 @@ namespace DspDevice
             if (outCh != null) c.OutChannels = ushort.Parse(outCh);
             if (features != null) c.Features = ParseUInt(features);
             if (topoType != null) c.TopoType = int.Parse(topoType);
+            if (c.Mac == null)
+            {
+                byte[] ip = c.IP.GetAddressBytes();
+                c.Mac = new byte[] { 0x00, 0x1C, 0x5A, ip[1], ip[2], ip[3] };
+            }
             if (c.Users.Count == 0)
                 c.Users.Add(new[] { "admin", "admin", "1" });
             return c;
