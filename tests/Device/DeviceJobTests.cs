@@ -1,0 +1,223 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Smart.Basic;
+using Smart.Basic.Configuration;
+using Xunit;
+using ZenriLor;
+
+// The device tests and the other Smart.Basic tests share DevManager's static state (current device, events).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Smart.Tests.Device
+{
+    /// <summary>
+    /// The stand-in device (stubs/DspDevice) on the address stubs/netns.sh gives (DSP_DEVICE_IP), running the program's
+    /// default topology, and the program's network side joined as the program joins it: NetMessageDisPacther on a form's
+    /// message loop. Outside that namespace the search would leave this machine, so the tests refuse to run there.
+    /// </summary>
+    public sealed class DeviceFixture : IDisposable
+    {
+        public readonly IPAddress IP;
+        readonly Process device;
+        Form form;
+        // The managers the dispatcher starts hook DevManager's login events; they are left as found (the Smart.Basic tests
+        // start PresetManager themselves).
+        static readonly System.Reflection.FieldInfo[] LoginEvents = new[] { "DeviceLogined", "DeviceLogoff" }
+            .Select(n => typeof(DevManager).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)).ToArray();
+        readonly object[] loginEvents;
+
+        public DeviceFixture()
+        {
+            if (Environment.GetEnvironmentVariable("DSP_NETNS") == null || Environment.GetEnvironmentVariable("DSP_DEVICE_IP") == null)
+                throw new InvalidOperationException("device tests run inside stubs/netns.sh --no-device");
+            IP = IPAddress.Parse(Environment.GetEnvironmentVariable("DSP_DEVICE_IP"));
+            // The program's configuration and default topology, as the Smart.Basic tests set them up.
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(SmartBasic.SmartBasicTests).TypeHandle);
+            var loaded = new ManualResetEvent(false);
+            var ui = new Thread(() =>
+            {
+                form = new Form { ShowInTaskbar = false };
+                form.Load += (s, e) => loaded.Set();
+                Application.Run(form);
+            }) { IsBackground = true };
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.Start();
+            Assert.True(loaded.WaitOne(20000));
+            loginEvents = LoginEvents.Select(f => f.GetValue(null)).ToArray();
+            form.Invoke(new Action(() => NetMessageDisPacther.Instance.Start(form)));
+            device = StartDevice(IP);
+        }
+
+        /// <summary>A stand-in device on the given address, with the program's model and default topology.</summary>
+        public static Process StartDevice(IPAddress ip)
+        {
+            VersionModuleInfo m = BasicConfig.ModuleInfo;
+            string args = string.Format("\"{0}\" --ip {1} --topo \"{2}\" --in {3} --out {4} --topotype {5}",
+                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DspDevice.exe"), ip, VertexCollectionManager.DefaultTopoPath, m.InChnnNum, m.OutChnnNum, m.TopoType);
+            Process p = Process.Start(new ProcessStartInfo("mono", args) { UseShellExecute = false, RedirectStandardOutput = true });
+            var listening = new ManualResetEvent(false);
+            p.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.Contains("listening on")) listening.Set(); };
+            p.BeginOutputReadLine();
+            if (!listening.WaitOne(20000))
+            {
+                p.Kill();
+                throw new InvalidOperationException("the stand-in device did not start");
+            }
+            return p;
+        }
+
+        /// <summary>Search, then the list as the device form builds it (the program's topology key), until the address is in it.</summary>
+        public LogicDevice Search(IPAddress ip = null)
+        {
+            for (int i = 0; i < 5; i++)
+            {
+                NetEvent.Await(h => DevManager.GetDeviceListed += h, h => DevManager.GetDeviceListed -= h, DevManager.SearchDevice, 2000);
+                Thread.Sleep(200);
+                DevManager.Refresh(BasicConfig.TopoKey, false);
+                LogicDevice found = DevManager.AvableDevices.FirstOrDefault(d => d.IP.Equals(ip ?? IP));
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        public LogicDevice LogIn()
+        {
+            if (DevManager.CurrentDevice != null && DevManager.CurrentDevice.IP.Equals(IP))
+                return DevManager.CurrentDevice;
+            LogicDevice dev = Search();
+            Assert.NotNull(NetEvent.Await(h => DevManager.DeviceLogined += h, h => DevManager.DeviceLogined -= h, () => DevManager.LoginOn(dev, "admin", "admin")));
+            return dev;
+        }
+
+        public void Dispose()
+        {
+            DevManager.LoginOff();
+            for (int i = 0; i < LoginEvents.Length; i++)
+                LoginEvents[i].SetValue(null, loginEvents[i]);
+            if (!device.HasExited)
+                device.Kill();
+            form.BeginInvoke(new Action(form.Close));
+        }
+    }
+
+    static class NetEvent
+    {
+        /// <summary>Subscribes to a program event, starts the request, and returns the event's arguments (null: none in time).</summary>
+        public static NetEventArgs Await(Action<EventHandler<NetEventArgs>> add, Action<EventHandler<NetEventArgs>> remove, Action start, int ms = 6000)
+        {
+            NetEventArgs got = null;
+            var done = new ManualResetEvent(false);
+            EventHandler<NetEventArgs> h = (s, e) => { got = e; done.Set(); };
+            add(h);
+            try
+            {
+                start();
+                done.WaitOne(ms);
+                return got;
+            }
+            finally
+            {
+                remove(h);
+            }
+        }
+    }
+
+    public class DeviceJobTests : IClassFixture<DeviceFixture>
+    {
+        readonly DeviceFixture fx;
+
+        public DeviceJobTests(DeviceFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        [Fact]
+        public void SearchListsTheDeviceAndARenameReachesIt()
+        {
+            fx.LogIn().SetName("Hall 2");
+            Thread.Sleep(300);
+            LogicDevice listed = fx.Search();
+            Assert.Equal("Hall 2", listed.DeviceName);
+            Assert.True(listed.IsInSubNet);
+        }
+
+        [Fact]
+        public void WrongPasswordFailsAndTheAdministratorLogsIn()
+        {
+            DevManager.LoginOff();
+            LogicDevice dev = fx.Search();
+            Assert.NotNull(NetEvent.Await(h => DevManager.DeviceLoginFail += h, h => DevManager.DeviceLoginFail -= h, () => DevManager.LoginOn(dev, "admin", "nimda")));
+            Assert.Null(DevManager.CurrentDevice);
+
+            NetEventArgs ok = NetEvent.Await(h => DevManager.DeviceLogined += h, h => DevManager.DeviceLogined -= h, () => DevManager.LoginOn(dev, "admin", "admin"));
+            Assert.NotNull(ok);
+            Assert.Equal(fx.IP, DevManager.CurrentDevice.IP);
+            Assert.Equal("admin", UserInfoManager.CurrentUser.Name);
+        }
+
+        [Fact]
+        public void LoginToADeviceThatStoppedAnsweringTimesOut()
+        {
+            byte[] b = fx.IP.GetAddressBytes();
+            b[3]++;
+            var ip = new IPAddress(b);
+            Process other = DeviceFixture.StartDevice(ip);
+            LogicDevice dev;
+            try
+            {
+                dev = fx.Search(ip);
+            }
+            finally
+            {
+                other.Kill();
+                other.WaitForExit();
+            }
+            Assert.NotNull(dev);
+            Assert.NotNull(NetEvent.Await(h => DevManager.DeviceLoginTimeOut += h, h => DevManager.DeviceLoginTimeOut -= h, () => DevManager.LoginOn(dev, "admin", "admin"), 20000));
+            Assert.Null(DevManager.CurrentDevice);
+        }
+
+        [Fact]
+        public void AddedUserIsListedByTheDevice()
+        {
+            fx.LogIn();
+            UserParam users = UserInfoManager.UserParam;
+            Assert.Equal(Protocal.strCode.Success, NetEvent.Await(h => UserInfoManager.SetUsered += h, h => UserInfoManager.SetUsered -= h,
+                () => users.AddUser(new SubDevice.UserInfo_t(SubDevice.eUserType.USER_OPERATOR, "op1", "pw1"))).Result);
+            NetEvent.Await(h => UserInfoManager.GetUsered += h, h => UserInfoManager.GetUsered -= h, users.GetAllUser);
+            Assert.Contains(users.Users, u => u.Name == "op1" && u.UserType == SubDevice.eUserType.USER_OPERATOR);
+        }
+
+        [Fact]
+        public void SceneSavedAndNamedIsListed()
+        {
+            fx.LogIn();
+            PresetInfoParam presets = PresetManager.currentPresetInfo;
+            Assert.NotNull(NetEvent.Await(h => PresetManager.TopoSaved += h, h => PresetManager.TopoSaved -= h, () => presets.SaveAsTopo(3)));
+            Assert.NotNull(NetEvent.Await(h => PresetManager.PresetNameSeted += h, h => PresetManager.PresetNameSeted -= h, () => presets.SetName(3, "Evening", 1, 0)));
+            var group = (Protocal.GroupPresetInfo_t)NetEvent.Await(h => PresetManager.PresetGeted += h, h => PresetManager.PresetGeted -= h, presets.GetPresetList).obj;
+            Protocal.PresetInfo_t p = group.PresetInfo[3];
+            Assert.Equal(new byte[] { 1, 1 }, new[] { p.PresetExist, p.DefaultStartUp });
+            Assert.Equal("Evening", Encoding.UTF8.GetString(p.PresetHeader.PresetName).TrimEnd('\0'));
+        }
+
+        [Fact]
+        public void NetworkSettingsAreReadAndWritten()
+        {
+            fx.LogIn();
+            var cfg = (Protocal.NetCfgInfo)NetEvent.Await(h => DevManager.GetNetCfged += h, h => DevManager.GetNetCfged -= h, DevManager.GetNetConfig).obj;
+            Assert.Equal(fx.IP, cfg.IP);
+            cfg.ncGateWay = Topo_S.IpSet("127.0.0.254");
+            Assert.Equal(Protocal.strCode.Success, NetEvent.Await(h => DevManager.SetNetCfged += h, h => DevManager.SetNetCfged -= h, () => DevManager.SetNetConfig(cfg)).Result);
+            cfg = (Protocal.NetCfgInfo)NetEvent.Await(h => DevManager.GetNetCfged += h, h => DevManager.GetNetCfged -= h, DevManager.GetNetConfig).obj;
+            Assert.Equal("127.0.0.254", Encoding.ASCII.GetString(cfg.ncGateWay).TrimEnd('\0'));
+        }
+    }
+}
