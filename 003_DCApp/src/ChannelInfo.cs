@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Smart.WinUI.UserControls;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 
 namespace DCApp
 {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using System.ServiceProcess;
 using System.Threading;
 using Microsoft.Win32;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using static Smart.WinUI.Lib.Win32;
 using Smart.WinUI.UserControls;
 using System.ComponentModel;
@@ -528,7 +528,7 @@ namespace DCApp
         {
             int result = -1;
 
-            if (evnt == DT_EVENT_E.DT_EVENT_NEW_INFO)
+            if (evnt == DT_EVENT_E.DT_EVENT_CHANGEDEV)
             {
                 try
                 {
@@ -551,7 +551,7 @@ namespace DCApp
                 }
                 result = 0;
             }
-            else if (evnt == DT_EVENT_E.DT_EVENT_ROUTE_PROC_SUCC)
+            else if (evnt == DT_EVENT_E.DT_EVENT_SETROUTE_OK)
             {
                 // param points to the route result. It must be copied out before the callback
                 // returns.
@@ -560,23 +560,23 @@ namespace DCApp
                 result = 0;
 
             } //设置声音蕾拓回调函数   
-            else if (evnt == DT_EVENT_E.DT_EVENT_ROUTE_PROC_FALIED)
+            else if (evnt == DT_EVENT_E.DT_EVENT_SETROUTE_FAIL)
             {
                 stuProcRouteInfo pProcRouteInfo = (stuProcRouteInfo)Marshal.PtrToStructure(param, typeof(stuProcRouteInfo));
                 OnUpdateRouteInfoEventArgs(pProcRouteInfo, false);
                 result = 0;
             }
-            else if (evnt == DT_EVENT_E.DT_EVENT_NAME_PROC_SUCC
-                || evnt == DT_EVENT_E.DT_EVENT_TXNAME_SET_SUCC
-                || evnt == DT_EVENT_E.DT_EVENT_RXNAME_SET_SUCC) //名字回调函数
+            else if (evnt == DT_EVENT_E.DT_EVENT_SETDEVNAME_OK
+                || evnt == DT_EVENT_E.DT_EVENT_SETTXNAME_OK
+                || evnt == DT_EVENT_E.DT_EVENT_SETRXNAME_OK) //名字回调函数
             {
                 stuProcNameInfo pProcNameInfo = (stuProcNameInfo)Marshal.PtrToStructure(param, typeof(stuProcNameInfo));
                 OnUpdateNameEventArgs(pProcNameInfo, true);
                 result = 0;
             }
-            else if (evnt == DT_EVENT_E.DT_EVENT_NAME_PROC_FALIED
-                || evnt == DT_EVENT_E.DT_EVENT_TXNAME_SET_FALIED
-                || evnt == DT_EVENT_E.DT_EVENT_RXNAME_SET_FALIED)
+            else if (evnt == DT_EVENT_E.DT_EVENT_SETDEVNAME_FAIL
+                || evnt == DT_EVENT_E.DT_EVENT_SETTXNAME_FAIL
+                || evnt == DT_EVENT_E.DT_EVENT_SETRXNAME_FAIL)
             {
                 stuProcNameInfo pProcNameInfo = (stuProcNameInfo)Marshal.PtrToStructure(param, typeof(stuProcNameInfo));
                 OnUpdateNameEventArgs(pProcNameInfo, false);
@@ -584,7 +584,7 @@ namespace DCApp
                 // subscribers with issuccess false.
                 result = -1;
             }
-            else if (evnt == DT_EVENT_E.DT_EVENT_BEGIN_SEARCH)
+            else if (evnt == DT_EVENT_E.DT_EVENT_ADDDEV)
             {
                 IsRefresh = false;
                 // Unlike the new-info branch, this has no try/catch, so an exception here goes
@@ -594,7 +594,7 @@ namespace DCApp
                 OnUpdateEventArgs(devinfoList);
                 result = 0;
             }
-            else if (evnt == DT_EVENT_E.DT_EVENT_END_SEARCH)
+            else if (evnt == DT_EVENT_E.DT_EVENT_CAN_DEV)
             {
                 IsRefresh = false;
                 result = -1;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using ZenriLor;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using Smart.WinUI.UserControls;
 
 namespace DCApp

@@ -1,4 +1,3 @@
-using NGAN_CORE;
 using Smart.WinUI.UserControls;
 using System;
 using System.Collections.Generic;

@@ -7,9 +7,7 @@ using System.Linq;
 using System.Windows.Forms;
 using ZenriLor;
 using Smart.WinUI.UserControls;
-using Smart.WinUI.Interfaces;
 using Smart.Basic;
-using DanteAppConfig;
 using System.IO;
 using Smart.Common;
 #endregion
@@ -151,7 +149,7 @@ namespace DCApp
             comboFormBox_Latency.DataSource = LatencyList;
             comboFormBox_Redundancy.DataSource = ModeList;
 
-            this.Text = DCConfig.DCSoftName + " " + DCConfig.DCSoftNameVersion;
+            this.Text = DanteAppConfig.DCConfig.DCSoftName + " " + DanteAppConfig.DCConfig.DCSoftNameVersion;
             NotifyChecked.Value = false;
             normalButton_ChannelName.Value = NotifyChecked;
             NotifyChecked.PropertyChanged += new PropertyChangedEventHandler(NotifyChecked_PropertyChanged);

@@ -7,7 +7,6 @@ namespace DCApp
     using System.Windows.Forms;
     using Smart.Basic.Configuration;
     using Smart.WinUI.UserControls;
-    using Smart.Basic.Debug;
     using System.Linq;
     using DCApp.Properties;
     using System.ServiceProcess;
