@@ -89,6 +89,7 @@ typedef struct {
     DT_Event cb;
     void *ctx;
     int running;
+    int worker;                     /* a worker thread is up */
     Req *head, *tail;
     pthread_cond_t cond;
     DT_DEV_INFO_LIST list;          /* what DT_DevSearch hands out */
@@ -197,12 +198,21 @@ static void fill_info(int d, DT_DEV_INFO *o)
     o->numip = 2;
 }
 
+static void *worker(void *arg);
+
+/* Called with the lock held. The worker leaves when idle, so that no thread of this library
+ * (which the runtime adopted on its first callback) outlives the program's own threads. */
 static void enqueue(Conn *c, Req *r)
 {
+    pthread_t t;
     r->next = NULL;
     if (c->tail) c->tail->next = r; else c->head = r;
     c->tail = r;
     pthread_cond_signal(&c->cond);
+    if (!c->worker && pthread_create(&t, NULL, worker, c) == 0) {
+        pthread_detach(t);
+        c->worker = 1;
+    }
 }
 
 /* Checks what can be checked at once and queues the request; -1 when refused. */
@@ -395,9 +405,13 @@ static void *worker(void *arg)
 {
     Conn *c = arg;
     for (;;) {
+        struct timespec until;
+        clock_gettime(CLOCK_REALTIME, &until);
+        until.tv_sec += 1;
         pthread_mutex_lock(&lock);
-        while (c->running && !c->head) pthread_cond_wait(&c->cond, &lock);
-        if (!c->running) { pthread_mutex_unlock(&lock); break; }
+        while (c->running && !c->head)
+            if (pthread_cond_timedwait(&c->cond, &lock, &until) != 0) break;
+        if (!c->running || !c->head) { c->worker = 0; pthread_mutex_unlock(&lock); break; }
         Req *r = c->head;
         c->head = r->next;
         if (!c->head) c->tail = NULL;
@@ -410,7 +424,6 @@ static void *worker(void *arg)
 
 void *Init(int iRouteId, DT_Event d, void *context)
 {
-    pthread_t t;
     Conn *c = calloc(1, sizeof *c);
     c->route_id = iRouteId;
     c->cb = d;
@@ -421,8 +434,6 @@ void *Init(int iRouteId, DT_Event d, void *context)
     init_devices(iRouteId);
     current = c;
     pthread_mutex_unlock(&lock);
-    if (pthread_create(&t, NULL, worker, c) != 0) return NULL;
-    pthread_detach(t);
     Req *r = calloc(1, sizeof *r);
     r->kind = REQ_DISCOVER;
     submit(c, r);
