@@ -15,7 +15,7 @@ namespace ZenriLor
         {
             Protocal.tagNetMsg msg = DataPack.ToStruct<Protocal.tagNetMsg>(_buf);
 
-            switch (msg.msg_type)
+            switch ((uint)msg.msg_type)
             {
                 // 导出
                 case (uint)Protocal.eInfoType.MSG_PC_TOPO_LOAD_REQ:
@@ -45,7 +45,7 @@ namespace ZenriLor
 				// 电话相关
 				case (uint)Protocal.eInfoType.MSG_TEL_REQ:
 					{
-						switch (msg.msg_sub)
+						switch ((uint)msg.msg_sub)
 						{
 							// 挂断
 							case (uint)Protocal.eTelSubType.MSG_TEL_HANDUP_REQ:
@@ -107,9 +107,9 @@ namespace ZenriLor
         public static void SendCenControlCmdMessage(int index, uint item, uint len, int[] ary)
         {
 
-            // Indexes from 660 upward are dropped, except 65534 (telephone) and 65533, which pass
-            // through.
-            if (index >= 660 && index != 65534 && index != 65533) { return; }
+            // Indexes from 660 upward are dropped, except 65535 (scenes), 65534 (telephone) and 65533,
+            // which pass through.
+            if (index >= 660 && index != 65535 && index != 65534 && index != 65533) { return; }
 
             // These controller numbers are reserved, so no record is raised for them.
             if (index >= 280 && index <= 309 || index == 586 || index == 587 || (index >= 604 && index <= 635)) { return; }
