@@ -199,7 +199,7 @@ namespace DCApp
             this.normalButton_ChannelName.CheckedBackPic = global::DCApp.Properties.Resources.DanteText_Horizon;
             this.normalButton_ChannelName.UnCheckedBackPic = global::DCApp.Properties.Resources.DanteText_Horizon;
             this.normalButton_ChannelName.ForeColor = System.Drawing.Color.White;
-            this.normalButton_ChannelName.MyText = "";
+            this.normalButton_ChannelName.MyText = "...";
             this.normalButton_ChannelName.Location = new System.Drawing.Point(250, 31);
             this.normalButton_ChannelName.Size = new System.Drawing.Size(20, 22);
             this.normalButton_ChannelName.Name = "normalButton_ChannelName";
@@ -804,6 +804,7 @@ namespace DCApp
             this.label_Primary.Location = new System.Drawing.Point(10, 8);
             this.label_Primary.Size = new System.Drawing.Size(90, 15);
             this.label_Primary.Visible = false;
+            this.label_Primary.Text = "Primary";
             this.label_Primary.Name = "label_Primary";
             // 
             // panel_P
