@@ -6,12 +6,10 @@ using System.Windows.Forms;
 using System.Linq;
 
 using Smart.Basic;
-using Smart.Panel.LayOut;
 using Smart.WinUI.Lib;
 using Smart.WinUI.UserControls;
 using Smart.Common.Lib;
 using ZenriLor;
-using Smart.WinUI.FormBase;
 using System.Drawing.Drawing2D;
 using Smart.Basic.Command;
 
@@ -1016,8 +1014,8 @@ namespace Smart.Common.UserControls
         public override void InitNewHost()
         {
             CommonHost commonHost = new CommonHost();
-            // The host reports this bar as a knob control with knob-change updates.
-            commonHost.UpdateType = ActionType.KnobChange;
+            // The host reports this bar as a knob control with absolute updates.
+            commonHost.UpdateType = ActionType.Absolute;
             commonHost.ControlType = ControlType.Knob;
             commonHost.ControlID = this.ControlID;
             commonHost.ControlName = this.MyText;
