@@ -14,6 +14,7 @@ namespace Smart.Tests.DCApp
     /// DCApp against the DanteSDK stand-in (stubs/DanteSDK): three devices DEV-01..03 with
     /// channels "01".."16"; DEV-02's receive channels 1 and 2 listen to DEV-01's 01 and 02.
     /// </summary>
+    [Collection("WinForms")]
     public class DanteTests
     {
         static readonly object started = new object();
