@@ -200,7 +200,7 @@ namespace ZenriLor
                 // end the BeginReceive chain.
                 uint SIO_UDP_CONNRESET = SPECIFIC_IOC_IN | 12;
 
-                udp.Client.IOControl((int)SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) udp.Client.IOControl((int)SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
                 // sourceIndex is the async state so the callback can find its socket in
                 // UnicastClientDic.
                 udp.BeginReceive(UdpRecvFunc, sourceIndex);
@@ -229,13 +229,13 @@ namespace ZenriLor
 
                     uint SIO_UDP_CONNRESET = SPECIFIC_IOC_IN | 12;
 
-                    udp.Client.IOControl(unchecked((int)SIO_UDP_CONNRESET), new Byte[] { Convert.ToByte(false) }, null);
+                    if (Environment.OSVersion.Platform == PlatformID.Win32NT) udp.Client.IOControl(unchecked((int)SIO_UDP_CONNRESET), new Byte[] { Convert.ToByte(false) }, null);
                 }
 
                 udp.JoinMulticastGroup(muilAddr.Address, sourceIP);  //组播如果带多网卡，要注释掉改行,改到send里面做
                 //实现自动发现，作用是只在同网段进行发现
-                udp.Client.IOControl(IOControlCode.MulticastScope, new Byte[] { Convert.ToByte(3) }, null); //数字可以改范围，3：255，2：32, 1：0
-                udp.Client.IOControl(IOControlCode.MultipointLoopback, new Byte[] { Convert.ToByte(false) }, null);
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) udp.Client.IOControl(IOControlCode.MulticastScope, new Byte[] { Convert.ToByte(3) }, null); //数字可以改范围，3：255，2：32, 1：0
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT) udp.Client.IOControl(IOControlCode.MultipointLoopback, new Byte[] { Convert.ToByte(false) }, null);
 
                 // The state carries the group and the source address. MutilCastRecvFunc uses them
                 // to find its entry in MulticastClientList.
