@@ -4,8 +4,6 @@ namespace Smart.WinUI.UserControls
     using System.Windows.Forms;
     using System.Drawing;
     using System.ComponentModel;
-    using System.Windows.Forms.NGAN;
-    using Smart.MvpLib;
 
     /// <summary>
     /// GEQ("Graphical Equalizer")均衡器图。

@@ -4,9 +4,7 @@ namespace Smart.WinUI.UserControls
     using System.Windows.Forms;
     using System.Drawing;
     using System.ComponentModel;
-    using System.Windows.Forms.NGAN;
     using System.Linq;
-    using Smart.MvpLib;
 
     /// <summary>
     /// PEQ("Parametric Equalizer")均衡器图。

@@ -3,7 +3,6 @@ namespace Smart.WinUI.UserControls
     using System;
     using System.ComponentModel;
     using System.Drawing;
-    using System.Windows.Forms.NGAN;
     using System.Drawing.Drawing2D;
     using Topo_S = ZenriLor.Topo_S;
     using Smart.WinUI.Lib;

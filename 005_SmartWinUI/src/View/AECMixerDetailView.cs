@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using ZenriLor.Common;
 using Smart.WinUI.Service;
 
 namespace Smart.WinUI.View

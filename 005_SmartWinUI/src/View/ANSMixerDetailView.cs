@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 
 using Smart.WinUI.Service;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.Basic;
 using Smart.WinUI.Configuration;
 

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Smart.Basic;
 using Smart.Basic.Configuration;
-using Smart.Basic.EnumInfo;
-using Smart.Basic.InterEvent;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
@@ -22,7 +20,7 @@ namespace Smart.WinUI.View
         /// There is one shared popup for every channel and option. It is static, so all instances
         /// of this view share it as well, and each click overwrites its gain target and label.
         /// </summary>
-        private static MixerGainControl MixerGain;
+        private static MixerGainControl MixerGain = new MixerGainControl();
         #endregion
         #region 联动事件
         private void checkedButton_AECValue_PropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -1,6 +1,5 @@
 using Smart.Basic;
 using Smart.Basic.Configuration;
-using Smart.Basic.Protocol;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -15,7 +14,6 @@ namespace Smart.WinUI.View
     /// </summary>
     public partial class AllMixerView : BaseView
     {
-        private static MixerGainControl MixerGain;
         private static CheckedButton TempButton;
         /// <summary>
         /// ducker右键菜单增益设置

@@ -167,7 +167,6 @@ namespace Smart.WinUI.View
         private CheckedButton checkedButton_OutMixer_18;
         private CheckedButton checkedButton_GateAutoMixer;
         private CheckedButton checkedButton_AutoMixer;
-        private static MixerGainControl MixerGain;
 
 
         public override void Init()

@@ -1,7 +1,6 @@
 using Smart.Basic;
 using Smart.WinUI.Service;
 using Smart.Basic.DspParams;
-using Smart.WinUI.Base;
 
 namespace Smart.WinUI.View
 {

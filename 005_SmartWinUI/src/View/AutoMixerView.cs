@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Linq;
 using Smart.Basic;
 using Smart.Basic.Configuration;
-using Smart.Basic.MessageAnalysis;
-using Smart.Basic.MessageParser;
 using Smart.WinUI.UserControls;
 using Smart.Common.Lib;
 using System.Drawing;

@@ -1,10 +1,7 @@
 using System.Timers;
 using System.Windows.Forms;
-using Smart.Common.Util;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.UserControls.Component;
-using NS = Smart.Common.Util.NGANString;
-using UI = Smart.WinUI.UserInterface;
 
 namespace Smart.WinUI.View
 {

@@ -1,12 +1,8 @@
 using Smart.Basic;
 using Smart.Basic.Configuration;
-using Smart.Basic.ExecuteFunc;
-using Smart.Queryer;
-using Smart.WinUI.Manager;
 using Smart.WinUI.Properties;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
-using Smart.WinUI.UserControls.AdjustControls;
 using Smart.WinUI.UserControls.Component;
 using System;
 using System.ComponentModel;
@@ -24,10 +20,6 @@ namespace Smart.WinUI.View
     {
         #region Private fields
 
-        // 混音增益滑动条控件.
-        static MixerGainControl MixerGain;
-        // 临时按钮
-        static CheckedButton TempButton = null;
         #endregion
 
         #region CheckedButton描述的对象发生改变时的事件处理函数.

@@ -11,9 +11,6 @@ namespace Smart.WinUI.View
 
     public partial class DChanAllMixerView : BaseView
     {
-        private static int chanNumber;
-        private static CheckedButton TempButton;
-        private static MixerGainControl MixerGain;
 
         /// <summary>
         /// Runs only after a routing button has been right-clicked and gain data has been loaded

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.UserControls.Component;
-using Smart.Common.InteractiveInterface;
-using Smart.Common.SmartClient.ModelData;
 using DCApp;
-using Smart.Common.Style;
 using Smart.Common;
 namespace Smart.WinUI.View
 {

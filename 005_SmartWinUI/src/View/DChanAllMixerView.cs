@@ -58,9 +58,7 @@ namespace Smart.WinUI.View
         private List<CheckedButton> checkButtonDAPList;
         private DAllMixerViewData dallMixerData = null;
         private static DAllMixerViewData GainMixerData;
-        private static bool isSendToDevice = false;
         
-        private static MixerGainControl MixerGain;
 
         private IContainer components;
         private ToolTip toolTip;

@@ -9,7 +9,7 @@ using Smart.WinUI.UserControls.Component;
 using Smart.WinUI.Properties;
 using System.Drawing;
 using Smart.WinUI.UserControls;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 
 namespace Smart.WinUI.View
 {

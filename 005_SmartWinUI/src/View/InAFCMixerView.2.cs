@@ -1,10 +1,9 @@
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.UserControls.Component;
-using Smart.WinUI.ViewData;
 using System;
 using System.Linq;
 using System.Windows.Forms;

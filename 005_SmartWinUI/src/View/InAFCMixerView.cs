@@ -5,14 +5,13 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Smart.Basic;
-using Smart.Basic.AnalyserFunc;
 using Smart.Basic.Configuration;
 using Smart.Basic.DspParams;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.UserControls.Component;
 using Smart.WinUI.Properties;
-using ZenriLor.Topo_S;
+using static ZenriLor.Topo_S;
 namespace Smart.WinUI.View
 {
     public partial class InAFCMixerView : BaseView

@@ -7,7 +7,7 @@ using System.ComponentModel;
 using Smart.Common.Lib;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.Service;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 

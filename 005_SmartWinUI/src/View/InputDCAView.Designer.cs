@@ -8,12 +8,9 @@ using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.WinUI.UserControls;
 using Smart.Common.Lib;
-using Smart.Common.Lib.Common;
-using Smart.WinUI.Enum;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.Service;
 using Smart.WinUI.Properties;
-using Smart.Temp;
 using System.Drawing;
 
 namespace Smart.WinUI.View

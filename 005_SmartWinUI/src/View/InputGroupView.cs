@@ -8,7 +8,6 @@ using Smart.Basic.Configuration;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.UserControls;
 using Smart.Common.Lib;
-using Smart.WinUI.ParamLib;
 using Smart.WinUI.Service;
 
 namespace Smart.WinUI.View

@@ -2,7 +2,6 @@ using Smart.Basic;
 using Smart.Basic.DspParams;
 
 namespace Smart.WinUI.View {
-    using Smart.WinUI.Base;
     using Smart.WinUI.Service;
 
     class InputMixerViewData : ChanViewData<InputMixerViewData> {

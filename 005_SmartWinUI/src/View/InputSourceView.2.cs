@@ -7,7 +7,6 @@ using Smart.WinUI.Properties;
 using Smart.WinUI.Service;
 using SmartConfig = Smart.WinUI.Configuration.SmartConfig;
 using System.ComponentModel;
-using Smart.Basic.Interfaces;
 using System.IO;
 
 namespace Smart.WinUI.View

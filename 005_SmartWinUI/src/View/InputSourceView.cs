@@ -55,65 +55,6 @@ namespace Smart.WinUI.View
         private List<RadioCheckButton> SensitivityButtonList = new List<RadioCheckButton>();
 
         #region 控件
-        private System.ComponentModel.IContainer components;
-        private CheckedButton radioCheckButton_Test;
-        private CheckedButton checkedButton_Phant;
-        private CheckedButton checkedButton_Invert;
-        private CheckedButton checkedButton_Mute;
-        private System.Windows.Forms.Label label_GEN;
-        private System.Windows.Forms.Label label_Freq;
-        private System.Windows.Forms.Label label_Level;
-        private TurnKnob turnKnob_Freq;
-        private TurnKnob turnKnob_Level;
-        private RadioCheckButton radioCheckButton_Sine;
-        private RadioCheckButton radioCheckButton_White;
-        private RadioCheckButton radioCheckButton_Pink;
-        private UPanel panel_Gen;
-        private UPanel panel_Input;
-        private UPanel panel_Sensitivity;
-        private RadioCheckButton radioCheckButton_48db;
-        private RadioCheckButton radioCheckButton_12db;
-        private RadioCheckButton radioCheckButton_36db;
-        private RadioCheckButton radioCheckButton_6db;
-        private RadioCheckButton radioCheckButton_24db;
-        private RadioCheckButton radioCheckButton_0db;
-        private RadioCheckButton radioCheckButton_18db;
-        private RadioCheckButton radioCheckButton_42db;
-        private System.Windows.Forms.Label label_Sensitivity;
-        private System.Windows.Forms.Label label_BundleIndex;
-        private System.Windows.Forms.Label label_InputIndex;
-        private ComboFormBox comboFormBox1;
-        private ComboFormBox comboFormBox_BundleIndex;
-        private ComboFormBox comboFormBox_InputIndex;
-        private CheckedButton checkedButton_AccessCall;
-        private RadioCheckButton radioCheckButton_30db;
-        private RadioCheckButton radioCheckButton_54db;
-        private CheckedButton checkedButton_Tel;
-        private MyTextBox myTextBox_ID;
-        private MyTextBox myTextBox_WirelessIntensity;
-        private MyTextBox myTextBox_VoiceIntensity;
-        private System.Windows.Forms.Label label_SiIntensity;
-        private System.Windows.Forms.Label label_SiFreQ;
-        private MyTextBox myTextBox_SiFreQ;
-        private System.Windows.Forms.Label label_ChannelID;
-        private System.Windows.Forms.Label label_SiLevel;
-        private System.Windows.Forms.Label label_Channel;
-        private CheckedButton checkedButton_MicCtrl;
-        private CheckedButton checkedButton_AutoCH;
-        private CheckedButton checkedButton_IrCH;
-        private MyTextBox myTextBox_Level;
-        private MyTextBox myTextBox_Freq;
-        private CheckedButton checkedButton_Pitch;
-        private MyTextBox myTextBox_Timbre;
-        private TurnKnob turnKnob_Timbre;
-        private System.Windows.Forms.Label label_Timbre;
-        private System.Windows.Forms.Label label_PitchControl;
-        private System.Windows.Forms.Label label_Mode;
-        private RadioCheckButton radioCheckButton_Boy;
-        private RadioCheckButton radioCheckButton_Girl;
-        private RadioCheckButton radioCheckButton_10db;
-        private RadioCheckButton radioCheckButton_40db;
-        private RadioCheckButton radioCheckButton_20db;
         #endregion
         
         

@@ -3,7 +3,6 @@ using Smart.Basic.DspParams;
 
 namespace Smart.WinUI.View
 {
-    using Smart.WinUI.Base;
     using Smart.WinUI.Service;
 
     /// <summary>

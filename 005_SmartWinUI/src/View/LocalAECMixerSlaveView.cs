@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using Smart.Common.Audio;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.WinUI.Service;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Smart.Basic;
 using Smart.Basic.Configuration;
-using Smart.Basic.ToolEx;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.Properties;
 using Smart.WinUI.Service;

@@ -6,7 +6,6 @@ using System.Text;
 using System.IO;
 
 using Smart.Basic;
-using Smart.Common.BasicSetting;
 using Smart.Basic.Configuration;
 using Smart.WinUI.Properties;
 using Smart.WinUI.Configuration;

@@ -5,11 +5,9 @@ using Smart.WinUI.UserControls;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using Smart.WinUI.Logic;
 using Smart.Basic;
 using Smart.WinUI.Configuration;
 using Smart.Basic.Configuration;
-using Smart.WinUI.Algorithm;
 using Smart.WinUI.Service;
 
 namespace Smart.WinUI.View
@@ -93,7 +91,7 @@ namespace Smart.WinUI.View
         /// <summary>
         /// 视图数据
         /// </summary>
-        public override Smart.Basic.IViewData ViewData {
+        public override IViewData ViewData {
             get {
                 return DCAerViewData;
             }

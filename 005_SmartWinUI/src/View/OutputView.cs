@@ -7,7 +7,6 @@ using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.Common.Lib;
 using Smart.WinUI.Configuration;
-using Smart.WinUI.Controller;
 using Smart.WinUI.Properties;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
@@ -21,7 +20,6 @@ using System.Windows.Forms;
 using Smart.Basic.Configuration;
 using Smart.Common.Lib;
 using Smart.WinUI.Configuration;
-using Smart.WinUI.Controller;
 using Smart.WinUI.Properties;
 using Smart.WinUI.Service;
 

@@ -1,5 +1,4 @@
 using Smart.Basic;
-using Smart.WinUI.Skin;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,9 +7,7 @@ using System.Windows.Forms;
 using Smart.WinUI.UserControls;
 using ZenriLor;
 using Smart.Common.Lib;
-using Smart.Common.Management;
-using Smart.Common.Model;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using Smart.Common.UserControls;
 
 

@@ -1,9 +1,5 @@
 using System.Windows.Forms;
 
-using Smart.Common.ViewModel;
-using Smart.Phone;
-using Smart.WinUI.Component;
-using Smart.WinUI.Draw;
 
 namespace Smart.WinUI.View
 {

@@ -5,7 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using ZenriLor;
 using Smart.Basic;
 using Smart.Common.UserControls;

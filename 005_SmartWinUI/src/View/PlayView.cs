@@ -1,5 +1,5 @@
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.Basic;
 using Smart.Common.Lib;
 using Smart.WinUI.Lib;

@@ -1,7 +1,7 @@
 namespace Smart.WinUI.View
 {
     using ZenriLor;
-    using ZenriLor.SubDevice;
+    using static ZenriLor.SubDevice;
     using Smart.Basic;
     using Smart.Basic.Configuration;
     using Smart.Common.Lib;

@@ -2,9 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.WinUI.Configuration;
-using ZenriLor.Common;
 using Smart.Basic;
 
 namespace Smart.WinUI.View

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 
-using Smart.WinUI.Forms.Common;
-using Smart.WinUI.Forms.Panels;
 using Smart.Basic;
 using Smart.Basic.Command;
 

@@ -1,5 +1,5 @@
 using ZenriLor;
-using ZenriLor.Protocal;
+using static ZenriLor.Protocal;
 using Smart.Basic;
 using Smart.WinUI.Configuration;
 using System;
