@@ -82,6 +82,8 @@ namespace Smart.WinUI.Service
                 new Func<Dictionary<string, List<BaseParam>>, IViewData>(GetLocalAECMixerSlaveViewData));
             ViewDataFuncDic.Add(typeof(RemoteAECMixerViewSlaveData),
                 new Func<Dictionary<string, List<BaseParam>>, IViewData>(GetRemoteAECMixerSlaveViewData));
+            ViewDataFuncDic.Add(typeof(SpeechViewData),
+                new Func<Dictionary<string, List<BaseParam>>, IViewData>(GetSpeechViewData));
         }
         /// <summary>
         /// Keyed by the closed view-data type. Values are stored as plain Delegate so the two
@@ -1479,6 +1481,21 @@ namespace Smart.WinUI.Service
         /// </summary>
         /// <param name="dspParamDic"></param>
         /// <returns></returns>
+        /// <summary>
+        /// The speech block has no fixed configuration key: the first one the topology holds is
+        /// used, and a topology without one keeps the default parameters.
+        /// </summary>
+        private static SpeechViewData GetSpeechViewData(Dictionary<string, List<BaseParam>> dspParamDic)
+        {
+            SpeechViewData retVal = new SpeechViewData();
+            Speech speech = dspParamDic.Values.SelectMany(list => list).OfType<Speech>().FirstOrDefault();
+            if (speech != null)
+            {
+                retVal.SpeechParam = speech;
+            }
+            return retVal;
+        }
+
         private static DuckerViewData GetDuckerViewData(Dictionary<string, List<BaseParam>> dspParamDic)
         {
             Ducker duker = dspParamDic["InDucker"][0] as Ducker;

@@ -1,13 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using CenDotNet;
-using CenDotNet.PanelApp.PcbApp;
-using CenDotNet.PanelApp.NganApp.NganData;
-using CenDotNet.PanelApp.NganApp.NganMsg;
-using CenDotNet.PanelApp.NganApp;
-using CenDotNet.PanelApp.SZMicApp;
-using CenDotNet.DCApp;
 using Smart.Common;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.Lib;

@@ -10,7 +10,6 @@ using Smart.Common.Lib;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.Service;
 using Smart.Basic.Configuration;
-using DCA.Panel.Core;
 
 namespace Smart.WinUI.View
 {

@@ -1,4 +1,3 @@
-using DCA.Panel.Core;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.Common.Lib;
@@ -8,7 +7,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using VanCore.Panels.Configuration;
 
 namespace Smart.WinUI.View
 {

@@ -41,7 +41,7 @@ namespace Smart.WinUI.UserControls.Diagram
             this.filterSimpleControl_Filter2 = new Smart.WinUI.UserControls.Component.FilterSimpleControl();
             this.filterSimpleControl_Filter1 = new Smart.WinUI.UserControls.Component.FilterSimpleControl();
             this.filterSimpleControl_Filter0 = new Smart.WinUI.UserControls.Component.FilterSimpleControl();
-            this.xoverPeqDiagram = new Smart.WinUI.UserControls.Diagram.XoverPeqDiagram();
+            this.xoverPeqDiagram = new Smart.WinUI.UserControls.XoverPeqDiagram();
             this.panel1.SuspendLayout();
             this.SuspendLayout();
             // 
