@@ -137,11 +137,11 @@ namespace Smart.WinUI.UserControls
         }
 
         /// <summary>
-        /// True for every filter type except Notch, and such filters cannot be dragged.
+        /// True for every filter type except Param (set by hand), and such filters cannot be dragged.
         /// </summary>
         bool isUnDrawProgram(AfcHowlingType type)
         {
-            return type != AfcHowlingType.Notch ? true : false;
+            return type != AfcHowlingType.Param ? true : false;
         }
 
         private void BindToParam()

@@ -109,85 +109,52 @@ namespace Smart.WinUI.UserControls
             B = 20;
             switch (filterType)
             {
-                case Topo_S.FilterType_e.PassML6:
+                case Topo_S.FilterType_e.bqLinkwitzRiley1:
                     A = 0.02f;
                     B = 20;
                     break;
-                case Topo_S.FilterType_e.PassML12:
+                case Topo_S.FilterType_e.bqLinkwitzRiley2:
                     A = 0.04f;
                     B = 20;
                     break;
-                case Topo_S.FilterType_e.PassML18:
+                case Topo_S.FilterType_e.bqLinkwitzRiley3:
                     A = 0.06f;
                     B = 20;
                     break;
-                case Topo_S.FilterType_e.PassML24:
+                case Topo_S.FilterType_e.bqLinkwitzRiley4:
                     A = 0.08f;
                     B = 20;
                     break;
 
-                case Topo_S.FilterType_e.bw_LP:
+                case Topo_S.FilterType_e.bqButterworth1:
                     A = 0.01f;
                     B = 40;
                     break;
-                case Topo_S.FilterType_e.bw_LP2:
+                case Topo_S.FilterType_e.bqButterworth2:
                     A = 0.02f;
                     B = 40;
                     break;
-                case Topo_S.FilterType_e.bw_LP3:
+                case Topo_S.FilterType_e.bqButterworth3:
                     A = 0.03f;
                     B = 40;
                     break;
-                case Topo_S.FilterType_e.bw_LP4:
+                case Topo_S.FilterType_e.bqButterworth4:
                     A = 0.04f;
                     B = 40;
                     break;
-                case Topo_S.FilterType_e.bw_LP5:
+                case Topo_S.FilterType_e.bqButterworth5:
                     A = 0.05f;
                     B = 40;
                     break;
-                case Topo_S.FilterType_e.bw_LP6:
+                case Topo_S.FilterType_e.bqButterworth6:
                     A = 0.06f;
                     B = 40;
                     break;
-                case Topo_S.FilterType_e.bw_LP7:
+                case Topo_S.FilterType_e.bqButterworth7:
                     A = 0.07f;
                     B = 40;
                     break;
-                case Topo_S.FilterType_e.bw_LP8:
-                    A = 0.08f;
-                    B = 40;
-                    break;
-
-                case Topo_S.FilterType_e.bw_HP:
-                    A = 0.01f;
-                    B = 40;
-                    break;
-                case Topo_S.FilterType_e.bw_HP2:
-                    A = 0.02f;
-                    B = 40;
-                    break;
-                case Topo_S.FilterType_e.bw_HP3:
-                    A = 0.03f;
-                    B = 40;
-                    break;
-                case Topo_S.FilterType_e.bw_HP4:
-                    A = 0.04f;
-                    B = 40;
-                    break;
-                case Topo_S.FilterType_e.bw_HP5:
-                    A = 0.05f;
-                    B = 40;
-                    break;
-                case Topo_S.FilterType_e.bw_HP6:
-                    A = 0.06f;
-                    B = 40;
-                    break;
-                case Topo_S.FilterType_e.bw_HP7:
-                    A = 0.07f;
-                    B = 40;
-                    break;
-                case Topo_S.FilterType_e.bw_HP8:
+                case Topo_S.FilterType_e.bqButterworth8:
                     A = 0.08f;
                     B = 40;
                     break;

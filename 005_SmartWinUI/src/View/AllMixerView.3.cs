@@ -232,15 +232,15 @@ namespace Smart.WinUI.View
             {
                 // While connected, only user types at or below Admin in enum order may edit.
                 // Offline, editing is always allowed.
-                panel_AMixer.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Admin;
-                this.uPanel1.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Admin;
+                panel_AMixer.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.uPanel1.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
             }
             else
             {
                 panel_AMixer.Enabled = true;
                 this.uPanel1.Enabled = true;
             }
-            this.isAdmin = DevManager.ConnState ? UserInfoManager.CurrentUser.UserType <= UserType.Admin : true;
+            this.isAdmin = DevManager.ConnState ? UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER : true;
         }
         protected override void Dispose(bool disposing)
         {

@@ -506,13 +506,13 @@ namespace Smart.WinUI.View
         {
             if(DevManager.ConnState)
             {
-                this.myTextBox_Slope.ReadOnly = UserInfoManager.CurrentUser.UserType > E_UserType.Normal;
-                this.myTextBox_GainOut.ReadOnly = UserInfoManager.CurrentUser.UserType >  E_UserType.Normal;
-                this.myTextBox_Response.ReadOnly = UserInfoManager.CurrentUser.UserType > E_UserType.Normal;
+                this.myTextBox_Slope.ReadOnly = UserInfoManager.CurrentUser.UserType > ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.myTextBox_GainOut.ReadOnly = UserInfoManager.CurrentUser.UserType >  ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.myTextBox_Response.ReadOnly = UserInfoManager.CurrentUser.UserType > ZenriLor.SubDevice.eUserType.USER_DESIGNER;
 
-                panel_Local.Enabled = UserInfoManager.CurrentUser.UserType <= E_UserType.Normal;
-                EnableCtrl(uFlowLayoutPanel_Remote, UserInfoManager.CurrentUser.UserType <= E_UserType.Normal);
-                EnableCtrl(myFlowLayoutPanel, UserInfoManager.CurrentUser.UserType <= E_UserType.Normal);
+                panel_Local.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                EnableCtrl(uFlowLayoutPanel_Remote, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
+                EnableCtrl(myFlowLayoutPanel, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
             }
             else
             {

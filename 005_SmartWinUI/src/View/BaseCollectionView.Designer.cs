@@ -1,6 +1,7 @@
 using Smart.Basic;
 using Smart.Common.Lib;
 using Smart.WinUI.Configuration;
+using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
 using System;
 using System.Collections.Generic;

@@ -319,18 +319,18 @@ namespace Smart.WinUI.View
             bool isEnabled = true;
             if (DevManager.ConnState)
             {
-                // Only Content and Engineer users may edit. Every other user type leaves the
+                // Only admin and designer users may edit. Every other user type leaves the
                 // controls disabled.
                 switch (UserInfoManager.CurrentUser.UserType)
                 {
-                    case ZenriLor.SubDevice.eUserType.Content:
+                    case ZenriLor.SubDevice.eUserType.USER_ADMIN:
                         isEnabled = true;
                         break;
-                    case ZenriLor.SubDevice.eUserType.Engineer:
+                    case ZenriLor.SubDevice.eUserType.USER_DESIGNER:
                         isEnabled = true;
                         break;
                     default:
-                        isEnabled = false; // 用户级别为Engineer以下时不可编辑
+                        isEnabled = false; // 用户级别为Designer以下时不可编辑
                         break;
                 }
 

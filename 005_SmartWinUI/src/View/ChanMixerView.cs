@@ -803,7 +803,7 @@ namespace Smart.WinUI.View
             {
                 // When a device is connected, inputs are editable only for user types at or below
                 // emMaintainEngineer. When offline, they are always editable.
-                this.allMixerGainControlAPList[i].MixEnbled = (UserInfoManager.CurrentUser.UserType <= EnumUserType.emMaintainEngineer);
+                this.allMixerGainControlAPList[i].MixEnbled = (UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
             }
             else
             {

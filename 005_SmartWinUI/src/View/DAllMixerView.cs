@@ -447,10 +447,10 @@ namespace Smart.WinUI.View
         {
             if (DevManager.ConnState)
             {
-                // While connected, only roles whose enum value is at or below UserType.User may
+                // While connected, only roles whose enum value is at or below ZenriLor.SubDevice.eUserType.USER_DESIGNER may
                 // edit. Offline, editing is always allowed.
-                this.uPanel1.Enabled = (UserInfoManager.CurrentUser.UserType <= UserType.User) ? true : false;
-                this.panel_AMixer.Enabled = (UserInfoManager.CurrentUser.UserType <= UserType.User) ? true : false;
+                this.uPanel1.Enabled = (UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER) ? true : false;
+                this.panel_AMixer.Enabled = (UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER) ? true : false;
             }
             else
             {
@@ -466,7 +466,7 @@ namespace Smart.WinUI.View
             {
                 // isAdmin follows the same rule as the panels: true offline, and role-based while
                 // connected.
-                this.isAdmin = (DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.User) ? true : false;
+                this.isAdmin = (DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER) ? true : false;
             }
         }
 

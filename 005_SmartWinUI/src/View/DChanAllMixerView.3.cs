@@ -169,7 +169,7 @@ namespace Smart.WinUI.View
         public override void ViewDispose()
         {
             base.ViewDispose();
-            base.UnBindValue();
+            UnBindValue();
             base.Dispose();
         }
 

@@ -478,9 +478,9 @@ namespace Smart.WinUI.View
         {
             if (DevManager.ConnState)
             {
-                EnableCtrl(uFlowLayoutPanel_AMList, UserInfoManager.CurrentUser.UserType <= PermissionType.Operator);
-                EnableCtrl(uPanel2, UserInfoManager.CurrentUser.UserType <= PermissionType.Operator);
-                EnableCtrl(uFlowLayoutPanel_Dante, UserInfoManager.CurrentUser.UserType <= PermissionType.Operator);
+                EnableCtrl(uFlowLayoutPanel_AMList, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
+                EnableCtrl(uPanel2, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
+                EnableCtrl(uFlowLayoutPanel_Dante, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
                 // This is set after EnableCtrl on every path, so the last-mic number stays
                 // display-only whatever the rights are.
                 myTextBox_LastOne.ReadOnly = true;

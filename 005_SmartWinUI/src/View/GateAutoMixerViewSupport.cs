@@ -572,9 +572,9 @@ namespace Smart.WinUI.View
             // read-only, because EnableCtrl would otherwise change it.
             if (DevManager.ConnState)
             {
-                EnableCtrl(uFlowLayoutPanel_AMList, UserInfoManager.CurrentUser.UserType <= UserType.Operator);
-                EnableCtrl(uPanel2, UserInfoManager.CurrentUser.UserType <= UserType.Operator);
-                EnableCtrl(uFlowLayoutPanel_Dante, UserInfoManager.CurrentUser.UserType <= UserType.Operator);
+                EnableCtrl(uFlowLayoutPanel_AMList, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
+                EnableCtrl(uPanel2, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
+                EnableCtrl(uFlowLayoutPanel_Dante, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
                 myTextBox_LastOne.ReadOnly = true;
             }
             else

@@ -240,7 +240,7 @@ namespace Smart.WinUI.View {
             // Rights limit editing only while a device is connected; offline every panel stays
             // editable.
             if (DevManager.ConnState) {
-                this.panel_Mixer.Enabled = UserInfoManager.CurrentUser.UserType <= Smart.Basic.Privilege.TypeBase.TypeQuiet;
+                this.panel_Mixer.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
             }
             else {
                 this.panel_Mixer.Enabled = true;

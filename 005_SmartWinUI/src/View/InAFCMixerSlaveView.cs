@@ -539,7 +539,7 @@ namespace Smart.WinUI.View
 
             // Only a filter of type Other can be chosen as the single filter to clear; choosing
             // any other type leaves the selection state as it was.
-            if (FilterList[(sender as AfcDiagram).CurrentEQIndex].FilterTypeValue.Value == AfcHowlingType.Other)
+            if (FilterList[(sender as AfcDiagram).CurrentEQIndex].FilterTypeValue.Value == AfcHowlingType.Fixed)
             {
                 this.ClearFilter = (sender as AfcDiagram).CurrentEQIndex;
                 FilterList[(sender as AfcDiagram).CurrentEQIndex].FilterSelected = true;
@@ -560,7 +560,7 @@ namespace Smart.WinUI.View
                     // Copies the control's filter type to the device data, and only filters of
                     // type Other may be moved on the diagram.
                     this.afcMixerData.howlingType[i].Value = (sender as NotifyValue<AfcHowlingType>).Value;
-                    if ((sender as NotifyValue<AfcHowlingType>).Value == AfcHowlingType.Other)
+                    if ((sender as NotifyValue<AfcHowlingType>).Value == AfcHowlingType.Fixed)
                     {
                         this.afcDiagram.CanMovePoint[i] =true;
                     }
@@ -584,7 +584,7 @@ namespace Smart.WinUI.View
                 // A null sender resets only the first filter to Default and then stops the loop.
                 if (sender == null)
                 {
-                    FilterList[i].FilterTypeValue.Value = AfcHowlingType.Default;
+                    FilterList[i].FilterTypeValue.Value = AfcHowlingType.Dynam;
                     return;
                 }
                 if (sender as NotifyValue<AfcHowlingType> == afcMixerData.howlingType[i])
@@ -650,7 +650,7 @@ namespace Smart.WinUI.View
             {
                 // A filter of type Other is reset locally to 20 frequency, 0 depth and 100 width
                 // before its clear bit is sent, so the view does not keep its old values.
-                if (this.FilterList[ClearFilter].FilterTypeValue.Value == AfcHowlingType.Other)
+                if (this.FilterList[ClearFilter].FilterTypeValue.Value == AfcHowlingType.Fixed)
                 {
                     this.afcMixerData.HowlingFreq[ClearFilter].Value = 20;
                     this.afcMixerData.HowlingDepth[ClearFilter].Value = 0;
@@ -671,7 +671,7 @@ namespace Smart.WinUI.View
                 int howlingMask = 0xffff;
                 for (int i = 0; i < FilterList.Count; i++)
                 {
-                    if (FilterList[i].FilterTypeValue.Value == AfcHowlingType.Other)
+                    if (FilterList[i].FilterTypeValue.Value == AfcHowlingType.Fixed)
                     {
                         howlingMask = howlingMask ^ ((int)Math.Pow(2, i));
                     }
@@ -719,7 +719,7 @@ namespace Smart.WinUI.View
                 VertexCollectionManager.CurrentVertex.IsSendToDevice = false;
                 // Filters of type Other keep the values set on this screen; the device status
                 // overwrites only the other filters.
-                if(FilterList[i].FilterTypeValue.Value != AfcHowlingType.Other)
+                if(FilterList[i].FilterTypeValue.Value != AfcHowlingType.Fixed)
                 {
                     afcMixerData.HowlingFreq[i].Value = statusData.howlingFreqs[i];
                     afcMixerData.HowlingDepth[i].Value = statusData.howlingDepth[i];

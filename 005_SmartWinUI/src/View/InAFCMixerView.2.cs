@@ -32,7 +32,7 @@ namespace Smart.WinUI.View
                 VertexCollectionManager.CurrentVertex.IsSendToDevice = false;
                 // Slots set to DIGITAL_EQ keep their own frequency, depth and width; only the
                 // other filter types take the values the device reports.
-                if (FilterList[i].FilterTypeValue.Value != DspParams.AfcHowlingType.DIGITAL_EQ)
+                if (FilterList[i].FilterTypeValue.Value != AfcHowlingType.Fixed)
                 {
                     afcMixerData.HowlingFreq[i].Value = howlInfo.howlingFreqs[i];
                     afcMixerData.HowlingDepth[i].Value = howlInfo.howlingDepth[i];
@@ -343,10 +343,10 @@ namespace Smart.WinUI.View
             // may edit. When offline, everything is editable.
             if (DevManager.ConnState == true)
             {
-                uPanel3.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.general;
-                uPanel4.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.general;
-                EnableCtrl(uPanel1, UserInfoManager.CurrentUser.UserType <= UserType.general);
-                EnableCtrl(uPanel2, UserInfoManager.CurrentUser.UserType <= UserType.general);
+                uPanel3.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                uPanel4.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                EnableCtrl(uPanel1, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
+                EnableCtrl(uPanel2, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
             }
             else
             {

@@ -509,7 +509,7 @@ namespace Smart.WinUI.View
             }
             // Only a fixed filter can be picked for a single clear. Picking any other type keeps
             // the previous ClearFilter value but leaves every row unselected.
-            if (FilterList[(sender as AfcDiagram).CurrentEQIndex].FilterTypeValue.Value == AfcHowlingType.AHT_FIXED)
+            if (FilterList[(sender as AfcDiagram).CurrentEQIndex].FilterTypeValue.Value == AfcHowlingType.Fixed)
             {
 
                 ClearFilter = (sender as AfcDiagram).CurrentEQIndex;
@@ -526,7 +526,7 @@ namespace Smart.WinUI.View
                 if (FilterList[i].FilterTypeValue == (sender as NotifyValue<AfcHowlingType>))
                 {
                     afcMixerData.howlingType[i].Value = (sender as NotifyValue<AfcHowlingType>).Value;
-                    if ((sender as NotifyValue<AfcHowlingType>).Value == AfcHowlingType.AHT_FIXED)//显示EQ
+                    if ((sender as NotifyValue<AfcHowlingType>).Value == AfcHowlingType.Fixed)//显示EQ
                     {
 
                         afcDiagram.CanMovePoint[i] = true;
@@ -549,7 +549,7 @@ namespace Smart.WinUI.View
                 // filters are checked.
                 if (sender == null)
                 {
-                    FilterList[i].FilterTypeValue.Value = AfcHowlingType.AHT_CLOSE;
+                    FilterList[i].FilterTypeValue.Value = AfcHowlingType.Dynam;
                     return;
                 }
                 if ((sender as NotifyValue<AfcHowlingType>) == afcMixerData.howlingType[i])
@@ -622,7 +622,7 @@ namespace Smart.WinUI.View
                 // Only a fixed filter has its frequency, depth and width reset to 20, 0 and 100 on
                 // the screen. The bit mask is sent even when the selected filter is no longer
                 // fixed.
-                if (FilterList[ClearFilter].FilterTypeValue.Value == AfcHowlingType.AHT_FIXED)
+                if (FilterList[ClearFilter].FilterTypeValue.Value == AfcHowlingType.Fixed)
                 {
                     afcMixerData.HowlingFreq[ClearFilter].Value = 20;
                     afcMixerData.HowlingDepth[ClearFilter].Value = 0;
@@ -640,7 +640,7 @@ namespace Smart.WinUI.View
             int temp = 0XFFFF;
             for (int i = 0; i < FilterList.Count; i++)
             {
-                if (FilterList[i].FilterTypeValue.Value == AfcHowlingType.AHT_FIXED)
+                if (FilterList[i].FilterTypeValue.Value == AfcHowlingType.Fixed)
                 {
 
                     afcMixerData.HowlingFreq[i].Value = 20;

@@ -14,7 +14,7 @@ namespace Smart.WinUI.View
             // When online, access follows the user type. When offline, everything is enabled.
             if (DevManager.ConnState)
             {
-                EnableCtrl(this, ((UserInfoManager.CurrentUser.UserType <= UserType.用户) ? true : false));
+                EnableCtrl(this, ((UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER) ? true : false));
             }
             else
             {

@@ -258,7 +258,7 @@ namespace Smart.WinUI.View
             }
             // Controls stay enabled either way. isAdmin is false only when online with a user type
             // above 用户.
-            isAdmin = (!DevManager.ConnState || (DevManager.ConnState && !(UserInfoManager.CurrentUser.UserType > UserType.用户)));
+            isAdmin = (!DevManager.ConnState || (DevManager.ConnState && !(UserInfoManager.CurrentUser.UserType > ZenriLor.SubDevice.eUserType.USER_DESIGNER)));
         }
     }
 }

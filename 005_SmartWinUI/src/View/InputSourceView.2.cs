@@ -41,7 +41,7 @@ namespace Smart.WinUI.View
                 checkedButton_AccessCall.Value = this.InputSViewData.InpParam.Voice;
                 NotifyValueBinding.BindingRadio(
                                   inputSViewData.GenParam.SignalGenType,
-                                  GenType.SIGNALGEN_SINE,
+                                  GenType.Sine,
                                   radioCheckButton_Sine, radioCheckButton_Pink, radioCheckButton_White);
 
                 NotifyValueBinding.BindingValue<int, bool>(inputSViewData.MeterRefInRouterValue, TestSignalValue,
@@ -240,10 +240,10 @@ namespace Smart.WinUI.View
             NotifyValue<GenType> SignalType = sender as NotifyValue<GenType>;
             // Frequency is editable only for pink noise. Level is editable for everything except
             // sine.
-            this.myTextBox_Freq.ReadOnly = SignalType.Value == GenType.SIGNALGEN_PINK ? false : true;       
-            this.turnKnob_Freq.Enabled = SignalType.Value == GenType.SIGNALGEN_PINK ? true : false;
-            this.turnKnob_Level.Enabled = SignalType.Value == GenType.SIGNALGEN_SINE ? false : true;
-            this.myTextBox_Level.ReadOnly = SignalType.Value == GenType.SIGNALGEN_SINE ? true : false;
+            this.myTextBox_Freq.ReadOnly = SignalType.Value == GenType.Pink ? false : true;       
+            this.turnKnob_Freq.Enabled = SignalType.Value == GenType.Pink ? true : false;
+            this.turnKnob_Level.Enabled = SignalType.Value == GenType.Sine ? false : true;
+            this.myTextBox_Level.ReadOnly = SignalType.Value == GenType.Sine ? true : false;
         }
         void Avail_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
@@ -259,7 +259,7 @@ namespace Smart.WinUI.View
             }
             else
             {
-                this.inputSViewData.GenParam.SignalGenType.Value = GenType.SIGNALGEN_SINE;
+                this.inputSViewData.GenParam.SignalGenType.Value = GenType.Sine;
             }
             this.SetMuteEnable();
             this.SetSensitivityEnabled();
@@ -409,10 +409,10 @@ namespace Smart.WinUI.View
             {
                 // A UserType above SUPERVISOR means lower rights, so those users get read-only
                 // fields. When offline, everything is editable.
-                this.myTextBox_Level.ReadOnly = UserInfoManager.CurrentUser.UserType > UserType.SUPERVISOR;
-                this.myTextBox_Freq.ReadOnly = UserInfoManager.CurrentUser.UserType > UserType.SUPERVISOR;
-                EnableCtrl(panel_Input, UserInfoManager.CurrentUser.UserType <= UserType.SUPERVISOR);
-                EnableCtrl(panel_Gen, UserInfoManager.CurrentUser.UserType <= UserType.SUPERVISOR);
+                this.myTextBox_Level.ReadOnly = UserInfoManager.CurrentUser.UserType > ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.myTextBox_Freq.ReadOnly = UserInfoManager.CurrentUser.UserType > ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                EnableCtrl(panel_Input, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
+                EnableCtrl(panel_Gen, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
             }
             else
             {
@@ -422,7 +422,7 @@ namespace Smart.WinUI.View
                 EnableCtrl(panel_Gen, true);
             }
             // Offline counts as admin. Online, admin means SUPERVISOR level or higher rights.
-            this.isAdmin = !DevManager.ConnState || DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.SUPERVISOR;
+            this.isAdmin = !DevManager.ConnState || DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
             SetTestSingalEnable();
         }
         /// <summary>
@@ -464,7 +464,7 @@ namespace Smart.WinUI.View
         {
             // Restricted connected users return early so the waveform buttons keep the disabled
             // state that EnableCtrl gave them.
-            if(DevManager.ConnState && UserInfoManager.CurrentUser.UserType > UserType.SUPERVISOR)
+            if(DevManager.ConnState && UserInfoManager.CurrentUser.UserType > ZenriLor.SubDevice.eUserType.USER_DESIGNER)
             {
                 return;
             }

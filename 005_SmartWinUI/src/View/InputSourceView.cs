@@ -165,9 +165,9 @@ namespace Smart.WinUI.View
 
             #region 信号发生按钮初始化
             //信号发生按钮值
-            radioCheckButton_Pink.DesiredValue = DspParams.GenType.ePink;
-            radioCheckButton_Sine.DesiredValue = DspParams.GenType.eSine;
-            radioCheckButton_White.DesiredValue = DspParams.GenType.eWhite;
+            radioCheckButton_Pink.DesiredValue = Smart.Basic.DspParams.GenType.Pink;
+            radioCheckButton_Sine.DesiredValue = Smart.Basic.DspParams.GenType.Sine;
+            radioCheckButton_White.DesiredValue = Smart.Basic.DspParams.GenType.White;
             #endregion
             #region 音调初始化
             //音调

@@ -637,7 +637,7 @@ namespace Smart.WinUI.View
             {
                 // When connected, editing is allowed only for user types at or below Three.
                 // Offline, every control stays editable.
-                EnableCtrl(this, (UserInfoManager.CurrentUser.UserType <= SourceUserType.Three));
+                EnableCtrl(this, (UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER));
             }
             else
             {

@@ -557,7 +557,7 @@ namespace Smart.WinUI.View
                 // 状态设置
                 foreach (Control item in this.Controls)
                 {
-                    EnableCtrl(item, (int)UserInfoManager.CurrentUser.UserType <= (int)eUserType.Advanced);
+                    EnableCtrl(item, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
                 }
             }
             else//未连接上设备

@@ -299,7 +299,7 @@ namespace Smart.WinUI.View
         {
             // A ringing call forces the phone page and starts the 500 ms blink timer. Any other
             // status stops the blink and restores the normal background.
-            if (TelManager.CurrentTel.Status == TelStatus.BeRinged)
+            if (TelManager.CurrentTel.Status == TelStatus.Ring)
             {
                 menuValue.Value = DetailViewType.TelDetailView;
                 timer_Ring.Enabled = true;
@@ -363,7 +363,7 @@ namespace Smart.WinUI.View
             // Ticks can still arrive after the call stops ringing or CurrentTel becomes null, so
             // the status is checked again before toggling.
             if (TelManager.CurrentTel != null
-                && TelManager.CurrentTel.Status == TelStatus.BeRinged)
+                && TelManager.CurrentTel.Status == TelStatus.Ring)
             {
                 Isflicker = !Isflicker;
             }

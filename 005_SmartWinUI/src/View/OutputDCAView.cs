@@ -158,7 +158,7 @@ namespace Smart.WinUI.View
             if (DevManager.ConnState)
             {
                 //就绪模式或GP模式设置参数
-                if (UserInfoManager.CurrentUser.UserType <= UserInfoManager.UserType.GP)
+                if (UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER)
                 {
                     isAdmin = true;
                 }

@@ -332,7 +332,7 @@ namespace Smart.WinUI.View
             }
 
             //在线：只有管理员权限才能操作 --在线：只读用户只能查看 -- 脱机：随便操作
-            isAdmin = !DevManager.ConnState || DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= AuthType.ReadWrite;
+            isAdmin = !DevManager.ConnState || DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
         }
     }
 }

@@ -59,7 +59,7 @@ namespace Smart.WinUI.View
             {
                 // The device is switched to auto-refresh so that status events keep arriving
                 // without polling.
-                Interface.ProcessMP3Set(DevManager.IP, eCMDType.SetMusicProcessAutoRefresh);
+                Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_STATUS_REQ);
             }
             if (!checkedButton_Play.Checked)
             {
@@ -78,8 +78,8 @@ namespace Smart.WinUI.View
                      checkedButton_Play.Checked = false;
                      // Stop is sent before record, so the device leaves playback before recording
                      // starts.
-                     ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.stop));
-                     ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.record));
+                     Order.Send(Order.GetOrder(Order.SendOrder.stop));
+                     Order.Send(Order.GetOrder(Order.SendOrder.record));
                  }
                  this.ResetAll(true);
              };
@@ -127,7 +127,7 @@ namespace Smart.WinUI.View
             // The 150 ms pause comes before the mode-change order is sent. Both sends block the UI
             // thread because this is a click handler.
             Thread.Sleep(150);
-            SearchSend(ViewData.Order.GetOrder(ViewData.Order.SendOrder.changeMUSICMode));
+            SearchSend(Order.GetOrder(Order.SendOrder.changeMUSICMode));
             if (checkedButton_Play.Checked)
             {
                 // CurStaus 2 is treated as stopped. Play then restarts from the selected row, or
@@ -137,11 +137,11 @@ namespace Smart.WinUI.View
                 {
                     if (dataGridView_File.SelectedRows.Count > 0)
                     {
-                        Interface.ProcessMP3Set(DevManager.IP, eCMDType.PlayMP3ItemIndex, dataGridView_File.SelectedRows[0].Index + 1);
+                        Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_SETPLAYNUM_REQ, dataGridView_File.SelectedRows[0].Index + 1);
                     }
                     else
                     {
-                        Interface.ProcessMP3Set(DevManager.IP, eCMDType.PlayMP3ItemIndex, dataGridView_File.CurrentRow.Index + 1);
+                        Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_SETPLAYNUM_REQ, dataGridView_File.CurrentRow.Index + 1);
                     }
                 }
                 else if (RPManager.CurrentRec != null && dataGridView_File.CurrentRow != null && RPManager.CurrentRec.RPInfos.CurStaus == 1)//暂停状态点击播放
@@ -150,7 +150,7 @@ namespace Smart.WinUI.View
                     // CurIndex, so CurIndex 3 matches row 2.
                     if (dataGridView_File.SelectedRows.Count > 0 || RPManager.CurrentRec.RPInfos.CurIndex == dataGridView_File.CurrentRow.Index + 1)
                     {
-                        ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.play));
+                        Order.Send(Order.GetOrder(Order.SendOrder.play));
                         ZenriLor.InformUI.SendCenControlCmdMessage(Config.BIZID, (uint)Config.CENCTRLORDERID.ORDER_MUSIC_PLAY, 0, null);
                         this.IsButtonEnble = true;
                         if (PlayClick != null)
@@ -160,14 +160,14 @@ namespace Smart.WinUI.View
                     {
                         if (RPManager.CurrentRec.RPInfos.CurIndex != dataGridView_File.CurrentRow.Index + 1)
                         {
-                            Interface.ProcessMP3Set(DevManager.IP, eCMDType.PlayMP3ItemIndex, dataGridView_File.CurrentRow.Index + 1);
+                            Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_SETPLAYNUM_REQ, dataGridView_File.CurrentRow.Index + 1);
                         }
                     }
                 }
                 else
                 {
-                    SearchSend(ViewData.Order.GetOrder(ViewData.Order.SendOrder.allTime));
-                    ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.play));
+                    SearchSend(Order.GetOrder(Order.SendOrder.allTime));
+                    Order.Send(Order.GetOrder(Order.SendOrder.play));
                     ZenriLor.InformUI.SendCenControlCmdMessage(Config.BIZID, (uint)Config.CENCTRLORDERID.ORDER_MUSIC_PLAY, 0, null);
                     this.IsButtonEnble = true;
                     if (PlayClick != null)
@@ -176,7 +176,7 @@ namespace Smart.WinUI.View
             }
             else
             {
-                ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.pause));
+                Order.Send(Order.GetOrder(Order.SendOrder.pause));
                 ZenriLor.InformUI.SendCenControlCmdMessage(Config.BIZID, (uint)Config.CENCTRLORDERID.ORDER_MUSIC_PAUSE, 0, null);
             }
        }
@@ -249,7 +249,7 @@ namespace Smart.WinUI.View
         {
             if (currentTime != null && currentTime.IndexOf("04 FB 03 0E") != -1)//播放通道发来曲目切换帧 
             {
-                SearchSend(ViewData.Order.GetOrder(ViewData.Order.SendOrder.allTime));
+                SearchSend(Order.GetOrder(Order.SendOrder.allTime));
             }
             // Only the last matching frame in the buffer is parsed, because the substring runs
             // from the first match to the end. If a buffer holds two progress frames, the first
@@ -263,9 +263,9 @@ namespace Smart.WinUI.View
                     string[] strArr = time.Split(' ');
                     if (strArr.Length > 8)
                     {
-                        int m = ViewData.Order.GetHexadecimalValue(strArr[5]);
-                        int s = ViewData.Order.GetHexadecimalValue(strArr[6]);
-                        label_CurrentTime.Text = ViewData.Order.GetIntToString(m) + ":" + ViewData.Order.GetIntToString(s);
+                        int m = Order.GetHexadecimalValue(strArr[5]);
+                        int s = Order.GetHexadecimalValue(strArr[6]);
+                        label_CurrentTime.Text = Order.GetIntToString(m) + ":" + Order.GetIntToString(s);
                         Display(m, s, allMinute, allSecond);
 
                     }
@@ -280,10 +280,10 @@ namespace Smart.WinUI.View
                     string[] strArr = allTime.Split(' ');
                     if (strArr.Length > 8)
                     {
-                        allMinute = ViewData.Order.GetHexadecimalValue(strArr[5]);
-                        allSecond = ViewData.Order.GetHexadecimalValue(strArr[6]);
-                        label_AllTime.Text = ViewData.Order.GetIntToString(allMinute) + ":" + ViewData.Order.GetIntToString(allSecond);
-                        ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.currentTimeOpen));
+                        allMinute = Order.GetHexadecimalValue(strArr[5]);
+                        allSecond = Order.GetHexadecimalValue(strArr[6]);
+                        label_AllTime.Text = Order.GetIntToString(allMinute) + ":" + Order.GetIntToString(allSecond);
+                        Order.Send(Order.GetOrder(Order.SendOrder.currentTimeOpen));
                     }
                 }
             }
@@ -291,7 +291,7 @@ namespace Smart.WinUI.View
             if (currentTime != null && currentTime.IndexOf("04 FB 01 1A 1A") != -1)//收到情况3 
             {
                 playProcessBar.CurrentValue = 0;
-                SearchSend(ViewData.Order.GetOrder(ViewData.Order.SendOrder.allTime));
+                SearchSend(Order.GetOrder(Order.SendOrder.allTime));
             }
         }
         public void RecordData(string currentTime)
@@ -306,10 +306,10 @@ namespace Smart.WinUI.View
                     if (strArr.Length > 8)
                     {
                         // Record progress uses tokens 4, 5 and 6 for hours, minutes and seconds.
-                        int h = ViewData.Order.GetHexadecimalValue(strArr[4]);
-                        int m = ViewData.Order.GetHexadecimalValue(strArr[5]);
-                        int s = ViewData.Order.GetHexadecimalValue(strArr[6]);
-                        RecordView.RecordTime = ViewData.Order.GetIntToString(h) + ":" + ViewData.Order.GetIntToString(m) + ":" + ViewData.Order.GetIntToString(s);
+                        int h = Order.GetHexadecimalValue(strArr[4]);
+                        int m = Order.GetHexadecimalValue(strArr[5]);
+                        int s = Order.GetHexadecimalValue(strArr[6]);
+                        RecordView.RecordTime = Order.GetIntToString(h) + ":" + Order.GetIntToString(m) + ":" + Order.GetIntToString(s);
                     }
                 }
             }
@@ -348,7 +348,7 @@ namespace Smart.WinUI.View
                                 checkedButton_Cycle.CheckedBackPic = Properties.Resources.play_Order_Checked;
                                 break;
                         }
-                        ViewData.Order.Send(Order.GetOrder(Order.SendOrder.vol));
+                        Order.Send(Order.GetOrder(Order.SendOrder.vol));
                     }
                 }
             }
@@ -363,7 +363,7 @@ namespace Smart.WinUI.View
                     {
                         // The device volume is also saved in volTemp, so unmuting can restore the
                         // last value reported by the device.
-                        int m = ViewData.Order.GetHexadecimalValue(strArr[4]);
+                        int m = Order.GetHexadecimalValue(strArr[4]);
                         textBox_Vol.Text = m.ToString();
                         levelTrackBar_Vol.CurrentValue = m;
                         volTemp = m;
@@ -377,7 +377,7 @@ namespace Smart.WinUI.View
         //查询总时间
         public void SearchSend(string str)
         {
-            ViewData.Order.Send(str);
+            Order.Send(str);
             GetSearchData();
         }
         //接收查询数据
@@ -422,31 +422,31 @@ namespace Smart.WinUI.View
                     string[] strArr = allTime.Split(' ');
                     if (strArr.Length > 8)
                     {
-                        allMinute = ViewData.Order.GetHexadecimalValue(strArr[5]);
-                        allSecond = ViewData.Order.GetHexadecimalValue(strArr[6]);
-                        label_AllTime.Text = ViewData.Order.GetIntToString(allMinute) + ":" + ViewData.Order.GetIntToString(allSecond);
+                        allMinute = Order.GetHexadecimalValue(strArr[5]);
+                        allSecond = Order.GetHexadecimalValue(strArr[6]);
+                        label_AllTime.Text = Order.GetIntToString(allMinute) + ":" + Order.GetIntToString(allSecond);
                         // Once the total is known, current-time reporting is switched on, so
                         // progress frames only follow a valid length.
-                        ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.currentTimeOpen));
+                        Order.Send(Order.GetOrder(Order.SendOrder.currentTimeOpen));
                     }
                 }
             }
             if (searchRcv != null && searchRcv.IndexOf("04 FB 03 0E") != -1)//播放通道发来曲目切换帧 
             {
-                SearchSend(ViewData.Order.GetOrder(ViewData.Order.SendOrder.allTime));
+                SearchSend(Order.GetOrder(Order.SendOrder.allTime));
             }
             // The end frame triggers a fresh total-time query, and the checks after it are
             // skipped.
             if (searchRcv != null && searchRcv.IndexOf("11 EE 02 FF") != -1)//播放通道发来通道结束帧
             {
-                SearchSend(ViewData.Order.GetOrder(ViewData.Order.SendOrder.allTime));
+                SearchSend(Order.GetOrder(Order.SendOrder.allTime));
                 return;
             }
             // A null reply means nothing was read, so the total time is requested again. This
             // recursion through SearchSend continues until some bytes arrive.
             if (searchRcv == null )//收到其他帧 父通道允许
             {
-                SearchSend(ViewData.Order.GetOrder(ViewData.Order.SendOrder.allTime));
+                SearchSend(Order.GetOrder(Order.SendOrder.allTime));
             }
         }
         #endregion
@@ -469,7 +469,7 @@ namespace Smart.WinUI.View
                     vol = "0" + vol;
                 }
                 order = order + " " + vol;
-                string csVol = ViewData.Order.CalculateSM(order);
+                string csVol = Order.CalculateSM(order);
                 order = order + " " + csVol;
             }
             // Minutes and seconds each go out as one hex byte, followed by the checksum. For
@@ -489,7 +489,7 @@ namespace Smart.WinUI.View
                     secondStr = "0" + secondStr;
                 }
                 order = order + " " + minuteStr + " " + secondStr;
-                string cs = ViewData.Order.CalculateSM(order);
+                string cs = Order.CalculateSM(order);
                 order = order + " " + cs;
             }
             return order;
@@ -498,7 +498,7 @@ namespace Smart.WinUI.View
         private void normalButton_Last_Click(object sender, EventArgs e)
         {
             Thread.Sleep(200);
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.last));
+            Order.Send(Order.GetOrder(Order.SendOrder.last));
             ZenriLor.InformUI.SendCenControlCmdMessage(Config.BIZID, (uint)Config.CENCTRLORDERID.ORDER_MUSIC_LASTMUSIC, 0, null);
             // When the loop mode is not 1, the highlight moves up one row. Row 0 is excluded, so
             // moving back from the first row does not leave the grid.
@@ -512,14 +512,14 @@ namespace Smart.WinUI.View
             // wraps around to the end of the list.
             if (RPManager.CurrentRec != null && RPManager.CurrentRec.RPInfos.CurIndex == 1)
             {
-                ZenriLor.Interface.ProcessMP3Set(DevManager.IP, eCMDType.PlayMP3ItemIndex, dataGridView_File.RowCount);
+                ZenriLor.Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_SETPLAYNUM_REQ, dataGridView_File.RowCount);
             }
         }
 
         private void normalButton_Next_Click(object sender, EventArgs e)
         {
             Thread.Sleep(200);
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.next));
+            Order.Send(Order.GetOrder(Order.SendOrder.next));
             ZenriLor.InformUI.SendCenControlCmdMessage(Config.BIZID, (uint)Config.CENCTRLORDERID.ORDER_MUSIC_NEXTMUSIC, 0, null);
             if (RPManager.CurrentRec != null)
             {
@@ -535,14 +535,14 @@ namespace Smart.WinUI.View
                 // start.
                 if (RPManager.CurrentRec.RPInfos.CurIndex == RPManager.CurrentRec.RPInfos.Count)
                 {
-                    ZenriLor.Interface.ProcessMP3Set(DevManager.IP, eCMDType.PlayMP3ItemIndex, 1);
+                    ZenriLor.Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_SETPLAYNUM_REQ, 1);
                 }
             }
         }
 
         private void normalButton_Stop_Click(object sender, EventArgs e)
         {
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.stop));
+            Order.Send(Order.GetOrder(Order.SendOrder.stop));
             if (checkedButton_Play.Checked)
             {
                 checkedButton_Play.Checked = false;
@@ -558,7 +558,7 @@ namespace Smart.WinUI.View
             // instead of setting MaxValue to 0, which would make the bar meaningless.
             if (allM * 60 + allS <= 0)
             {
-                SearchSend(ViewData.Order.GetOrder(ViewData.Order.SendOrder.allTime));
+                SearchSend(Order.GetOrder(Order.SendOrder.allTime));
                 return;
             }
             // Current and total are both converted to seconds. For example, 1:30 of 4:00 gives
@@ -577,10 +577,10 @@ namespace Smart.WinUI.View
             // Double-click playback needs a live connection and a user type at or below Compiler.
             // A header row (index -1) is ignored. The device is stopped before jumping to the new
             // item.
-            if (e.RowIndex >= 0 && DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= Model.UserType.Compiler)
+            if (e.RowIndex >= 0 && DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER)
             {
-                ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.stop));
-                Interface.ProcessMP3Set(DevManager.IP, eCMDType.PlayMP3ItemIndex, e.RowIndex + 1);
+                Order.Send(Order.GetOrder(Order.SendOrder.stop));
+                Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_SETPLAYNUM_REQ, e.RowIndex + 1);
             }
         }
         #endregion
@@ -602,7 +602,7 @@ namespace Smart.WinUI.View
         //全部循环
         private void label_Cycle_Click(object sender, EventArgs e)
         {
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.cycle));
+            Order.Send(Order.GetOrder(Order.SendOrder.cycle));
             uPanel_CycleList.Visible = false;
             checkedButton_Cycle.Checked = false;
             checkedButton_Cycle.UnCheckedBackPic = Properties.Resources.play_CycleMode_UnChecked;
@@ -615,7 +615,7 @@ namespace Smart.WinUI.View
         //随机播放
         private void label_Random_Click(object sender, EventArgs e)
         {
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.random));
+            Order.Send(Order.GetOrder(Order.SendOrder.random));
             uPanel_CycleList.Visible = false;
             checkedButton_Cycle.Checked = false;
             checkedButton_Cycle.UnCheckedBackPic = Properties.Resources.play_Random_UnChecked;
@@ -626,7 +626,7 @@ namespace Smart.WinUI.View
         //顺序播放
         private void label_Order_Click(object sender, EventArgs e)
         {
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.order));
+            Order.Send(Order.GetOrder(Order.SendOrder.order));
             uPanel_CycleList.Visible = false;
             checkedButton_Cycle.Checked = false;
             checkedButton_Cycle.UnCheckedBackPic = Properties.Resources.play_Order_UnChecked;
@@ -636,7 +636,7 @@ namespace Smart.WinUI.View
         //单曲循环
         private void label_Single_Click(object sender, EventArgs e)
         {
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.single));
+            Order.Send(Order.GetOrder(Order.SendOrder.single));
             uPanel_CycleList.Visible = false;
             checkedButton_Cycle.Checked = false;
             checkedButton_Cycle.UnCheckedBackPic = Properties.Resources.play_SingleMode_UnChecked;
@@ -657,7 +657,7 @@ namespace Smart.WinUI.View
                 // being framed as a seek.
                 int m = tem / 60;
                 int s = tem % 60;
-                ViewData.Order.Send(AssignPlayTimeOrVol("04 FB 03 0F", m.ToString(), s.ToString()));
+                Order.Send(AssignPlayTimeOrVol("04 FB 03 0F", m.ToString(), s.ToString()));
             }
         }
         #endregion
@@ -665,16 +665,16 @@ namespace Smart.WinUI.View
         #region 联机U盘API查询
         private void normalButton1_Click(object sender, EventArgs e)
         {
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.connect));
+            Order.Send(Order.GetOrder(Order.SendOrder.connect));
         }
 
         private void normalButton2_Click(object sender, EventArgs e)
         {
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.connectU));
+            Order.Send(Order.GetOrder(Order.SendOrder.connectU));
         }
         private void normalButton3_Click(object sender, EventArgs e)
         {
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.palyQuery));
+            Order.Send(Order.GetOrder(Order.SendOrder.palyQuery));
         }
         //静音和取消静音
         private void checkedButton_Vol_Click(object sender, EventArgs e)
@@ -683,12 +683,12 @@ namespace Smart.WinUI.View
             {
                 // Mute sends a fixed volume-zero frame over serial and reports 0 to central
                 // control. Unmute reports volTemp.
-                ViewData.Order.Send("06 F9 02 01 00 02");
+                Order.Send("06 F9 02 01 00 02");
                 ZenriLor.InformUI.SendCenControlCmdMessage(Config.BIZID, 6u, 1u, "0".To4IntArray());
             }
             else
             {
-                ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.vol));
+                Order.Send(Order.GetOrder(Order.SendOrder.vol));
                 ZenriLor.InformUI.SendCenControlCmdMessage(Config.BIZID, 6u, 1u, volTemp.ToString().To4IntArray());
             }
         }
@@ -726,7 +726,7 @@ namespace Smart.WinUI.View
         #region PlayView界面进度条API查询结果显示
         private void normalButton4_Click(object sender, EventArgs e)
         {
-            ViewData.Order.Send(ViewData.Order.GetOrder(ViewData.Order.SendOrder.play));
+            Order.Send(Order.GetOrder(Order.SendOrder.play));
         }
         #endregion
 
@@ -792,8 +792,8 @@ namespace Smart.WinUI.View
                 SubDevice.RPInfo_t info = RPManager.CurrentRec.RPInfos;
                 switch ((CtrlMode)info.CtrlMode)
                 {
-                    case CtrlMode.未检测U盘:
-                    case CtrlMode.无U盘:
+                    case CtrlMode.UnConnectMode:
+                    case CtrlMode.UnLineMode:
                         UnLineUSB();
                         // The USB events are unbound before the cached list is cleared, so a late
                         // list event cannot refill the grid.
@@ -802,19 +802,19 @@ namespace Smart.WinUI.View
                         IsButtonEnble = false;
                         ResetAll(false);
                         break;
-                    case CtrlMode.网络初始化:
+                    case CtrlMode.InitMode:
                         LineUSB();//广播初始化状态挂枪事件
                         break;
-                    case CtrlMode.安卓模式:
-                    case CtrlMode.PC模式:
+                    case CtrlMode.RecMode:
+                    case CtrlMode.NormolMode:
                         SetButtonEnable(info, true);//重置按键使能 按键将转为灰色
-                        ((IUserControlChange)checkedButton_Play).Checked = false;
+                        checkedButton_Play.Checked = false;
                         IsButtonEnble = false;
                         label_AllTime.Text = "00:00";
                         label_CurrentTime.Text = "00:00";
                         playProcessBar.CurrentValue = 0;
                         break;
-                    case CtrlMode.播放:
+                    case CtrlMode.PlayMode:
                         SetButtonEnable(info, true);
                         PlayModeChanged(info.reserve);
                         PlayStatusChanged(info);
@@ -824,7 +824,7 @@ namespace Smart.WinUI.View
                 }
                 // Users above Compiler are re-restricted after every status change, because the
                 // branches above may have re-enabled controls.
-                if (DevManager.ConnState && UserInfoManager.CurrentUser.UserType > Model.UserType.Compiler)
+                if (DevManager.ConnState && UserInfoManager.CurrentUser.UserType > ZenriLor.SubDevice.eUserType.USER_DESIGNER)
                 {
                     OperateByRight();
                 }
@@ -858,7 +858,7 @@ namespace Smart.WinUI.View
             {
                 case (int)eMusicStatus.MUSIC_PLAY:
                     {
-                        if (rec.CtrlMode == (int)CtrlMode.播放)
+                        if (rec.CtrlMode == (int)CtrlMode.PlayMode)
                         {
                             IsButtonEnble = true;
                             this.checkedButton_Play.Enabled = true;
@@ -868,7 +868,7 @@ namespace Smart.WinUI.View
                     }
                 case (int)eMusicStatus.MUSIC_PAUSE:
                     {
-                        if (rec.CtrlMode == (int)CtrlMode.播放)
+                        if (rec.CtrlMode == (int)CtrlMode.PlayMode)
                         {
                             this.normalButton_Last.Enabled = true;
                             this.normalButton_Next.Enabled = true;
@@ -880,7 +880,7 @@ namespace Smart.WinUI.View
                     }
                 case (int)eMusicStatus.MUSIC_STOP:
                     {
-                        if (rec.CtrlMode == (int)CtrlMode.播放)
+                        if (rec.CtrlMode == (int)CtrlMode.PlayMode)
                         {
                             label_AllTime.Text = "00:00";
                             label_CurrentTime.Text = "00:00";
@@ -963,7 +963,7 @@ namespace Smart.WinUI.View
                 for (int i = 0; i < (rpi.Count / 12) + 1; i++)
                 {
                     FileList fl = new FileList((ushort)(i * 12 + 1), (ushort)(i * 12 + 12)); 
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.GetAreaInfo, fl);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_GETUSBLIST_REQ, fl);
                 }
                 BindingSource bs = new BindingSource();
                 bs.DataSource = dtData;
@@ -1088,9 +1088,9 @@ namespace Smart.WinUI.View
                 SubDevice.RPInfo_t rpi = (SubDevice.RPInfo_t)e.obj;
                 // Times from the network are only applied in play mode, and only when the total
                 // length is greater than zero.
-                if (rpi.CtrlMode == (int)CtrlMode.播放)
+                if (rpi.CtrlMode == (int)CtrlMode.PlayMode)
                 {
-                    label_AllTime.Text = ViewData.Order.GetIntToString(rpi.Sum_min) + ":" + ViewData.Order.GetIntToString(rpi.Sum_second);
+                    label_AllTime.Text = Order.GetIntToString(rpi.Sum_min) + ":" + Order.GetIntToString(rpi.Sum_second);
                     if ((rpi.Sum_min * 60 + rpi.Sum_second) > 0)
                     {
                         AllTime = rpi.Sum_min * 60 + rpi.Sum_second;
@@ -1110,8 +1110,8 @@ namespace Smart.WinUI.View
                             // example, 3:05 gives data[0]=5 and data[1]=3, with the rest zero.
                             Array.ConstrainedCopy(min, 0, data, 1, 1);
                             Array.ConstrainedCopy(sec, 0, data, 0, 1);
-                            Interface.ProcessMP3Set(DevManager.IP, eCMDType.ChangeMP3Position, data);
-                            label_CurrentTime.Text = ViewData.Order.GetIntToString(m) + ":" + ViewData.Order.GetIntToString(s);
+                            Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_SETCURRENTTIME_REQ, data);
+                            label_CurrentTime.Text = Order.GetIntToString(m) + ":" + Order.GetIntToString(s);
                             playProcessBar.IsChange = false;
                             if (RPManager.CurrentRec != null)
                                  RPManager.CurrentRec.IsCurrentTime = false;
@@ -1126,7 +1126,7 @@ namespace Smart.WinUI.View
                                 int tem = playProcessBar.CurrentValue;
                                 int m = tem / 60;
                                 int s = tem % 60;
-                                label_CurrentTime.Text = ViewData.Order.GetIntToString(m) + ":" + ViewData.Order.GetIntToString(s);
+                                label_CurrentTime.Text = Order.GetIntToString(m) + ":" + Order.GetIntToString(s);
                             }
                             else
                             {
@@ -1138,7 +1138,7 @@ namespace Smart.WinUI.View
                                     {
                                         playProcessBar.MaxValue = AllTime ;
                                         playProcessBar.CurrentValue = CurrentTime ;
-                                        label_CurrentTime.Text = ViewData.Order.GetIntToString(rpi.Cur_min) + ":" + ViewData.Order.GetIntToString(rpi.Cur_second);
+                                        label_CurrentTime.Text = Order.GetIntToString(rpi.Cur_min) + ":" + Order.GetIntToString(rpi.Cur_second);
                                     }
                                 }
                             }
@@ -1153,7 +1153,7 @@ namespace Smart.WinUI.View
             int tem = playProcessBar.CurrentValue;
             int m = tem / 60;
             int s = tem % 60;
-            label_CurrentTime.Text = ViewData.Order.GetIntToString(m) + ":" + ViewData.Order.GetIntToString(s);
+            label_CurrentTime.Text = Order.GetIntToString(m) + ":" + Order.GetIntToString(s);
         }
         private void SetButtonEnable(SubDevice.RPInfo_t rec, bool isEnable)
         {
@@ -1201,7 +1201,7 @@ namespace Smart.WinUI.View
                 {
                     // When connected, only user types at or below Compiler get working controls.
                     // When offline, everything is enabled.
-                    EnableCtrl(ctrl, (UserInfoManager.CurrentUser.UserType <= Model.UserType.Compiler));
+                    EnableCtrl(ctrl, (UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER));
                 }
             }
             else

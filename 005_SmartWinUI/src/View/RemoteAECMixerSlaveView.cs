@@ -387,7 +387,7 @@ namespace Smart.WinUI.View {
 			if(DevManager.ConnState) {
 				// While connected, only users at ADVANCE level or better may edit. Offline,
 				// everything is editable.
-				this.EnableCtrl(this, UserInfoManager.CurrentUser.UserType <= UserType.ADVANCE);
+				this.EnableCtrl(this, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
 			}
 			else {
 				this.EnableCtrl(this, true);

@@ -529,7 +529,7 @@ namespace Smart.WinUI.View
             {
                 // While connected, controls are enabled only when the user's UserType is SysAdmin
                 // or lower. While disconnected, everything is enabled.
-                EnableCtrl(this, UserInfoManager.CurrentUser.UserType <= IOPermissions.SysAdmin);
+                EnableCtrl(this, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
             }
             else
             {

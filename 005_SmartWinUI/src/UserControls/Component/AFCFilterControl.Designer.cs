@@ -17,11 +17,11 @@ namespace Smart.WinUI.UserControls.Component
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AFCFilterControl));
             this.label_FilterIndex = new System.Windows.Forms.Label();
-            this.TextBox_HowlingFreq = new Smart.WinUI.UserControls.Component.MyTextBox();
-            this.comboFormBox_FilterFixedMask = new Smart.WinUI.UserControls.Component.ComboFormBox();
-            this.TextBox_Depth = new Smart.WinUI.UserControls.Component.MyTextBox();
-            this.TextBox_Width = new Smart.WinUI.UserControls.Component.MyTextBox();
-            this.instructLamp_HowlingStatus = new Smart.WinUI.UserControls.Component.InstructLamp();
+            this.TextBox_HowlingFreq = new Smart.WinUI.UserControls.MyTextBox();
+            this.comboFormBox_FilterFixedMask = new Smart.WinUI.UserControls.ComboFormBox();
+            this.TextBox_Depth = new Smart.WinUI.UserControls.MyTextBox();
+            this.TextBox_Width = new Smart.WinUI.UserControls.MyTextBox();
+            this.instructLamp_HowlingStatus = new Smart.WinUI.UserControls.InstructLamp();
             this.label_Color = new System.Windows.Forms.Label();
             this.SuspendLayout();
             // 

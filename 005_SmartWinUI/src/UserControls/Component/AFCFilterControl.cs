@@ -64,11 +64,11 @@ namespace Smart.WinUI.UserControls.Component
             new List<DorpDownPair<string, object>>
             {
                 new DorpDownPair<string, object>(
-                    Resources.InAFCMixerView_Dynamic.ToString(), (int) AfcHowlingType.Dynamic),
+                    Resources.InAFCMixerView_Dynamic.ToString(), (int) AfcHowlingType.Dynam),
                 new DorpDownPair<string, object>(
                     Resources.InAFCMixerView_Fixed.ToString(), (int) AfcHowlingType.Fixed),
                 new DorpDownPair<string, object>(
-                    Resources.InAFCMixerView_Manual.ToString(), (int) AfcHowlingType.Manual)
+                    Resources.InAFCMixerView_Manual.ToString(), (int) AfcHowlingType.Param)
             };
 
         /// <summary>
@@ -78,7 +78,7 @@ namespace Smart.WinUI.UserControls.Component
             new List<DorpDownPair<string, object>>
             {
                 new DorpDownPair<string, object>(
-                    Resources.InAFCMixerView_Dynamic.ToString(), (int) AfcHowlingType.Dynamic),
+                    Resources.InAFCMixerView_Dynamic.ToString(), (int) AfcHowlingType.Dynam),
                 new DorpDownPair<string, object>(
                     Resources.InAFCMixerView_Fixed.ToString(), (int) AfcHowlingType.Fixed),
             };
@@ -132,7 +132,7 @@ namespace Smart.WinUI.UserControls.Component
         /// </summary>
         private void FilterTypeValue_PropertyChanging(object sender, PropertyChangingEventArgs e)
         {
-            if ((AfcHowlingType) FilterTypeValue.NewValue == AfcHowlingType.Dynamic)
+            if ((AfcHowlingType) FilterTypeValue.NewValue == AfcHowlingType.Dynam)
             {
                 comboFormBox_FilterFixedMask.MyText = Resources.InAFCMixerView_Dynamic.ToString();
                 TextBox_HowlingFreq.ReadOnly = true;
@@ -181,7 +181,7 @@ namespace Smart.WinUI.UserControls.Component
                 // The checked picture depends on the mode at the moment the state is set. It is
                 // not refreshed when the mode changes later. Unchecked and Indeterminate states
                 // keep the lamp's own pictures.
-                if (FilterTypeValue.Value == AfcHowlingType.Dynamic && howlingState == CheckState.Checked)
+                if (FilterTypeValue.Value == AfcHowlingType.Dynam && howlingState == CheckState.Checked)
                 {
                     instructLamp_HowlingStatus.CheckedBackPic = Resources.HowlingState_Dynamic;
                 }
@@ -189,7 +189,7 @@ namespace Smart.WinUI.UserControls.Component
                 {
                     instructLamp_HowlingStatus.CheckedBackPic = Resources.HowlingState_Fixed;
                 }
-                else if (FilterTypeValue.Value == AfcHowlingType.Manual && howlingState == CheckState.Checked)
+                else if (FilterTypeValue.Value == AfcHowlingType.Param && howlingState == CheckState.Checked)
                 {
                     instructLamp_HowlingStatus.CheckedBackPic = Resources.HowlingState_Hand;
                 }
@@ -239,7 +239,7 @@ namespace Smart.WinUI.UserControls.Component
         {
             // Dynamic and Fixed both lock all three fields. Any other type value is treated as
             // manual and unlocks them.
-            if (FilterTypeValue.Value == AfcHowlingType.Dynamic || FilterTypeValue.Value == AfcHowlingType.Fixed)
+            if (FilterTypeValue.Value == AfcHowlingType.Dynam || FilterTypeValue.Value == AfcHowlingType.Fixed)
             {
                 TextBox_HowlingFreq.ReadOnly = true;
                 TextBox_Width.ReadOnly       = true;

@@ -97,23 +97,23 @@ namespace Smart.WinUI.UserControls.Component
             // A type value not listed here leaves the previous text shown.
             switch (filterParam.QType.Value)
             {
-                case (byte)Smart.Basic.Type.FilterType.PEAKING:
+                case (byte)Smart.Basic.DspParams.EQType.PeqType_Peaking:
                     myTextBox_QType.MyText = "Peaking";
                     break;
-                case (byte)Smart.Basic.Type.FilterType.H_SHELF:
+                case (byte)Smart.Basic.DspParams.EQType.PeqType_HShelf:
                     myTextBox_QType.MyText = "H-Shelf";
                     break;
-                case (byte)Smart.Basic.Type.FilterType.L_SHELF:
+                case (byte)Smart.Basic.DspParams.EQType.PeqType_LShelf:
                     myTextBox_QType.MyText = "L-Shelf";
                     break;
-                case (byte)Smart.Basic.Type.FilterType.NOTCH:
+                case (byte)Smart.Basic.DspParams.EQType.PeqType_Notch:
                     myTextBox_QType.MyText = "Notch";
                     break;
             }
             // This runs on every type change, so it overrides a false value set through IsReadOny.
             myTextBox_QType.ReadOnly = true; //用下拉菜单设定
 
-            if (filterParam.QType.Value == (byte)Smart.Basic.Type.FilterType.H_SHELF || filterParam.QType.Value == (byte)Smart.Basic.Type.FilterType.L_SHELF)
+            if (filterParam.QType.Value == (byte)Smart.Basic.DspParams.EQType.PeqType_HShelf || filterParam.QType.Value == (byte)Smart.Basic.DspParams.EQType.PeqType_LShelf)
             {
                 myTextBox_QValue.ReadOnly = true;
             }

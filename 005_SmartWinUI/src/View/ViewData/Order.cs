@@ -61,35 +61,35 @@ namespace Smart.WinUI.View.ViewData
                     // In every string the second byte is the first byte's complement, so the two
                     // add up to FF (04+FB, 10+EF, 0B+F4). New entries should keep that pairing.
                     value = "04 FB 01 01 01";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.Play);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_PLAY_REQ);
                     break;
                 case SendOrder.pause:
                     value = "04 FB 01 02 02";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MusicPause);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_PAUSEPLAY_REQ);
                     break;
                 case SendOrder.next:
                     value = "04 FB 01 05 05";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MusicNext);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_NEXT_REQ);
                     break;
                 case SendOrder.last:
                     value = "04 FB 01 04 04";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MusicPrev);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_PRE_REQ);
                     break;
                 case SendOrder.stop:
                     value = "04 FB 01 14 14";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MuiscStop);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_STOPPLAY_REQ);
                     break;
                 case SendOrder.allTime:
                     value = "05 FA 01 00 00";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.AllTimeOpen);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_ALLTIME_REQ);
                     break;
                 case SendOrder.currentTimeOpen:
                     value = "05 FA 01 02 02";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.OpenCurrentTime);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_OPENPLAYTIME_REQ);
                     break;
                 case SendOrder.currentTimeClose:
                     value = "05 FA 01 03 03";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.CloseCurrentTime);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_CLOSEPLAYTIME_REQ);
                     break;
                 case SendOrder.vol:
                     // vol and openMIC only build a string and never call the device.
@@ -97,75 +97,75 @@ namespace Smart.WinUI.View.ViewData
                     break;
                 case SendOrder.record:
                     value = "10 EF 01 01 01";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.StartRecord);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_REC_REQ);
                     break;
                 case SendOrder.recordPause:
                     value = "10 EF 01 02 02";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.RecordPause);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_PAUSEREC_REQ);
                     break;
                 case SendOrder.recordContinue:
                     //断点录制11
                     value = "10 EF 01 08 08";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.RecordContinue);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_CONTINUREC_REQ);
                     break;
                 case SendOrder.recordEnd:
                     value = "10 EF 01 03 03";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.RecordEnd);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_STOPREC_REQ);
                     break;
                 case SendOrder.recordTimeOpen:
                     value = "10 EF 01 06 06";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.AllTimeOpenExceptCurrentTime);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_OPENRECTIME_REQ);
                     break;
                 case SendOrder.recordTimeClose:
                     value = "10 EF 01 07 07";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.CloseCurrentTimeExceptAllTime);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_CLOSERECTIME_REQ);
                     break;
                 // Sends the same bytes and the same device command as recordContinue, so the two
                 // actions act the same.
                 case SendOrder.continueRecord:
                     value = "10 EF 01 08 08";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.RecordContinue);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_CONTINUREC_REQ);
                     break;
                 case SendOrder.modeSearch:
                     value = "03 FC 01 00 00";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.ModeQuery);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_QUERYMODE_REQ);
                     break;
                 case SendOrder.changeMUSICMode:
                     value = "03 FC 02 01 00 02";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.ChangeToMusicModel);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_MUSICMODE_REQ);
                     break;
                 case SendOrder.changeRECMode:
                     value = "03 FC 02 01 02 04";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.ChangeToRecordModel);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_RECMODE_REQ);
                     break;
                 case SendOrder.cycle:
                     value = "0B F4 02 01 00 02";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.CycleMode);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_ALLLOOPPLAY_REQ);
                     break;
                 case SendOrder.order:
                     value = "0B F4 02 01 05 07";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.ListMode);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_ORDERLAY_REQ);
                     break;
                 case SendOrder.random:
                     value = "0B F4 02 01 03 05";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.RandMode);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_RANPLAY_REQ);
                     break;
                 case SendOrder.single:
                     value = "0B F4 02 01 01 03";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.SingleCycleMode);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_SINGLELAY_REQ);
                     break;
                 case SendOrder.cycleSearch:
                     value = "0B F4 01 00 00";
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.CycleQuery);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_QUERYLOOPMODE_REQ);
                     break;
                 case SendOrder.connect:
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.Connect);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_CONNECTDEVICE_REQ);
                     break;
                 case SendOrder.connectU:
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.AskSDOK);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_CONNECTU_REQ);
                     break;
                 case SendOrder.palyQuery:
-                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.PlayQuery);
+                    Interface.ProcessMP3Set(DevManager.IP, eCMDType.MSG_CMD_PLAYQUERY_REQ);
                     break;
                 case SendOrder.openMIC:
                     value = "13 EC 01 02 02";

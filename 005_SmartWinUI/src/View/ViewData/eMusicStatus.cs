@@ -1,0 +1,24 @@
+namespace Smart.WinUI.View.ViewData
+{
+    /// <summary>
+    /// Player state in RPInfo_t.CurStaus.
+    /// </summary>
+    public enum eMusicStatus
+    {
+        MUSIC_STOP = 0,
+        MUSIC_PLAY = 1,
+        MUSIC_PAUSE = 2
+    }
+
+    /// <summary>
+    /// Loop mode in RPInfo_t.reserve, with the codes the loop-mode orders send (Order.GetOrder:
+    /// cycle 00, single 01, random 03, order 05).
+    /// </summary>
+    public enum eMusicLoopMode
+    {
+        ALLCIRCLE = 0,
+        SIGNAL = 1,
+        RANDOM = 3,
+        ORDER = 5
+    }
+}
