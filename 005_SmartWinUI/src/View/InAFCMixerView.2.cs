@@ -32,7 +32,7 @@ namespace Smart.WinUI.View
                 VertexCollectionManager.CurrentVertex.IsSendToDevice = false;
                 // Slots set to DIGITAL_EQ keep their own frequency, depth and width; only the
                 // other filter types take the values the device reports.
-                if (FilterList[i].FilterTypeValue.Value != AfcHowlingType.Fixed)
+                if (FilterList[i].FilterTypeValue.Value != Smart.Basic.DspParams.AfcHowlingType.Fixed)
                 {
                     afcMixerData.HowlingFreq[i].Value = howlInfo.howlingFreqs[i];
                     afcMixerData.HowlingDepth[i].Value = howlInfo.howlingDepth[i];
