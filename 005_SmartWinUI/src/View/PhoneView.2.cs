@@ -379,7 +379,7 @@ namespace Smart.WinUI.View
         {
             // Toggles the number box image only while the phone is ringing and the zone value is
             // not empty. When either stops being true, the last image stays as it is.
-            if (TelZoneValue.Value.Length > 0 && TelManager.CurrentTel != null && TelManager.CurrentTel.Status == TelStatus.RING)
+            if (TelZoneValue.Value.Length > 0 && TelManager.CurrentTel != null && TelManager.CurrentTel.Status == TelStatus.Ring)
             { 
                Isflicker=!Isflicker;
             }
@@ -389,7 +389,7 @@ namespace Smart.WinUI.View
         {
             // The "R" flash key goes out as DTMF only during a call, but the control-unit command
             // below is sent on every change of this button.
-            if (TelManager.CurrentTel.Status == TelStatus.TALK)
+            if (TelManager.CurrentTel.Status == TelStatus.Connect)
             {
                 TelManager.CurrentTel.ProcessTelDTMF("R");
             }

@@ -571,13 +571,13 @@ namespace Smart.WinUI.View
             var ctrl = sender as CheckedButton;
             if (ctrl.Checked)
             {
-                if (TelManager.CurrentTel.Status == TelStatus.Standby)//待机
+                if (TelManager.CurrentTel.Status == TelStatus.Free)//待机
                 {
                     TelManager.CurrentTel.Dial(TelZoneValue.Value);
                     TelNum = TelZoneValue.Value;
                     Action = eAction.Dial;
                 }
-                else if (TelManager.CurrentTel.Status == TelStatus.Incoming)//来电
+                else if (TelManager.CurrentTel.Status == TelStatus.Ring)//来电
                 {
                     TelManager.CurrentTel.Accept();
                     Action = eAction.Accepted;
@@ -594,7 +594,7 @@ namespace Smart.WinUI.View
                 {
                     TelManager.CurrentTel.HangUp();
                 }
-                else if (TelManager.CurrentTel.Status == TelStatus.Incoming)//来电
+                else if (TelManager.CurrentTel.Status == TelStatus.Ring)//来电
                 {
                     TelManager.CurrentTel.Reject();
                 }
