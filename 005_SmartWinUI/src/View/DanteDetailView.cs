@@ -1,18 +1,25 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using Smart.Basic.Configuration;
 
 namespace Smart.WinUI.View
 {
     /// <summary>
-    /// The menu's Dante page: the strips of the 16 Dante channels (data slots 16 to 31), as the
-    /// EX page shows them for a Dante module. Routing on the Dante network itself is done in the
+    /// The menu's Dante page: the strips of the Dante channels (data slots from 16), as the EX page
+    /// shows them. Routing on the Dante network itself is done in the
     /// Dante controller (DCApp).
     /// </summary>
     [ToolboxItem(false)]
     public class DanteDetailView : BaseCollectionView
     {
-        private const int ChanCount = 16;
+        /// <summary>
+        /// 16 Dante channels on a Dante (or new EX) module, 8 otherwise, as on the EX page.
+        /// </summary>
+        private static int ChanCount
+        {
+            get { return BasicConfig.ModuleConfig.ModuleInfo.IsDante || BasicConfig.ModuleConfig.ModuleInfo.IsNewEX ? 16 : 8; }
+        }
 
         public override void Init()
         {
