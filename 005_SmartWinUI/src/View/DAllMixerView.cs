@@ -1,12 +1,8 @@
 using Smart.Basic;
 using Smart.Basic.Configuration;
-using Smart.Basic.ExecuteFunc;
-using Smart.Queryer;
-using Smart.WinUI.Manager;
 using Smart.WinUI.Properties;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
-using Smart.WinUI.UserControls.AdjustControls;
 using Smart.WinUI.UserControls.Component;
 using System;
 using System.ComponentModel;
@@ -24,10 +20,6 @@ namespace Smart.WinUI.View
     {
         #region Private fields
 
-        // 混音增益滑动条控件.
-        static MixerGainControl MixerGain;
-        // 临时按钮
-        static CheckedButton TempButton = null;
         #endregion
 
         #region CheckedButton描述的对象发生改变时的事件处理函数.
@@ -455,10 +447,10 @@ namespace Smart.WinUI.View
         {
             if (DevManager.ConnState)
             {
-                // While connected, only roles whose enum value is at or below UserType.User may
+                // While connected, only roles whose enum value is at or below ZenriLor.SubDevice.eUserType.USER_DESIGNER may
                 // edit. Offline, editing is always allowed.
-                this.uPanel1.Enabled = (UserInfoManager.CurrentUser.UserType <= UserType.User) ? true : false;
-                this.panel_AMixer.Enabled = (UserInfoManager.CurrentUser.UserType <= UserType.User) ? true : false;
+                this.uPanel1.Enabled = (UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER) ? true : false;
+                this.panel_AMixer.Enabled = (UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER) ? true : false;
             }
             else
             {
@@ -474,7 +466,7 @@ namespace Smart.WinUI.View
             {
                 // isAdmin follows the same rule as the panels: true offline, and role-based while
                 // connected.
-                this.isAdmin = (DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= UserType.User) ? true : false;
+                this.isAdmin = (DevManager.ConnState && UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER) ? true : false;
             }
         }
 

@@ -8,7 +8,6 @@ using Smart.Basic.Configuration;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.UserControls;
 using Smart.Common.Lib;
-using Smart.WinUI.ParamLib;
 using Smart.WinUI.Service;
 
 namespace Smart.WinUI.View
@@ -259,7 +258,7 @@ namespace Smart.WinUI.View
             }
             // Controls stay enabled either way. isAdmin is false only when online with a user type
             // above 用户.
-            isAdmin = (!DevManager.ConnState || (DevManager.ConnState && !(UserInfoManager.CurrentUser.UserType > UserType.用户)));
+            isAdmin = (!DevManager.ConnState || (DevManager.ConnState && !(UserInfoManager.CurrentUser.UserType > ZenriLor.SubDevice.eUserType.USER_DESIGNER)));
         }
     }
 }

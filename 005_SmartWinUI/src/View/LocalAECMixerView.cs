@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Smart.Basic;
 using Smart.Basic.Configuration;
-using Smart.Basic.ToolEx;
 using Smart.WinUI.Configuration;
 using Smart.WinUI.Properties;
 using Smart.WinUI.Service;
@@ -638,7 +637,7 @@ namespace Smart.WinUI.View
             {
                 // When connected, editing is allowed only for user types at or below Three.
                 // Offline, every control stays editable.
-                EnableCtrl(this, (UserInfoManager.CurrentUser.UserType <= SourceUserType.Three));
+                EnableCtrl(this, (UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER));
             }
             else
             {

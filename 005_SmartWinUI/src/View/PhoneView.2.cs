@@ -1,5 +1,4 @@
 using Smart.Basic;
-using Smart.WinUI.Skin;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,9 +7,7 @@ using System.Windows.Forms;
 using Smart.WinUI.UserControls;
 using ZenriLor;
 using Smart.Common.Lib;
-using Smart.Common.Management;
-using Smart.Common.Model;
-using ZenriLor.SubDevice;
+using static ZenriLor.SubDevice;
 using Smart.Common.UserControls;
 
 
@@ -382,7 +379,7 @@ namespace Smart.WinUI.View
         {
             // Toggles the number box image only while the phone is ringing and the zone value is
             // not empty. When either stops being true, the last image stays as it is.
-            if (TelZoneValue.Value.Length > 0 && TelManager.CurrentTel != null && TelManager.CurrentTel.Status == TelStatus.RING)
+            if (TelZoneValue.Value.Length > 0 && TelManager.CurrentTel != null && TelManager.CurrentTel.Status == TelStatus.Ring)
             { 
                Isflicker=!Isflicker;
             }
@@ -392,7 +389,7 @@ namespace Smart.WinUI.View
         {
             // The "R" flash key goes out as DTMF only during a call, but the control-unit command
             // below is sent on every change of this button.
-            if (TelManager.CurrentTel.Status == TelStatus.TALK)
+            if (TelManager.CurrentTel.Status == TelStatus.Connect)
             {
                 TelManager.CurrentTel.ProcessTelDTMF("R");
             }
@@ -425,23 +422,23 @@ namespace Smart.WinUI.View
                 this.panel1.Enabled = true;
                 this.panel2.Enabled = true;
 
-                this.myTextBox_Tel.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Viewer;
-                this.RadioCheckedButton_OpenAutoAccept.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Viewer;
-                this.RadioCheckedButton_OpenAutoHang.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Viewer;
+                this.myTextBox_Tel.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.RadioCheckedButton_OpenAutoAccept.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.RadioCheckedButton_OpenAutoHang.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
 
-                this.radioCheckButton_PB.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Viewer;
-                this.radioCheckButton_Log.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Viewer;
-                this.radioCheckButton_LogTime.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Viewer;
+                this.radioCheckButton_PB.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.radioCheckButton_Log.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.radioCheckButton_LogTime.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
 
-                this.radioCheckButton_CloseAutoAccept.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Viewer;
-                this.radioCheckButton_CloseAutoHang.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Viewer;
+                this.radioCheckButton_CloseAutoAccept.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.radioCheckButton_CloseAutoHang.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
 
-                this.checkedButton_R.Enabled = UserInfoManager.CurrentUser.UserType <= UserType.Viewer;
+                this.checkedButton_R.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
 
-                myTextBox_Tel.ReadOnly = UserInfoManager.CurrentUser.UserType <= UserType.Viewer;
-                EnableCtrl(uFlowLayoutPanel_PB, UserInfoManager.CurrentUser.UserType <= UserType.Viewer);
-                EnableCtrl(uFlowLayoutPanel_Log, UserInfoManager.CurrentUser.UserType <= UserType.Viewer);
-                EnableCtrl(panel_PhoneKeyZone, UserInfoManager.CurrentUser.UserType <= UserType.Viewer);
+                myTextBox_Tel.ReadOnly = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                EnableCtrl(uFlowLayoutPanel_PB, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
+                EnableCtrl(uFlowLayoutPanel_Log, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
+                EnableCtrl(panel_PhoneKeyZone, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
             }
             else
             {
