@@ -13,7 +13,6 @@ using ZenriLor;
 
 // Controls are made by the tests of several classes; WinForms/libgdiplus under Mono is not safe for
 // that from parallel threads (the test host aborts in fontconfig), so the classes run one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Smart.Tests.WinUIViews
 {
