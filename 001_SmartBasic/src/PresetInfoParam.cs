@@ -113,6 +113,9 @@ namespace Smart.Basic
 					break;
 				case eInfoType.MSG_PC_TOPO_LOAD_RES:
 				case eInfoType.MSG_DSP_TOPO_RES:
+					// A device that switched reports Success; the scene form reports anything but Complete as a failure.
+					if (e.Result == strCode.Success)
+						e.Result = strCode.Complete;
 					EventHelper.RaiseNetEvent(TopoLoaded, this, e);
 					break;
 				case eInfoType.MSG_PC_TOPO_UP_RES:

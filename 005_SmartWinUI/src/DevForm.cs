@@ -34,6 +34,9 @@ namespace Smart.WinUI
                
             };
             DevGroupBox.Paint += ByPassRet.ControlAction.groupBox_Paint;
+            // Mono's grid never raises CellParsing; there the edited name is handed to it when the cell is validated.
+            if (Type.GetType("Mono.Runtime") != null)
+                DevDataGridView.CellValidating += (s, e) => { if (DevDataGridView.IsCurrentCellInEditMode) DevDataGridView_CellParsing(s, new DataGridViewCellParsingEventArgs(e.RowIndex, e.ColumnIndex, e.FormattedValue, typeof(string), null)); };
         }
         #region
 

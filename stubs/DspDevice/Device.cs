@@ -268,9 +268,11 @@ namespace DspDevice
                         for (int p = 0; p < State.PresetsPerGroup; p++)
                             state.Presets[g, p] = new Preset();
                     SetTopology(state.FactoryTopology);
+                    state.CurrentPreset = 0;
                     Reply(from, m, OK, null);
+                    PresetsChanged(0, from);
                     break;
-                case GET_PRESET: Reply(from, m, OK, state.PresetGroup(m.Num % State.Groups)); break;
+                case GET_PRESET: Send(from, PresetList(m.Num % State.Groups)); break;
                 case SET_PRESET_NAME: SetPresetName(m, from); break;
 
                 case GET_NETCFG: Reply(from, m, OK, state.NetCfg); break;
@@ -302,9 +304,10 @@ namespace DspDevice
                 case SET_SERIAL:
                     {
                         int port = m.Data.Length >= 12 ? BitConverter.ToInt32(m.Data, 0) : 0;
-                        bool ok = port >= 1 && port <= state.Serials.Length;
+                        // The program numbers the ports from 0 (the index of the entry it reads back).
+                        bool ok = port >= 0 && port < state.Serials.Length;
                         if (ok)
-                            state.Serials[port - 1] = Fixed(m.Data, 12);
+                            state.Serials[port] = Fixed(m.Data, 12);
                         Reply(from, m, ok ? OK : FAIL, null);
                     }
                     break;

@@ -42,6 +42,8 @@ namespace DspDevice
         public const int Groups = 8;
         public const int PresetsPerGroup = 9;
         public const int GpioChannels = 16;
+        /// <summary>The preset running now as its tag (group &lt;&lt; 4 | preset); 0: none loaded.</summary>
+        public ushort CurrentPreset;
 
         public readonly Config Config;
         public readonly List<User> Users = new List<User>();
@@ -108,7 +110,7 @@ namespace DspDevice
             {
                 // SerialInfo: port, baud, parity, data bits, stop bits, reply.
                 Serials[i] = new byte[12];
-                Msg.Put(Serials[i], 0, i + 1);
+                Msg.Put(Serials[i], 0, i);
                 Msg.Put(Serials[i], 4, 9600);
                 Serials[i][8] = 0;
                 Serials[i][9] = 8;

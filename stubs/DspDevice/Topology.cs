@@ -172,6 +172,7 @@ namespace DspDevice
             if (name.Length > 0)
                 slot.Name = name;
             Log("topology stored in preset {0}/{1}", t.Tag >> 4, t.Tag & 0xF);
+            PresetsChanged(t.Tag >> 4, from);
         }
 
         /// <summary>A firmware image arrived: the device reports progress while it "writes" it, then the result.</summary>
@@ -181,18 +182,42 @@ namespace DspDevice
             Upgrade(t.Data, from);
         }
 
+        /// <summary>Loads a preset (tag 0 or 0xFF00: the running one again); the clients are then offered the new running topology.</summary>
         void LoadPreset(Msg m, IPEndPoint from)
         {
             Preset slot = Slot(m.Tag);
-            if (m.Tag == CurrentTag)
+            if (m.Tag == CurrentTag || m.Tag == 0)
             {
                 Reply(from, m, OK, null);
                 return;
             }
             bool ok = slot != null && slot.Topology != null;
             if (ok)
+            {
                 SetTopology(slot.Topology);
+                state.CurrentPreset = m.Tag;
+            }
             Reply(from, m, ok ? OK : FAIL, null);
+            if (ok)
+            {
+                TopologyDownload(new Msg { Type = TOPO_DOWN, Tag = CurrentTag }, from);
+                PresetsChanged(m.Tag >> 4, from);
+            }
+        }
+
+        /// <summary>The preset list of a group (GET_PRESET reply); the low byte of the tag is the preset running now (0: none of this group).</summary>
+        Msg PresetList(int g)
+        {
+            byte[] data = state.PresetGroup(g);
+            ushort current = (ushort)(state.CurrentPreset >> 4 == g ? state.CurrentPreset & 0xF : 0);
+            return new Msg { Type = GET_PRESET + 1, Num = (ushort)g, Tag = current, TotalLen = (uint)data.Length, Data = data };
+        }
+
+        /// <summary>A preset changed: every logged-in client gets the group's list again.</summary>
+        void PresetsChanged(int g, IPEndPoint from)
+        {
+            if (g < State.Groups)
+                Notify(PresetList(g), from);
         }
 
         void SavePreset(Msg m, IPEndPoint from)
@@ -206,6 +231,7 @@ namespace DspDevice
                 Log("running topology saved to preset {0}/{1}", m.Tag >> 4, m.Tag & 0xF);
             }
             Reply(from, m, slot != null ? OK : FAIL, null);
+            PresetsChanged(m.Tag >> 4, from);
         }
 
         void RecoverPreset(Msg m, IPEndPoint from)
@@ -221,6 +247,7 @@ namespace DspDevice
             if (ok)
                 state.Presets[g, p] = new Preset();
             Reply(from, m, ok ? OK : FAIL, null);
+            PresetsChanged(g, from);
         }
 
         /// <summary>PresetInfo_t: group, preset, exists, default at start-up, then the preset header (key, name[16], sizes).</summary>
@@ -233,12 +260,15 @@ namespace DspDevice
             {
                 Preset slot = state.Presets[g, p];
                 slot.Name = Msg.Text(d, 8, 16, System.Text.Encoding.UTF8);
-                if (d[3] != 0)
+                // Tag 1 makes it the start-up preset, tag 2 clears that; a rename (tag 0) keeps the flag it sends.
+                bool isDefault = m.Tag != 2 && d[3] != 0;
+                if (isDefault)
                     for (int i = 0; i < State.PresetsPerGroup; i++)
                         state.Presets[g, i].IsDefault = false;
-                slot.IsDefault = d[3] != 0;
+                slot.IsDefault = isDefault;
             }
             Reply(from, m, ok ? OK : FAIL, null);
+            PresetsChanged(g, from);
         }
     }
 }
