@@ -219,5 +219,60 @@ namespace Smart.Tests.Device
             cfg = (Protocal.NetCfgInfo)NetEvent.Await(h => DevManager.GetNetCfged += h, h => DevManager.GetNetCfged -= h, DevManager.GetNetConfig).obj;
             Assert.Equal("127.0.0.254", Encoding.ASCII.GetString(cfg.ncGateWay).TrimEnd('\0'));
         }
+
+        [Fact]
+        public void SerialSettingsAreWrittenAndReadBack()
+        {
+            fx.LogIn();
+            // The serial form writes and shows the RS-232 port as entry 2 of the device's list.
+            NetEvent.Await(h => DevManager.SetSerialed += h, h => DevManager.SetSerialed -= h, () => DevManager.SetSerialInfo(new Protocal.SerialInfo(2, 19200, 2, 7, 2, 0)));
+            var ports = ((Array)NetEvent.Await(h => DevManager.GetSerialed += h, h => DevManager.GetSerialed -= h, DevManager.GetSerial).obj).Cast<Protocal.SerialInfo>().ToArray();
+            Assert.Equal(new uint[] { 19200, 2, 7 }, new uint[] { ports[2].Band, ports[2].Parity, ports[2].Data });
+        }
+
+        [Fact]
+        public void SystemMuteIsSetOnTheDevice()
+        {
+            fx.LogIn();
+            VertexCollection v = VertexCollectionManager.CurrentVertex;
+            NetEvent.Await(h => v.SysMute += h, h => v.SysMute -= h, () => Interface.SetSysMute(fx.IP, 1));
+            Assert.Equal(1u, NetEvent.Await(h => v.SysMute += h, h => v.SysMute -= h, () => Interface.GetSysMute(fx.IP)).obj);
+            Interface.SetSysMute(fx.IP, 0);
+        }
+
+        [Fact]
+        public void TcpClientAndSampleRateAreWrittenAndReadBack()
+        {
+            fx.LogIn();
+            var tcp = (Protocal.TCPInfo)NetEvent.Await(h => DevManager.GetTCPClient += h, h => DevManager.GetTCPClient -= h, DevManager.GetTCPClientInfo).obj;
+            tcp.Port = 6001;
+            NetEvent.Await(h => DevManager.SetTCPClient += h, h => DevManager.SetTCPClient -= h, () => DevManager.SetTCPClientInfo(tcp));
+            Assert.Equal(6001, ((Protocal.TCPInfo)NetEvent.Await(h => DevManager.GetTCPClient += h, h => DevManager.GetTCPClient -= h, DevManager.GetTCPClientInfo).obj).Port);
+            NetEvent.Await(h => DevManager.SetSMPRATE += h, h => DevManager.SetSMPRATE -= h, () => DevManager.SetSmpRate(1));
+            Assert.Equal(1, Convert.ToInt32(NetEvent.Await(h => DevManager.GetSMPRATE += h, h => DevManager.GetSMPRATE -= h, DevManager.GetSmpRate).obj));
+        }
+
+        [Fact]
+        public void FirmwareUpgradeShowsProgressThenTheResult()
+        {
+            fx.LogIn();
+            string img = Path.GetTempFileName();
+            byte[] image = new byte[3000];
+            BitConverter.GetBytes(5001).CopyTo(image, 8); // the version, where DevManager reads it from an image
+            File.WriteAllBytes(img, image);
+            int progress = 0;
+            EventHandler<NetEventArgs> onProgress = (s, e) => { if (e.Result == Protocal.strCode.Continue) progress++; };
+            DevManager.UpdateImageing += onProgress;
+            try
+            {
+                Assert.Equal(Protocal.strCode.Success, NetEvent.Await(h => DevManager.UpdateDev += h, h => DevManager.UpdateDev -= h, () => DevManager.UpgradeDev(img), 10000).Result);
+            }
+            finally
+            {
+                DevManager.UpdateImageing -= onProgress;
+                File.Delete(img);
+            }
+            Assert.True(progress > 0);
+        }
     }
 }
