@@ -164,6 +164,9 @@ namespace Smart.WinUI
         {
             dataGridView_Chan.EndEdit();
             InpOutpGroupConfig.Save();
+            // The strips take the new order (Up/Down) at once.
+            ContainerCollection.GetContainer(ContainerType.Input).View.Init();
+            ContainerCollection.GetContainer(ContainerType.Output).View.Init();
             this.DialogResult = DialogResult.OK;
         }
     }

@@ -535,6 +535,7 @@ namespace Smart.WinUI
             this.checkedButton_InputGroup1.Location = new System.Drawing.Point(0, 16);
             this.checkedButton_InputGroup1.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputGroup1.MyText = "G1";
+            this.checkedButton_InputGroup1.DesiredValue = 34;
             this.checkedButton_InputGroup1.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputGroup1.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputGroup1);
@@ -542,6 +543,7 @@ namespace Smart.WinUI
             this.checkedButton_InputGroup2.Location = new System.Drawing.Point(0, 36);
             this.checkedButton_InputGroup2.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputGroup2.MyText = "G2";
+            this.checkedButton_InputGroup2.DesiredValue = 35;
             this.checkedButton_InputGroup2.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputGroup2.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputGroup2);
@@ -549,6 +551,7 @@ namespace Smart.WinUI
             this.checkedButton_InputGroup3.Location = new System.Drawing.Point(0, 56);
             this.checkedButton_InputGroup3.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputGroup3.MyText = "G3";
+            this.checkedButton_InputGroup3.DesiredValue = 36;
             this.checkedButton_InputGroup3.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputGroup3.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputGroup3);
@@ -556,6 +559,7 @@ namespace Smart.WinUI
             this.checkedButton_InputGroup4.Location = new System.Drawing.Point(0, 76);
             this.checkedButton_InputGroup4.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputGroup4.MyText = "G4";
+            this.checkedButton_InputGroup4.DesiredValue = 37;
             this.checkedButton_InputGroup4.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputGroup4.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputGroup4);
@@ -568,6 +572,7 @@ namespace Smart.WinUI
             this.checkedButton_InputDCA1.Location = new System.Drawing.Point(0, 112);
             this.checkedButton_InputDCA1.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputDCA1.MyText = "DCA1";
+            this.checkedButton_InputDCA1.DesiredValue = 38;
             this.checkedButton_InputDCA1.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputDCA1.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputDCA1);
@@ -575,6 +580,7 @@ namespace Smart.WinUI
             this.checkedButton_InputDCA2.Location = new System.Drawing.Point(0, 132);
             this.checkedButton_InputDCA2.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputDCA2.MyText = "DCA2";
+            this.checkedButton_InputDCA2.DesiredValue = 39;
             this.checkedButton_InputDCA2.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputDCA2.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputDCA2);
@@ -582,6 +588,7 @@ namespace Smart.WinUI
             this.checkedButton_InputDCA3.Location = new System.Drawing.Point(0, 152);
             this.checkedButton_InputDCA3.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputDCA3.MyText = "DCA3";
+            this.checkedButton_InputDCA3.DesiredValue = 40;
             this.checkedButton_InputDCA3.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputDCA3.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputDCA3);
@@ -589,6 +596,7 @@ namespace Smart.WinUI
             this.checkedButton_InputDCA4.Location = new System.Drawing.Point(0, 172);
             this.checkedButton_InputDCA4.Size = new System.Drawing.Size(60, 18);
             this.checkedButton_InputDCA4.MyText = "DCA4";
+            this.checkedButton_InputDCA4.DesiredValue = 41;
             this.checkedButton_InputDCA4.UnCheckedBackPic = Properties.Resources.Group_RadioUnChecked;
             this.checkedButton_InputDCA4.CheckedBackPic = Properties.Resources.Group_RadioChecked;
             this.panel_InputGroup.Controls.Add(this.checkedButton_InputDCA4);

@@ -33,6 +33,7 @@ namespace Smart.WinUI.Configuration
                     configInfos = File.Exists(SmartConfig.InputAndOutputConfigFileName)
                         ? ConfigFile.ReadConfig<List<InpOutpGroupConfigInfo>>(SmartConfig.InputAndOutputConfigFileName)
                         : new List<InpOutpGroupConfigInfo>();
+                    configInfos.ForEach(c => HookResetView(c));
                 }
                 return configInfos;
             }
@@ -49,7 +50,7 @@ namespace Smart.WinUI.Configuration
                 InpOutpGroupConfigInfo info = ConfigInfos.FirstOrDefault(c => c.Version == version);
                 if (info == null)
                 {
-                    info = CreateDefault(version, BasicConfig.ModuleInfo);
+                    info = HookResetView(CreateDefault(version, BasicConfig.ModuleInfo));
                     ConfigInfos.Add(info);
                 }
                 return info.ChanViewList;
@@ -103,6 +104,20 @@ namespace Smart.WinUI.Configuration
         public static void ResetCurrent()
         {
             ConfigInfos.RemoveAll(c => c.Version == BasicConfig.ModuleConfig.SoftVersion);
+        }
+
+        /// <summary>
+        /// A strip shown or hidden (in the configuration form or from a strip's context menu) lays
+        /// out its container's collection view again.
+        /// </summary>
+        private static InpOutpGroupConfigInfo HookResetView(InpOutpGroupConfigInfo info)
+        {
+            foreach (ChanViewMain main in info.ChanViewList)
+            {
+                ContainerType type = main.ContainType;
+                main.ChanViewDetailList.ForEach(d => d.ResetViewChanged += (s, e) => ContainerCollection.GetContainer(type).View.Init());
+            }
+            return info;
         }
 
         /// <summary>
