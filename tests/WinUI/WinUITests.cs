@@ -1,13 +1,19 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.Basic.DspParams;
 using Smart.WinUI;
 using Smart.WinUI.Forms;
+using Smart.WinUI.Configuration;
 using Smart.WinUI.Service;
+using Smart.WinUI.UserControls;
+using Smart.WinUI.View;
 using Xunit;
 
 namespace Smart.Tests.WinUI
@@ -44,6 +50,24 @@ namespace Smart.Tests.WinUI
             Assert.Equal("DAMX 8x8|7", runner.Value.VersionSelect());
         }
 
+        [Fact]
+        public void LanguageItemSavesSysConfigAndRelabels()
+        {
+            Assert.Equal("en-US|en-US|文件", runner.Value.ChangeLanguage());
+        }
+
+        [Fact]
+        public void CtrlCOnOneStripAndCtrlVOnAnotherCopiesItsSettings()
+        {
+            Assert.Equal("-600|-600", runner.Value.CopyPaste());
+        }
+
+        [Fact]
+        public void HiddenStripLeavesTheViewAndGroupButtonBindsTheGroup()
+        {
+            Assert.Equal("False|True|34|True", runner.Value.GroupConfig());
+        }
+
         public class Runner : MarshalByRefObject
         {
             MainForm form;
@@ -74,6 +98,61 @@ namespace Smart.Tests.WinUI
             static Inputter Input0
             {
                 get { return (Inputter)VertexCollectionManager.CurrentVertex.DspParamDic["InputSource"][0]; }
+            }
+
+            T Member<T>(string name)
+            {
+                return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            }
+
+            void Keys(Keys keys)
+            {
+                typeof(MainForm).GetMethod("MainForm_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, new KeyEventArgs(keys) });
+            }
+
+            /// <summary>
+            /// The language items are made hidden; their click is what the menu runs.
+            /// </summary>
+            public string ChangeLanguage()
+            {
+                Open();
+                ToolStripMenuItem file = Member<ToolStripMenuItem>("ToolStripMenuItem_File");
+                Func<string, ToolStripItem> item = code => file.DropDownItems.Cast<ToolStripItem>().First(i => code.Equals(i.Tag));
+                file.Text = "";
+                item("en-US").PerformClick();
+                string saved = XDocument.Load(Path.Combine(Application.StartupPath, "SysConfig.xml")).Root.Element("Language").Value;
+                string result = saved + "|" + Thread.CurrentThread.CurrentUICulture.Name + "|" + file.Text;
+                item("zh-CN").PerformClick();
+                return result;
+            }
+
+            public string CopyPaste()
+            {
+                Open();
+                // Strips 3 and 4: the scene test reads the first input.
+                var strips = InputCollectionView.InputViewAllList.OfType<InputView>().Skip(2).ToList();
+                var gains = strips.Take(2).Select(s => s.InpViewData.ChanGain).ToList();
+                gains[0].Value = -600;
+                strips[0].IsSelected = true;
+                Keys(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C);
+                strips[1].IsSelected = true;
+                Keys(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V);
+                return gains[0].Value + "|" + gains[1].Value;
+            }
+
+            public string GroupConfig()
+            {
+                Open();
+                ChanViewDetail first = InpOutpGroupConfig.CurrentInOutputGroupConfiginfos.First(c => c.ContainType == ContainerType.Input).ChanViewDetailList.First(d => d.ID == 0);
+                var strip = (InputView)InputCollectionView.InputViewAllList.First(v => v.GroupID == 0);
+                first.IsVisible = false;
+                bool shownHidden = strip.Parent != null;
+                first.IsVisible = true;
+                bool shownAgain = strip.Parent != null;
+                Member<RadioCheckButton>("checkedButton_InputGroup1").Checked = true;
+                var group = (InputGroupView)InputCollectionView.InputViewAllList.First(v => v.GroupID == 34);
+                int mark = Member<NotifyValue<int>>("InputGroupMark").Value;
+                return shownHidden + "|" + shownAgain + "|" + mark + "|" + (strip.CheckedGroup == group.GrouperViewData.GrouperParam.ChanValueList[0]);
             }
 
             public string Start()
