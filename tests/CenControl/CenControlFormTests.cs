@@ -68,7 +68,7 @@ namespace Smart.Tests.CenControl
                 // As MainForm hands it on; only this test's message (other tests edit parameters too).
                 EventHandler<CenControlEventArgs> handler = (s, e) =>
                 {
-                    if (e.CopyData.lpData.StartsWith("253;"))
+                    if (e.CopyData.lpData.StartsWith("157;"))
                     {
                         form.RcvEventData(e);
                     }
@@ -76,8 +76,8 @@ namespace Smart.Tests.CenControl
                 InformUI.CenControlEvent += handler;
                 try
                 {
-                    // Invert on, third channel of the Invert block (compile indices 251-286 in DspConfig.xml and CenControlDspConfig.xml).
-                    InformUI.SendCenControlCmdMessage(253, 1, 1, new[] { 1 });
+                    // Invert on, third channel of the Invert block (master channels at compile indices 155-167 in DspConfig.xml and CenControlDspConfig.xml).
+                    InformUI.SendCenControlCmdMessage(157, 1, 1, new[] { 1 });
                     Application.DoEvents();
                 }
                 finally

@@ -29,7 +29,7 @@ namespace Smart.Tests.WinUI
         [Fact]
         public void StartOpensTheMainWindowWithTheDefaultTopology()
         {
-            Assert.Equal("InputCollectionView,OutputCollectionView,MainView,MenuView|True|10007|694", runner.Value.Start());
+            Assert.Equal("InputCollectionView,OutputCollectionView,MainView,MenuView|True|10007|644", runner.Value.Start());
         }
 
         [Fact]
