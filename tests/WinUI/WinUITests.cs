@@ -39,6 +39,15 @@ namespace Smart.Tests.WinUI
         }
 
         [Fact]
+        public void OutputGainAndDelayEditsReachTheCenControlWindowAsTheirFrames()
+        {
+            // Output 2 (compile index 257): OutputCtrl 0D, item 3, -6.00 dB, channel 2 (its ValidChanGain follows, item 8, which
+            // the window has no entry for); Delay channel 3 (170): Delay 07, item 2, 1.50 ms as three bytes.
+            Assert.Equal("257;3;-600|A5AC0D0003FDA800000101B7|257;8;-600|A5AC0D0003FDA800000101B7|170;2;150|A5AC070002000096000202A3",
+                runner.Value.CenControlFrames());
+        }
+
+        [Fact]
         public void VersionSelectSavesModuleConfig()
         {
             Assert.Equal("DAMX 8x8|7", runner.Value.VersionSelect());
@@ -97,6 +106,41 @@ namespace Smart.Tests.WinUI
                 int changed = Input0.ChanGain.Value;
                 VertexCollectionManager.CurrentVertex.Load(BasicConfig.TopoKey, file);
                 return before + "|" + changed + "|" + Input0.ChanGain.Value;
+            }
+
+            /// <summary>Edits as a view makes them, with the central-control window open as MainForm opens it.</summary>
+            public string CenControlFrames()
+            {
+                Open();
+                string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config");
+                Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Config"));
+                foreach (string file in Directory.GetFiles(from))
+                    File.Copy(file, Path.Combine(Application.StartupPath, "Config", Path.GetFileName(file)), true);
+                var frames = new System.Collections.Generic.List<string>();
+                using (var cen = new global::Smart.CenterControlCommand.CenControlForm { Tag = form })
+                {
+                    cen.Show();
+                    var box = (global::Smart.WinUI.UserControls.MyTextBox)typeof(global::Smart.CenterControlCommand.CenControlForm)
+                        .GetField("textBox_cmd", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(cen);
+                    EventHandler<global::ZenriLor.CenControlEventArgs> handler = (s, e) =>
+                    {
+                        frames.Add(e.CopyData.lpData.TrimEnd('\0'));
+                        cen.RcvEventData(e);
+                        Application.DoEvents();
+                        frames.Add(box.MyText);
+                    };
+                    global::ZenriLor.InformUI.CenControlEvent += handler;
+                    try
+                    {
+                        ((Outputter)VertexCollectionManager.CurrentVertex.DspParamDic["Output"][1]).ChanGain.Value = -600;
+                        ((Delay)VertexCollectionManager.CurrentVertex.DspParamDic["Delay"][2]).MSec.Value = 150;
+                    }
+                    finally
+                    {
+                        global::ZenriLor.InformUI.CenControlEvent -= handler;
+                    }
+                }
+                return string.Join("|", frames);
             }
 
             public string VersionSelect()
