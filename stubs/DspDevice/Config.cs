@@ -34,6 +34,8 @@ namespace DspDevice
         /// <summary>DSP cards reported; 0: as many as the topology places (1 to 4).</summary>
         public int DspCount;
         public bool Verbose;
+        /// <summary>Not 0: the process is a wall panel of this type (Panel.cs), not a DSP device.</summary>
+        public ushort PanelType;
 
         public static Config FromArgs(string[] args)
         {
@@ -74,6 +76,7 @@ namespace DspDevice
                         break;
                     case "--meters": c.MeterCount = int.Parse(next()); break;
                     case "--keepalive": c.KeepAliveSeconds = int.Parse(next()); break;
+                    case "--panel": c.PanelType = ushort.Parse(next()); break;
                     case "-v": case "--verbose": c.Verbose = true; break;
                     default: throw new ArgumentException("unknown option " + a);
                 }

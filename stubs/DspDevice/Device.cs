@@ -73,7 +73,7 @@ namespace DspDevice
             running = true;
             Listen();
             new Thread(PushLoop) { IsBackground = true, Name = "push" }.Start();
-            Log("listening on {0}:{1} and {2}, topology key 0x{3:X8}, users: {4}", config.IP, Port, SearchGroup, state.TopoKey,
+            Log("listening on {0}:{1} and {2}, topology key 0x{3:X8}, users: {4}", config.IP, Port, config.PanelType != 0 ? PanelGroup : SearchGroup, state.TopoKey,
                 string.Join(", ", state.Users.Select(u => u.Name)));
         }
 
@@ -83,8 +83,9 @@ namespace DspDevice
             UdpClient u = new UdpClient(new IPEndPoint(config.IP, Port));
             UdpClient g = new UdpClient();
             g.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
-            g.Client.Bind(new IPEndPoint(IPAddress.Any, SearchGroup.Port));
-            g.JoinMulticastGroup(SearchGroup.Address, config.IP);
+            IPEndPoint group = config.PanelType != 0 ? PanelGroup : SearchGroup;
+            g.Client.Bind(new IPEndPoint(IPAddress.Any, group.Port));
+            g.JoinMulticastGroup(group.Address, config.IP);
             unicast = u;
             search = g;
             new Thread(() => ReceiveLoop(u)) { IsBackground = true, Name = "unicast" }.Start();
@@ -224,6 +225,11 @@ namespace DspDevice
         {
             if (config.Verbose && m.Type != KEEP + 1)
                 Log("<- {0} {1}", from, m);
+            if (config.PanelType != 0)
+            {
+                HandlePanel(m, from);
+                return;
+            }
             Session session = SessionOf(from);
             if (session != null)
             {

@@ -20,7 +20,7 @@ namespace DspDevice
                 Console.Error.WriteLine("usage: DspDevice.exe [--ip 127.0.0.2] [--app DIR (ModuleConfig.xml, topo/<TopoName>.dat)] [--model NAME]");
                 Console.Error.WriteLine("       [--topo FILE.dat] [--topokey N] [--user name:password:type]... [--licence normal|period|invalid[:yyyyMMdd]]");
                 Console.Error.WriteLine("       [--name ALIAS] [--version vA.B.C] [--in N] [--out N] [--features MASK] [--topotype N] [--dsps N]");
-                Console.Error.WriteLine("       [--mac aa:bb:cc:dd:ee:ff] [--meters N] [--keepalive SECONDS] [-v]");
+                Console.Error.WriteLine("       [--mac aa:bb:cc:dd:ee:ff] [--meters N] [--keepalive SECONDS] [--panel TYPE] [-v]");
                 return 2;
             }
             Device device = new Device(new State(config));

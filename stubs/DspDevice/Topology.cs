@@ -137,6 +137,8 @@ namespace DspDevice
                 transfers.Remove(key);
                 if (t.Type == TOPO_UP)
                     TopologyUploaded(t, from);
+                else if (t.Type == SET_PANELCFG)
+                    panelConfig = t.Data;
                 else
                     ImageUploaded(t, from);
             }

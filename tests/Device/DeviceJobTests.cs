@@ -55,11 +55,11 @@ namespace Smart.Tests.Device
         }
 
         /// <summary>A stand-in device on the given address, with the program's model and default topology.</summary>
-        public static Process StartDevice(IPAddress ip)
+        public static Process StartDevice(IPAddress ip, string more = "")
         {
             VersionModuleInfo m = BasicConfig.ModuleInfo;
-            string args = string.Format("\"{0}\" --ip {1} --topo \"{2}\" --in {3} --out {4} --topotype {5}",
-                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DspDevice.exe"), ip, VertexCollectionManager.DefaultTopoPath, m.InChnnNum, m.OutChnnNum, m.TopoType);
+            string args = string.Format("\"{0}\" --ip {1} --topo \"{2}\" --in {3} --out {4} --topotype {5} {6}",
+                Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DspDevice.exe"), ip, VertexCollectionManager.DefaultTopoPath, m.InChnnNum, m.OutChnnNum, m.TopoType, more);
             Process p = Process.Start(new ProcessStartInfo("mono", args) { UseShellExecute = false, RedirectStandardOutput = true });
             var listening = new ManualResetEvent(false);
             p.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.Contains("listening on")) listening.Set(); };
@@ -129,7 +129,12 @@ namespace Smart.Tests.Device
         }
     }
 
-    public class DeviceJobTests : IClassFixture<DeviceFixture>
+    /// <summary>One dispatcher and stand-in device for every class that needs them (the dispatcher starts once per process).</summary>
+    [CollectionDefinition("Device")]
+    public class DeviceCollection : ICollectionFixture<DeviceFixture> { }
+
+    [Collection("Device")]
+    public class DeviceJobTests
     {
         readonly DeviceFixture fx;
 
