@@ -170,6 +170,7 @@ namespace Smart.Tests.Device
         [Fact]
         public void LoginToADeviceThatStoppedAnsweringTimesOut()
         {
+            DevManager.LoginOff();
             byte[] b = fx.IP.GetAddressBytes();
             b[3]++;
             var ip = new IPAddress(b);
