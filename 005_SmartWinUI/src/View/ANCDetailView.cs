@@ -24,7 +24,6 @@ namespace Smart.WinUI.View
             AddView(ancView);
             // The data is bound after AddView. ChangeVersion repeats this binding.
             ancView.AncViewData = ViewDataService.GetViewData<ANCViewData>();
-            ancView.Dock = DockStyle.Fill;
         }
         
         /// <summary>

@@ -28,7 +28,6 @@ namespace Smart.WinUI.View
            
             AddView(duckerView);
             duckerView.DuckViewData = ViewDataService.GetViewData<DuckerViewData>();
-            duckerView.Dock = DockStyle.Fill;
 
             // These flags live on ClipboardOperate, not on this page. They stay off until
             // something else sets them.

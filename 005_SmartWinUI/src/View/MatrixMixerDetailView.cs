@@ -27,9 +27,6 @@ namespace Smart.WinUI.View
             // base.Init runs inside the suspended layout, so its changes and the added view lay
             // out together.
             base.Init();
-            // ViewCollection returns the same MatrixMixerView instance both times. Dock is set
-            // before the view is added.
-            ViewCollection.GetView<MatrixMixerView>().Dock = DockStyle.Fill;
             this.AddView(ViewCollection.GetView<MatrixMixerView>());
             this.ResumeLayout(false);
         }

@@ -23,7 +23,6 @@ namespace Smart.WinUI.View
             SuspendLayout();
             base.Init();
             PhoneView phoneView = ViewCollection.GetView<PhoneView>();
-            phoneView.Dock = DockStyle.Fill;
             AddView(phoneView);
             ResumeLayout(false);
         }
