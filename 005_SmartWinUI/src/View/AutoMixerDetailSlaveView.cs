@@ -36,8 +36,6 @@ namespace Smart.WinUI.View
             AutoMixerSlaveView AutoMixSlave_View = Service.ViewCollection.GetView<AutoMixerSlaveView>();
             AddView(AutoMixSlave_View);
             AutoMixSlave_View.AutoMixViewData = Service.ViewDataService.GetViewData<AutoMixerViewSlaveData>();
-            // Fill docking makes the one child cover the whole panel and not keep its own size.
-            AutoMixSlave_View.Dock = DockStyle.Fill;
             #endregion
 
             this.ResumeLayout(false);

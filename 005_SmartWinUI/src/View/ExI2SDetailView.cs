@@ -5,15 +5,24 @@ using System.Windows.Forms;
 
 using Smart.WinUI.Service;
 using Smart.WinUI.Configuration;
+using Smart.Basic.Configuration;
 
 namespace Smart.WinUI.View
 {
     /// <summary>
-    /// Panel with sixteen channel mixer views.
+    /// Panel with one channel mixer view per digital channel.
     /// </summary>
     [ToolboxItem(false)]
     public class ExI2SDetailView : BaseCollectionView
     {
+        /// <summary>
+        /// The module's digital channels: 16 with IsDante or IsNewEX, else 8 (as DAllMixerDetailView).
+        /// </summary>
+        private static int ChanCount
+        {
+            get { return BasicConfig.ModuleConfig.ModuleInfo.IsDante || BasicConfig.ModuleConfig.ModuleInfo.IsNewEX ? 16 : 8; }
+        }
+
         #region 构造函数
 
         /// <summary>
@@ -37,10 +46,10 @@ namespace Smart.WinUI.View
 
             #region 设置View的数据
             List<DAllMixerView> dAllMixer_list = new List<DAllMixerView>();
-            // All sixteen channels are always added, with no module check. View i takes data slot
-            // i + 16, so 16 to 31. Names 0 to 7 use the same CDAllMixerView prefix as
+            // As on the EX page, channels 8 to 15 exist only when the module reports IsDante or
+            // IsNewEX. View i takes data slot i + 16. Names 0 to 7 use the same CDAllMixerView prefix as
             // CobranetDetailView.
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < ChanCount; i++)
             {
                 DAllMixerView dAllMixer_ = Service.ViewCollection.GetView<DAllMixerView>("CDAllMixerView" + i.ToString());
 
@@ -70,7 +79,7 @@ namespace Smart.WinUI.View
         public override void ChangeLanguage()
         {
             base.ChangeLanguage();
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < ChanCount; i++)
             {
                 Service.ViewCollection.GetView<DAllMixerView>("CDAllMixerView" + i.ToString()).Title = String.Format(Properties.Resources.DAllMixerView_I2SText, i + 1);
             }
@@ -84,11 +93,11 @@ namespace Smart.WinUI.View
         /// </summary>
         public override void ChangeVersion()
         {
-            // The same sixteen names and slots as in Init are rebound to the current device's
+            // The same names and slots as in Init are rebound to the current device's
             // data.
             base.ChangeVersion();
             //改变设备时重新设置View中的数据
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < ChanCount; i++)
             {
                 Service.ViewCollection.GetView<DAllMixerView>("CDAllMixerView" + i.ToString()).DAllMixerData = Service.ViewDataService.GetViewData<DAllMixerViewData>(i + 16);
             }

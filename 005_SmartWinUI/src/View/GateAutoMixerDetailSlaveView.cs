@@ -38,8 +38,6 @@ namespace Smart.WinUI.View
             GateAutoMixerSlaveView GateAutoMixer_View = Service.ViewCollection.GetView<GateAutoMixerSlaveView>();
             AddView(GateAutoMixer_View);
             GateAutoMixer_View.GateAutoMixViewData = Service.ViewDataService.GetViewData<GateAutoMixerViewSlaveData>();
-            // Fill docking lets the single slave view take the whole panel area.
-            GateAutoMixer_View.Dock = DockStyle.Fill;
             #endregion
 
             this.ResumeLayout(false);
