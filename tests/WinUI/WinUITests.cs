@@ -20,7 +20,7 @@ namespace Smart.Tests.WinUI
     [Collection("WinForms")]
     public class WinUITests
     {
-        static readonly Lazy<Runner> runner = new Lazy<Runner>(() =>
+        internal static readonly Lazy<Runner> runner = new Lazy<Runner>(() =>
         {
             AppDomain domain = AppDomain.CreateDomain("WinUI", null, AppDomain.CurrentDomain.SetupInformation);
             return (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
@@ -69,6 +69,13 @@ namespace Smart.Tests.WinUI
                 ParamResetService.Init();
                 form.Show();
                 Application.DoEvents();
+            }
+
+            /// <summary>A job of another test class, run in this domain on the opened program.</summary>
+            public string Run(Func<string> job)
+            {
+                Open();
+                return job();
             }
 
             static Inputter Input0

@@ -1,0 +1,112 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Smart.Basic;
+using Smart.Basic.DspParams;
+using Smart.WinUI.Service;
+using Smart.WinUI.UserControls;
+using Smart.WinUI.View;
+using Xunit;
+using ZenriLor;
+
+namespace Smart.Tests.WinUIViews
+{
+    /// <summary>
+    /// DSP pages of the running program (the WinUI tests' domain: shipped configuration, main window open), opened as their
+    /// menu button opens them; a switch on the page is flipped as a click flips it, and the test reads what the vertex
+    /// sends for it: "index/item/values" of its cmd_data.
+    /// </summary>
+    [Collection("WinForms")]
+    public class PageTests
+    {
+        static string Run(Func<string> job)
+        {
+            return Smart.Tests.WinUI.WinUITests.runner.Value.Run(job);
+        }
+
+        static List<BaseParam> Params(string key)
+        {
+            return VertexCollectionManager.CurrentVertex.DspParamDic[key];
+        }
+
+        static BaseView Open(DetailViewType page)
+        {
+            ((MenuView)ViewCollection.ViewDicData["MenuView"]).menuValue.Value = page;
+            Application.DoEvents();
+            return ContainerCollection.GetContainer(ContainerType.Detail).View;
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
+        }
+
+        /// <summary>Flips the page's switch bound to value and returns the command the edit becomes.</summary>
+        static string Flip(Control page, INotifyValue value)
+        {
+            Smart.WinUI.UserControls.ButtonBase button = All(page).OfType<Smart.WinUI.UserControls.ButtonBase>().First(b => b.Value == value);
+            button.Checked = !button.Checked;
+            ParmControl.cmd_data cmd;
+            if (!VertexCollectionManager.CurrentVertex.GetCommandDataByNotifyValue(value, out cmd))
+                return "not sent";
+            byte[] wire = cmd.ToBytes();
+            return string.Join("/", Enumerable.Range(0, wire.Length / 4).Where(i => i != 2).Select(i => BitConverter.ToInt32(wire, 4 * i)));
+        }
+
+        [Fact]
+        public void MatrixMixerRouteBecomesTheMatrixCell()
+        {
+            Assert.Equal("674/3/0/0/0", Run(() => Flip(Open(DetailViewType.MatrixMixerDetailView), ((MixerEx)Params("AllMixerMasterEx")[0]).MixMatrix[0, 0])));
+        }
+
+        [Fact]
+        public void AutoMixerBypassIsSentAndItsSlavePageShows()
+        {
+            Assert.Equal("668/1/0|True", Run(() => Flip(Open(DetailViewType.AutoMixerDetailView), ((AutoMixer)Params("AutoMixer")[0]).ByPass)
+                + "|" + (Open(DetailViewType.AutoMixerDetailSlaveView) != null && ViewCollection.GetView<AutoMixerSlaveView>().Height > 0)));
+        }
+
+        [Fact]
+        public void GateAutoMixerChannelAutoIsSent()
+        {
+            Assert.Equal("670/12/0/0/1", Run(() => Flip(Open(DetailViewType.GateAutoMixerDetailView), ((GateAutoMixer)Params("Speech")[0]).ChanList[0].Auto)));
+        }
+
+        [Fact]
+        public void AfcPageInputRouteIsTheInAfcMixerCell()
+        {
+            Assert.Equal("672/3/0/0/0", Run(() => Flip(Open(DetailViewType.AFCMixerDetailView), ((Mixer)Params("INAFCMixer")[0]).MixMatrix[0, 0])));
+        }
+
+        [Fact]
+        public void DuckerAndAncPagesShowAndSendTheirBypass()
+        {
+            Assert.Equal("667/1/0|True|666/1/1", Run(() =>
+            {
+                BaseView ducker = Open(DetailViewType.DuckerDetailView);
+                return Flip(ducker, ((Ducker)Params("InDucker")[0]).Bypass) + "|" + (ViewCollection.GetView<DuckerView>().Height > 0)
+                    + "|" + Flip(Open(DetailViewType.ANCDetailView), ((ANC)Params("InANC")[0]).ByPass);
+            }));
+        }
+
+        [Fact]
+        public void RecordPageMuteIsTheRecordOutputsMute()
+        {
+            Assert.Equal("510/1/1", Run(() =>
+            {
+                // The shipped settings show no part of this page; the record view is turned on (SmartConfig is internal).
+                object sys = typeof(MenuView).Assembly.GetType("Smart.WinUI.Configuration.SmartConfig").GetField("SysConfig").GetValue(null);
+                sys.GetType().GetProperty("IsShowRecord").SetValue(sys, true, null);
+                return Flip(Open(DetailViewType.RecordAndPlayDetailView), ((Outputter)Params("Output")[7]).Mute);
+            }));
+        }
+
+        [Fact]
+        public void ExPageRouteIsSentAndTheI2SPageHasTheModulesEightChannels()
+        {
+            Assert.Equal("675/3/0/19/0|8", Run(() => Flip(Open(DetailViewType.DAllMixerDetailView), ((MixerEx)Params("AllMixerSlaveEx")[0]).MixMatrix[0, 19])
+                + "|" + All(Open(DetailViewType.ExI2SDetailView)).OfType<DAllMixerView>().Count()));
+        }
+    }
+}
