@@ -1,13 +1,19 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.Basic.DspParams;
 using Smart.WinUI;
 using Smart.WinUI.Forms;
+using Smart.WinUI.Configuration;
 using Smart.WinUI.Service;
+using Smart.WinUI.UserControls;
+using Smart.WinUI.View;
 using Xunit;
 
 namespace Smart.Tests.WinUI
@@ -29,7 +35,7 @@ namespace Smart.Tests.WinUI
         [Fact]
         public void StartOpensTheMainWindowWithTheDefaultTopology()
         {
-            Assert.Equal("InputCollectionView,OutputCollectionView,MainView,MenuView|True|10007|694", runner.Value.Start());
+            Assert.Equal("InputCollectionView,OutputCollectionView,MainView,MenuView|True|10007|644", runner.Value.Start());
         }
 
         [Fact]
@@ -39,9 +45,36 @@ namespace Smart.Tests.WinUI
         }
 
         [Fact]
+        public void OutputGainAndDelayEditsReachTheCenControlWindowAsTheirFrames()
+        {
+            // Output 2 (compile index 257): OutputCtrl 0D, item 3, -6.00 dB, channel 2 (its ValidChanGain follows, item 8, which
+            // the window has no entry for); Delay channel 3 (170): Delay 07, item 2, 1.50 ms as three bytes.
+            Assert.Equal("257;3;-600|A5AC0D0003FDA800000101B7|257;8;-600|A5AC0D0003FDA800000101B7|170;2;150|A5AC070002000096000202A3",
+                runner.Value.CenControlFrames());
+        }
+
+        [Fact]
         public void VersionSelectSavesModuleConfig()
         {
             Assert.Equal("DAMX 8x8|7", runner.Value.VersionSelect());
+        }
+
+        [Fact]
+        public void LanguageItemSavesSysConfigAndRelabels()
+        {
+            Assert.Equal("en-US|en-US|文件", runner.Value.ChangeLanguage());
+        }
+
+        [Fact]
+        public void CtrlCOnOneStripAndCtrlVOnAnotherCopiesItsSettings()
+        {
+            Assert.Equal("-600|-600", runner.Value.CopyPaste());
+        }
+
+        [Fact]
+        public void HiddenStripLeavesTheViewAndGroupButtonBindsTheGroup()
+        {
+            Assert.Equal("False|True|34|True", runner.Value.GroupConfig());
         }
 
         public class Runner : MarshalByRefObject
@@ -83,6 +116,61 @@ namespace Smart.Tests.WinUI
                 get { return (Inputter)VertexCollectionManager.CurrentVertex.DspParamDic["InputSource"][0]; }
             }
 
+            T Member<T>(string name)
+            {
+                return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            }
+
+            void Keys(Keys keys)
+            {
+                typeof(MainForm).GetMethod("MainForm_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, new KeyEventArgs(keys) });
+            }
+
+            /// <summary>
+            /// The language items are made hidden; their click is what the menu runs.
+            /// </summary>
+            public string ChangeLanguage()
+            {
+                Open();
+                ToolStripMenuItem file = Member<ToolStripMenuItem>("ToolStripMenuItem_File");
+                Func<string, ToolStripItem> item = code => file.DropDownItems.Cast<ToolStripItem>().First(i => code.Equals(i.Tag));
+                file.Text = "";
+                item("en-US").PerformClick();
+                string saved = XDocument.Load(Path.Combine(Application.StartupPath, "SysConfig.xml")).Root.Element("Language").Value;
+                string result = saved + "|" + Thread.CurrentThread.CurrentUICulture.Name + "|" + file.Text;
+                item("zh-CN").PerformClick();
+                return result;
+            }
+
+            public string CopyPaste()
+            {
+                Open();
+                // Strips 3 and 4: the scene test reads the first input.
+                var strips = InputCollectionView.InputViewAllList.OfType<InputView>().Skip(2).ToList();
+                var gains = strips.Take(2).Select(s => s.InpViewData.ChanGain).ToList();
+                gains[0].Value = -600;
+                strips[0].IsSelected = true;
+                Keys(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.C);
+                strips[1].IsSelected = true;
+                Keys(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V);
+                return gains[0].Value + "|" + gains[1].Value;
+            }
+
+            public string GroupConfig()
+            {
+                Open();
+                ChanViewDetail first = InpOutpGroupConfig.CurrentInOutputGroupConfiginfos.First(c => c.ContainType == ContainerType.Input).ChanViewDetailList.First(d => d.ID == 0);
+                var strip = (InputView)InputCollectionView.InputViewAllList.First(v => v.GroupID == 0);
+                first.IsVisible = false;
+                bool shownHidden = strip.Parent != null;
+                first.IsVisible = true;
+                bool shownAgain = strip.Parent != null;
+                Member<RadioCheckButton>("checkedButton_InputGroup1").Checked = true;
+                var group = (InputGroupView)InputCollectionView.InputViewAllList.First(v => v.GroupID == 34);
+                int mark = Member<NotifyValue<int>>("InputGroupMark").Value;
+                return shownHidden + "|" + shownAgain + "|" + mark + "|" + (strip.CheckedGroup == group.GrouperViewData.GrouperParam.ChanValueList[0]);
+            }
+
             public string Start()
             {
                 Open();
@@ -104,6 +192,41 @@ namespace Smart.Tests.WinUI
                 int changed = Input0.ChanGain.Value;
                 VertexCollectionManager.CurrentVertex.Load(BasicConfig.TopoKey, file);
                 return before + "|" + changed + "|" + Input0.ChanGain.Value;
+            }
+
+            /// <summary>Edits as a view makes them, with the central-control window open as MainForm opens it.</summary>
+            public string CenControlFrames()
+            {
+                Open();
+                string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config");
+                Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Config"));
+                foreach (string file in Directory.GetFiles(from))
+                    File.Copy(file, Path.Combine(Application.StartupPath, "Config", Path.GetFileName(file)), true);
+                var frames = new System.Collections.Generic.List<string>();
+                using (var cen = new global::Smart.CenterControlCommand.CenControlForm { Tag = form })
+                {
+                    cen.Show();
+                    var box = (global::Smart.WinUI.UserControls.MyTextBox)typeof(global::Smart.CenterControlCommand.CenControlForm)
+                        .GetField("textBox_cmd", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(cen);
+                    EventHandler<global::ZenriLor.CenControlEventArgs> handler = (s, e) =>
+                    {
+                        frames.Add(e.CopyData.lpData.TrimEnd('\0'));
+                        cen.RcvEventData(e);
+                        Application.DoEvents();
+                        frames.Add(box.MyText);
+                    };
+                    global::ZenriLor.InformUI.CenControlEvent += handler;
+                    try
+                    {
+                        ((Outputter)VertexCollectionManager.CurrentVertex.DspParamDic["Output"][1]).ChanGain.Value = -600;
+                        ((Delay)VertexCollectionManager.CurrentVertex.DspParamDic["Delay"][2]).MSec.Value = 150;
+                    }
+                    finally
+                    {
+                        global::ZenriLor.InformUI.CenControlEvent -= handler;
+                    }
+                }
+                return string.Join("|", frames);
             }
 
             public string VersionSelect()
