@@ -15,7 +15,7 @@ namespace Smart.Tests.WinUIViews
     /// <summary>
     /// DSP pages of the running program (the WinUI tests' domain: shipped configuration, main window open), opened as their
     /// menu button opens them; a switch on the page is flipped as a click flips it, and the test reads what the vertex
-    /// sends for it: "index/item/values" of its cmd_data.
+    /// sends for it: "block/item/values" of its cmd_data (block: the processor's configuration name and number).
     /// </summary>
     [Collection("WinForms")]
     public class PageTests
@@ -51,38 +51,42 @@ namespace Smart.Tests.WinUIViews
             if (!VertexCollectionManager.CurrentVertex.GetCommandDataByNotifyValue(value, out cmd))
                 return "not sent";
             byte[] wire = cmd.ToBytes();
-            return string.Join("/", Enumerable.Range(0, wire.Length / 4).Where(i => i != 2).Select(i => BitConverter.ToInt32(wire, 4 * i)));
+            // The processor index as the block's configuration name and its place in that block's list.
+            BaseParam owner = VertexCollectionManager.CurrentVertex.IndexToParamDic[BitConverter.ToInt32(wire, 0)];
+            List<BaseParam> block = VertexCollectionManager.CurrentVertex.DspParamDic.Values.First(l => l.Contains(owner));
+            return VertexCollectionManager.CurrentVertex.DspParamDic.First(kv => kv.Value == block).Key + block.IndexOf(owner) + "/"
+                + string.Join("/", Enumerable.Range(1, wire.Length / 4 - 1).Where(i => i != 2).Select(i => BitConverter.ToInt32(wire, 4 * i)));
         }
 
         [Fact]
         public void MatrixMixerRouteBecomesTheMatrixCell()
         {
-            Assert.Equal("674/3/0/0/0", Run(() => Flip(Open(DetailViewType.MatrixMixerDetailView), ((MixerEx)Params("AllMixerMasterEx")[0]).MixMatrix[0, 0])));
+            Assert.Equal("AllMixerMasterEx0/3/0/0/0", Run(() => Flip(Open(DetailViewType.MatrixMixerDetailView), ((MixerEx)Params("AllMixerMasterEx")[0]).MixMatrix[0, 0])));
         }
 
         [Fact]
         public void AutoMixerBypassIsSentAndItsSlavePageShows()
         {
-            Assert.Equal("668/1/0|True", Run(() => Flip(Open(DetailViewType.AutoMixerDetailView), ((AutoMixer)Params("AutoMixer")[0]).ByPass)
+            Assert.Equal("AutoMixer0/1/0|True", Run(() => Flip(Open(DetailViewType.AutoMixerDetailView), ((AutoMixer)Params("AutoMixer")[0]).ByPass)
                 + "|" + (Open(DetailViewType.AutoMixerDetailSlaveView) != null && ViewCollection.GetView<AutoMixerSlaveView>().Height > 0)));
         }
 
         [Fact]
         public void GateAutoMixerChannelAutoIsSent()
         {
-            Assert.Equal("670/12/0/0/1", Run(() => Flip(Open(DetailViewType.GateAutoMixerDetailView), ((GateAutoMixer)Params("Speech")[0]).ChanList[0].Auto)));
+            Assert.Equal("Speech0/12/0/0/1", Run(() => Flip(Open(DetailViewType.GateAutoMixerDetailView), ((GateAutoMixer)Params("Speech")[0]).ChanList[0].Auto)));
         }
 
         [Fact]
         public void AfcPageInputRouteIsTheInAfcMixerCell()
         {
-            Assert.Equal("672/3/0/0/0", Run(() => Flip(Open(DetailViewType.AFCMixerDetailView), ((Mixer)Params("INAFCMixer")[0]).MixMatrix[0, 0])));
+            Assert.Equal("INAFCMixer0/3/0/0/0", Run(() => Flip(Open(DetailViewType.AFCMixerDetailView), ((Mixer)Params("INAFCMixer")[0]).MixMatrix[0, 0])));
         }
 
         [Fact]
         public void DuckerAndAncPagesShowAndSendTheirBypass()
         {
-            Assert.Equal("667/1/0|True|666/1/1", Run(() =>
+            Assert.Equal("InDucker0/1/0|True|InANC0/1/1", Run(() =>
             {
                 BaseView ducker = Open(DetailViewType.DuckerDetailView);
                 return Flip(ducker, ((Ducker)Params("InDucker")[0]).Bypass) + "|" + (ViewCollection.GetView<DuckerView>().Height > 0)
@@ -93,7 +97,7 @@ namespace Smart.Tests.WinUIViews
         [Fact]
         public void RecordPageMuteIsTheRecordOutputsMute()
         {
-            Assert.Equal("510/1/1", Run(() =>
+            Assert.Equal("Output7/1/1", Run(() =>
             {
                 // The shipped settings show no part of this page; the record view is turned on (SmartConfig is internal).
                 object sys = typeof(MenuView).Assembly.GetType("Smart.WinUI.Configuration.SmartConfig").GetField("SysConfig").GetValue(null);
@@ -105,7 +109,7 @@ namespace Smart.Tests.WinUIViews
         [Fact]
         public void ExPageRouteIsSentAndTheI2SPageHasTheModulesEightChannels()
         {
-            Assert.Equal("675/3/0/19/0|8", Run(() => Flip(Open(DetailViewType.DAllMixerDetailView), ((MixerEx)Params("AllMixerSlaveEx")[0]).MixMatrix[0, 19])
+            Assert.Equal("AllMixerSlaveEx0/3/0/19/0|8", Run(() => Flip(Open(DetailViewType.DAllMixerDetailView), ((MixerEx)Params("AllMixerSlaveEx")[0]).MixMatrix[0, 19])
                 + "|" + All(Open(DetailViewType.ExI2SDetailView)).OfType<DAllMixerView>().Count()));
         }
     }
