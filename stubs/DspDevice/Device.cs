@@ -702,7 +702,8 @@ namespace DspDevice
 
         /// <summary>
         /// Level meters in hundredths of a dB: each slot a slow tone of its own level; silence (-120 dB) while the system is
-        /// muted.
+        /// muted. The gate auto mixer's slots (inputs 212-279, after the 212 level slots of the processors before it) pair an
+        /// input level with an open flag (0/1), then its last open channel (1) in slot 280.
         /// </summary>
         byte[] Meters()
         {
@@ -710,6 +711,10 @@ namespace DspDevice
             for (int i = 0; i < config.MeterCount; i++)
             {
                 short v = state.SysMute != 0 ? (short)-12000 : (short)(-4000 + 1500 * Math.Sin(tick * 0.15 + i * 0.7) - 100 * (i % 20));
+                if (i > 212 && i <= 280 && i % 2 == 1)
+                    v = (short)(v > -4000 ? 1 : 0);
+                else if (i == 280)
+                    v = 1;
                 Array.Copy(BitConverter.GetBytes(v), 0, b, 2 * i, 2);
             }
             return b;

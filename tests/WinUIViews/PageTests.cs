@@ -112,5 +112,22 @@ namespace Smart.Tests.WinUIViews
             Assert.Equal("AllMixerSlaveEx0/3/0/19/0|8", Run(() => Flip(Open(DetailViewType.DAllMixerDetailView), ((MixerEx)Params("AllMixerSlaveEx")[0]).MixMatrix[0, 19])
                 + "|" + All(Open(DetailViewType.ExI2SDetailView)).OfType<DAllMixerView>().Count()));
         }
+
+        [Fact]
+        public void LevelReportFromTheDeviceMovesTheInputAndOutputStripMeters()
+        {
+            Assert.Equal("-20|True", Run(() =>
+            {
+                // The stand-in's first report (slot 0: -40 dB), as Protocal hands it on; the output meters come after the gate auto mixer's slots.
+                object device = new DspDevice.Device(new DspDevice.State(DspDevice.Config.FromArgs(new string[0])));
+                byte[] report = (byte[])device.GetType().GetMethod("Meters", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(device, null);
+                Func<List<BaseView>, LevelDisplay> meter = strips => All(strips.First(v => v.GroupID == 0)).OfType<LevelDisplay>().First();
+                float output = meter(OutputCollectionView.OutputViewAllList).CurrentValue;
+                VertexCollectionManager.CurrentVertex.Process(new Protocal.CorePackData { messageType = Protocal.eInfoType.MSG_LEVEL_REPORT_RES, result = Protocal.strCode.Success,
+                    IP = System.Net.IPAddress.Loopback, objData = DataPack.ToArray<short>(report, (uint)report.Length) });
+                Application.DoEvents();
+                return meter(InputCollectionView.InputViewAllList).CurrentValue + "|" + (meter(OutputCollectionView.OutputViewAllList).CurrentValue != output);
+            }));
+        }
     }
 }
