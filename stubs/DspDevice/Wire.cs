@@ -1,7 +1,8 @@
-// Stand-in DSP device: the packet layout of the device protocol (32-byte little-endian header, payload of at most 1024 bytes).
+// Stand-in DSP device: one packet of the device protocol, read and written through ZenriLor's own tagNetMsg and CRC.
 using System;
 using System.Net;
 using System.Text;
+using ZenriLor;
 
 namespace DspDevice
 {
@@ -25,38 +26,29 @@ namespace DspDevice
         {
             if (b == null || b.Length < HeaderLen)
                 return null;
-            Msg m = new Msg();
-            uint bufLen = BitConverter.ToUInt32(b, 4);
-            m.TotalLen = BitConverter.ToUInt32(b, 8);
-            m.Src = BitConverter.ToUInt32(b, 12);
-            m.Type = b[16];
-            m.Sub = b[17];
-            m.Tag = BitConverter.ToUInt16(b, 18);
-            m.Num = BitConverter.ToUInt16(b, 20);
-            m.TotalNum = BitConverter.ToUInt16(b, 22);
-            m.Ack = BitConverter.ToUInt32(b, 24);
-            int len = (int)Math.Min(bufLen, (uint)(b.Length - HeaderLen));
-            m.Data = new byte[len];
-            Array.Copy(b, HeaderLen, m.Data, 0, len);
+            Protocal.tagNetMsg net = new Protocal.tagNetMsg();
+            int position = 0;
+            net.FromBytes(b, ref position);
+            Msg m = new Msg { TotalLen = net.msg_totallen, Src = net.msg_src, Type = net.msg_type, Sub = net.msg_sub, Tag = net.msg_tag,
+                Num = net.msg_num, TotalNum = net.msg_totalnum, Ack = net.msg_ack, Data = net.msg_data };
             return m;
         }
 
         public byte[] ToBytes()
         {
-            byte[] b = new byte[HeaderLen + Data.Length];
-            Put(b, 0, (uint)b.Length);
-            Put(b, 4, (uint)Data.Length);
-            Put(b, 8, TotalLen);
-            Put(b, 12, Src);
-            b[16] = Type;
-            b[17] = Sub;
-            Put16(b, 18, Tag);
-            Put16(b, 20, Num);
-            Put16(b, 22, TotalNum);
-            Put(b, 24, Ack);
-            Array.Copy(Data, 0, b, HeaderLen, Data.Length);
-            Put(b, 28, Crc32(b));
-            return b;
+            Protocal.tagNetMsg net = new Protocal.tagNetMsg { msg_data = Data };
+            net.msg_len = (uint)(HeaderLen + Data.Length);
+            net.msg_buflen = (uint)Data.Length;
+            net.msg_totallen = TotalLen;
+            net.msg_src = Src;
+            net.msg_type = Type;
+            net.msg_sub = Sub;
+            net.msg_tag = Tag;
+            net.msg_num = Num;
+            net.msg_totalnum = TotalNum;
+            net.msg_ack = Ack;
+            net.msg_crc = DataPack.CalCrc32(net.ToBytes(), net.msg_len);
+            return net.ToBytes();
         }
 
         /// <summary>A reply of type request+1 that keeps the request's tag, numbers and ack.</summary>
@@ -68,29 +60,6 @@ namespace DspDevice
         public override string ToString()
         {
             return string.Format("type {0} sub {1} tag 0x{2:X} num {3}/{4} ack 0x{5:X} len {6}", Type, Sub, Tag, Num, TotalNum, Ack, Data.Length);
-        }
-
-        static uint[] table;
-
-        /// <summary>CRC-32 (IEEE) over header and payload with the crc field 0.</summary>
-        public static uint Crc32(byte[] data)
-        {
-            if (table == null)
-            {
-                uint[] t = new uint[256];
-                for (uint n = 0; n < 256; n++)
-                {
-                    uint c = n;
-                    for (int k = 0; k < 8; k++)
-                        c = (c & 1) != 0 ? 0xEDB88320 ^ (c >> 1) : c >> 1;
-                    t[n] = c;
-                }
-                table = t;
-            }
-            uint crc = 0xFFFFFFFF;
-            foreach (byte x in data)
-                crc = table[(crc ^ x) & 0xFF] ^ (crc >> 8);
-            return crc ^ 0xFFFFFFFF;
         }
 
         public static void Put(byte[] b, int off, uint v) { Array.Copy(BitConverter.GetBytes(v), 0, b, off, 4); }
