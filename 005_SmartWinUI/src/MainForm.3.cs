@@ -803,7 +803,8 @@ namespace Smart.WinUI
         /// Maps view index i to an index in the group's channel value list. Channels below the
         /// cut-off keep their own index; the rest shift to start at MaxInChannelCount. With
         /// InChnnNum 16 in the first two branches, i = 16 maps to MaxInChannelCount. In the last
-        /// branch the cut-off is InChnnNum - 2, so i = 14 maps to MaxInChannelCount.
+        /// branch, where InputCollectionView leaves out the two USB strips, the cut-off is
+        /// InChnnNum - 2, so i = 14 maps to MaxInChannelCount.
         /// </summary>
         private int GetIndex(int j, int i)
         {
@@ -814,7 +815,7 @@ namespace Smart.WinUI
                     j = i - (int)BasicConfig.ModuleInfo.InChnnNum + BasicConfig.MaxInChannelCount;
                 }
             }
-            else if (SmartConfig.SysConfig.IsShowPlay)
+            else if (SmartConfig.SysConfig.IsShowPlay || !BasicConfig.ModuleInfo.IsHaveUSB)
             {
                 if (i >= BasicConfig.ModuleInfo.InChnnNum)
                 {
