@@ -36,11 +36,13 @@ namespace Smart.WinUI
                 OutChnnNum = (int)BasicConfig.ModuleInfo.OutChnnNum;
             }
 
-            // Within the standard channel limit, one fewer view is updated. The same reduced count
-            // is passed to SetOutputCheckedEnabled.
+            // Within the standard channel limit, the USB output has no strip (see
+            // OutputCollectionView.AddOutput), so one fewer view is updated. The same count is
+            // passed to SetOutputCheckedEnabled.
+            int usb = BasicConfig.ModuleInfo.IsHaveUSB ? 1 : 0;
             if (BasicConfig.ModuleInfo.OutChnnNum <= BasicConfig.MaxOutChannelCount)
             {
-                OutChnnNum--;
+                OutChnnNum -= usb;
             }
             for (int i = 0; i < OutChnnNum; i++)
             {
@@ -51,13 +53,13 @@ namespace Smart.WinUI
                 {
                     if (BasicConfig.ModuleInfo.IsDante)
                     {
-                        // On Dante modules, positions from OutChnnNum - 1 onward skip ahead to the
+                        // On Dante modules, positions after the analog strips skip ahead to the
                         // digital section, which starts at MaxOutChannelCount. For example, with
-                        // OutChnnNum 8 and MaxOutChannelCount 16, i = 6 stays 6, i = 7 becomes 16,
-                        // and i = 8 becomes 17.
-                        if (_index >= BasicConfig.ModuleInfo.OutChnnNum - 1)
+                        // OutChnnNum 8, USB and MaxOutChannelCount 16, i = 6 stays 6, i = 7
+                        // becomes 16, and i = 8 becomes 17.
+                        if (_index >= BasicConfig.ModuleInfo.OutChnnNum - usb)
                         {
-                            _index = i - ((int)BasicConfig.ModuleInfo.OutChnnNum) + BasicConfig.MaxOutChannelCount + 1;
+                            _index = i - ((int)BasicConfig.ModuleInfo.OutChnnNum) + BasicConfig.MaxOutChannelCount + usb;
                         }
                     }
                 }

@@ -74,7 +74,7 @@ namespace Smart.Tests.WinUI
         [Fact]
         public void HiddenStripLeavesTheViewAndGroupButtonBindsTheGroup()
         {
-            Assert.Equal("False|True|34|True|True", runner.Value.GroupConfig());
+            Assert.Equal("False|True|34|True|True|True", runner.Value.GroupConfig());
         }
 
         public class Runner : MarshalByRefObject
@@ -168,10 +168,13 @@ namespace Smart.Tests.WinUI
                 Member<RadioCheckButton>("checkedButton_InputGroup1").Checked = true;
                 var group = (InputGroupView)InputCollectionView.InputViewAllList.First(v => v.GroupID == 34);
                 int mark = Member<NotifyValue<int>>("InputGroupMark").Value;
-                // The model has no USB strips, so the last input keeps its own slot in the group.
+                // The model has no USB strips, so the last input and output keep their own slots in the group.
                 var last = (InputView)InputCollectionView.InputViewAllList.First(v => v.GroupID == 7);
+                Member<RadioCheckButton>("checkedButton_OutputGroup1").Checked = true;
+                var outputs = OutputCollectionView.OutputViewAllList.OfType<OutputGroupView>().First().GrouperViewData.GrouperParam.ChanValueList;
+                var lastOutput = (OutputView)OutputCollectionView.OutputViewAllList.First(v => v.GroupID == 7);
                 return shownHidden + "|" + shownAgain + "|" + mark + "|" + (strip.CheckedGroup == group.GrouperViewData.GrouperParam.ChanValueList[0])
-                    + "|" + (last.CheckedGroup == group.GrouperViewData.GrouperParam.ChanValueList[7]);
+                    + "|" + (last.CheckedGroup == group.GrouperViewData.GrouperParam.ChanValueList[7]) + "|" + (lastOutput.CheckedGroup == outputs[7]);
             }
 
             public string Start()
