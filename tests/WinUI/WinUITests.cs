@@ -20,28 +20,25 @@ namespace Smart.Tests.WinUI
 {
     /// <summary>
     /// The main program's offline jobs, started as Program.Run starts them, with the configuration
-    /// and topology files it ships. The program's settings are process-wide statics, so it runs in
-    /// its own application domain, apart from the other parts' tests.
+    /// and topology files it ships. The program's settings are process-wide statics and it reads its
+    /// files from its start folder (the process's own exe), so it runs in a process of its own
+    /// (ProgramProcess), apart from the other parts' tests.
     /// </summary>
     [Collection("WinForms")]
     public class WinUITests
     {
-        internal static readonly Lazy<Runner> runner = new Lazy<Runner>(() =>
-        {
-            AppDomain domain = AppDomain.CreateDomain("WinUI", null, AppDomain.CurrentDomain.SetupInformation);
-            return (Runner)domain.CreateInstanceAndUnwrap(typeof(Runner).Assembly.FullName, typeof(Runner).FullName);
-        });
+        internal static readonly Lazy<ProgramProcess> runner = new Lazy<ProgramProcess>(() => new ProgramProcess());
 
         [Fact]
         public void StartOpensTheMainWindowWithTheDefaultTopology()
         {
-            Assert.Equal("InputCollectionView,OutputCollectionView,MainView,MenuView|True|10007|644", runner.Value.Start());
+            Assert.Equal("InputCollectionView,OutputCollectionView,MainView,MenuView|True|10007|644", runner.Value.Run(Runner.Start));
         }
 
         [Fact]
         public void SceneFileSavedAndOpenedBringsBackTheValues()
         {
-            Assert.Equal("0|-300|0", runner.Value.SceneRoundTrip());
+            Assert.Equal("0|-300|0", runner.Value.Run(Runner.SceneRoundTrip));
         }
 
         [Fact]
@@ -50,53 +47,42 @@ namespace Smart.Tests.WinUI
             // Output 2 (compile index 257): OutputCtrl 0D, item 3, -6.00 dB, channel 2 (its ValidChanGain follows, item 8, which
             // the window has no entry for); Delay channel 3 (170): Delay 07, item 2, 1.50 ms as three bytes.
             Assert.Equal("257;3;-600|A5AC0D0003FDA800000101B7|257;8;-600|A5AC0D0003FDA800000101B7|170;2;150|A5AC070002000096000202A3",
-                runner.Value.CenControlFrames());
+                runner.Value.Run(Runner.CenControlFrames));
         }
 
         [Fact]
         public void VersionSelectSavesModuleConfig()
         {
-            Assert.Equal("DAMX 8x8|7", runner.Value.VersionSelect());
+            Assert.Equal("DAMX 8x8|7", runner.Value.Run(Runner.VersionSelect));
         }
 
         [Fact]
         public void LanguageItemSavesSysConfigAndRelabels()
         {
-            Assert.Equal("en-US|en-US|文件", runner.Value.ChangeLanguage());
+            Assert.Equal("en-US|en-US|文件", runner.Value.Run(Runner.ChangeLanguage));
         }
 
         [Fact]
         public void CtrlCOnOneStripAndCtrlVOnAnotherCopiesItsSettings()
         {
-            Assert.Equal("-600|-600", runner.Value.CopyPaste());
+            Assert.Equal("-600|-600", runner.Value.Run(Runner.CopyPaste));
         }
 
         [Fact]
         public void HiddenStripLeavesTheViewAndGroupButtonBindsTheGroup()
         {
-            Assert.Equal("False|True|34|True|True|True", runner.Value.GroupConfig());
+            Assert.Equal("False|True|34|True|True|True", runner.Value.Run(Runner.GroupConfig));
         }
 
-        public class Runner : MarshalByRefObject
+        public static class Runner
         {
-            MainForm form;
+            static MainForm form;
 
-            /// <summary>
-            /// The exe's files are copied beside the test output; the program reads them from its
-            /// start folder.
-            /// </summary>
-            void Open()
+            /// <summary>The program as Program.Run starts it, in the process's start folder.</summary>
+            internal static void Open()
             {
                 if (form != null)
                     return;
-                string from = AppDomain.CurrentDomain.BaseDirectory;
-                foreach (string file in Directory.GetFiles(from, "*.xml").Concat(Directory.GetFiles(Path.Combine(from, "config"))))
-                {
-                    string to = Path.Combine(Application.StartupPath, file.Substring(from.Length).TrimStart(Path.DirectorySeparatorChar));
-                    Directory.CreateDirectory(Path.GetDirectoryName(to));
-                    if (to != file)
-                        File.Copy(file, to, true);
-                }
                 form = new MainForm();
                 NetMessageDisPacther.Instance.Start(form);
                 ParamResetService.Init();
@@ -104,24 +90,17 @@ namespace Smart.Tests.WinUI
                 Application.DoEvents();
             }
 
-            /// <summary>A job of another test class, run in this domain on the opened program.</summary>
-            public string Run(Func<string> job)
-            {
-                Open();
-                return job();
-            }
-
             static Inputter Input0
             {
                 get { return (Inputter)VertexCollectionManager.CurrentVertex.DspParamDic["InputSource"][0]; }
             }
 
-            T Member<T>(string name)
+            static T Member<T>(string name)
             {
                 return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
             }
 
-            void Keys(Keys keys)
+            static void Keys(Keys keys)
             {
                 typeof(MainForm).GetMethod("MainForm_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, new KeyEventArgs(keys) });
             }
@@ -129,9 +108,8 @@ namespace Smart.Tests.WinUI
             /// <summary>
             /// The language items are made hidden; their click is what the menu runs.
             /// </summary>
-            public string ChangeLanguage()
+            public static string ChangeLanguage()
             {
-                Open();
                 ToolStripMenuItem file = Member<ToolStripMenuItem>("ToolStripMenuItem_File");
                 Func<string, ToolStripItem> item = code => file.DropDownItems.Cast<ToolStripItem>().First(i => code.Equals(i.Tag));
                 file.Text = "";
@@ -142,9 +120,8 @@ namespace Smart.Tests.WinUI
                 return result;
             }
 
-            public string CopyPaste()
+            public static string CopyPaste()
             {
-                Open();
                 // Strips 3 and 4: the scene test reads the first input.
                 var strips = InputCollectionView.InputViewAllList.OfType<InputView>().Skip(2).ToList();
                 var gains = strips.Take(2).Select(s => s.InpViewData.ChanGain).ToList();
@@ -156,9 +133,8 @@ namespace Smart.Tests.WinUI
                 return gains[0].Value + "|" + gains[1].Value;
             }
 
-            public string GroupConfig()
+            public static string GroupConfig()
             {
-                Open();
                 ChanViewDetail first = InpOutpGroupConfig.CurrentInOutputGroupConfiginfos.First(c => c.ContainType == ContainerType.Input).ChanViewDetailList.First(d => d.ID == 0);
                 var strip = (InputView)InputCollectionView.InputViewAllList.First(v => v.GroupID == 0);
                 first.IsVisible = false;
@@ -177,9 +153,8 @@ namespace Smart.Tests.WinUI
                     + "|" + (last.CheckedGroup == group.GrouperViewData.GrouperParam.ChanValueList[7]) + "|" + (lastOutput.CheckedGroup == outputs[7]);
             }
 
-            public string Start()
+            public static string Start()
             {
-                Open();
                 string views = string.Join(",", new[] { ContainerType.Input, ContainerType.Output, ContainerType.Detail, ContainerType.Menu }
                     .Select(t => ContainerCollection.GetContainer(t).View.Name));
                 // The offline device (127.0.0.1) holds the default topology file's vertices.
@@ -188,10 +163,9 @@ namespace Smart.Tests.WinUI
                 return views + "|" + form.Visible + "|" + BasicConfig.TopoKey.ToString("X") + "|" + local.topomatStruct.TopoFileData.TotalVexNum;
             }
 
-            public string SceneRoundTrip()
+            public static string SceneRoundTrip()
             {
-                Open();
-                string file = Path.Combine(Path.GetTempPath(), "winui-scene.dat");
+                string file = Path.Combine(Application.StartupPath, "winui-scene.dat");
                 int before = Input0.ChanGain.Value;
                 VertexCollectionManager.CurrentVertex.Save(file);
                 Input0.ChanGain.Value = -300;
@@ -201,13 +175,8 @@ namespace Smart.Tests.WinUI
             }
 
             /// <summary>Edits as a view makes them, with the central-control window open as MainForm opens it.</summary>
-            public string CenControlFrames()
+            public static string CenControlFrames()
             {
-                Open();
-                string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config");
-                Directory.CreateDirectory(Path.Combine(Application.StartupPath, "Config"));
-                foreach (string file in Directory.GetFiles(from))
-                    File.Copy(file, Path.Combine(Application.StartupPath, "Config", Path.GetFileName(file)), true);
                 var frames = new System.Collections.Generic.List<string>();
                 using (var cen = new global::Smart.CenterControlCommand.CenControlForm { Tag = form })
                 {
@@ -235,9 +204,8 @@ namespace Smart.Tests.WinUI
                 return string.Join("|", frames);
             }
 
-            public string VersionSelect()
+            public static string VersionSelect()
             {
-                Open();
                 string file = Path.Combine(Application.StartupPath, "ModuleConfig.xml");
                 File.Delete(file);
                 using (var select = new VersionSelectForm())

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Net;
 using System.Text;
@@ -37,7 +38,7 @@ namespace Smart.Tests.ZenriLor
             topomat.TopoFileData.TopoMatrix[0] = new Topo_S.CmpElement(0);
             topomat.TopoFileData.TopoMatrix[0].Position[1].VertexIndex = 1;
             topomat.MatFileData.pMatData = new byte[] { 1, 2, 3, 4 };
-            string file = Path.GetTempFileName();
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "topology-roundtrip.dat");
             FileTopoConvert.TopomatToFile(file, ref topomat);
 
             var back = FileTopoConvert.FiletoTopomatStruct(file);
