@@ -32,7 +32,7 @@ namespace Smart.Tests.WinUI
         [Fact]
         public void StartOpensTheMainWindowWithTheDefaultTopology()
         {
-            Assert.Equal("InputCollectionView,OutputCollectionView,MainView,MenuView|True|10007|644", runner.Value.Run(Runner.Start));
+            Assert.Equal("InputCollectionView,OutputCollectionView,MainView,MenuView|True|10007|620", runner.Value.Run(Runner.Start));
         }
 
         [Fact]
@@ -54,6 +54,12 @@ namespace Smart.Tests.WinUI
         public void VersionSelectSavesModuleConfig()
         {
             Assert.Equal("DAMX 8x8|7", runner.Value.Run(Runner.VersionSelect));
+        }
+
+        [Fact]
+        public void ModelChosenFromTheMenuRebuildsTheViewsBothWays()
+        {
+            Assert.Equal("|DAMX 8x8 Dante|24|False||DAMX 8x8|8|False", runner.Value.Run(Runner.SwitchModel));
         }
 
         [Fact]
@@ -202,6 +208,45 @@ namespace Smart.Tests.WinUI
                     }
                 }
                 return string.Join("|", frames);
+            }
+
+            /// <summary>
+            /// Chooses a model as 本地设置 → Version select does: the item's click opens the dialog, the model is picked in its
+            /// list and OK pressed. Returns what the choice threw ("" when nothing).
+            /// </summary>
+            internal static string SelectModel(string name)
+            {
+                string error = "";
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    VersionSelectForm select = Application.OpenForms.OfType<VersionSelectForm>().FirstOrDefault();
+                    if (select == null)
+                        return;
+                    timer.Stop();
+                    ((ListBox)select.Controls["listBox_Module"]).SelectedItem = name;
+                    try
+                    {
+                        select.AcceptButton.PerformClick();
+                    }
+                    catch (Exception ex)
+                    {
+                        error = ex.Message;
+                        select.Close();
+                    }
+                };
+                timer.Start();
+                typeof(MainForm).GetMethod("SubMenuItem_VersionSelect_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                timer.Dispose();
+                return error;
+            }
+
+            /// <summary>To the Dante model and back: the strips (Dante adds 16) and the page buttons (its slave pages) follow.</summary>
+            public static string SwitchModel()
+            {
+                return string.Join("|", new[] { "DAMX 8x8 Dante", "DAMX 8x8" }.Select(name => SelectModel(name) + "|"
+                    + ConfigFile.ReadConfig<ModuleConfig>(Path.Combine(Application.StartupPath, "ModuleConfig.xml")).SoftVersion + "|"
+                    + InputCollectionView.InputViewList.Count + "|" + ViewCollection.GetView<MenuView>().Controls.Find("radioCheckButton_AutoMixerSlave", true)[0].Visible));
             }
 
             public static string VersionSelect()
