@@ -59,7 +59,7 @@ namespace Smart.Tests.WinUI
         [Fact]
         public void ModelChosenFromTheMenuRebuildsTheViewsBothWays()
         {
-            Assert.Equal("|DAMX 8x8 Dante|24|False||DAMX 8x8|8|False", runner.Value.Run(Runner.SwitchModel));
+            Assert.Equal("|DAMX 8x8 Dante|24|True||DAMX 8x8|8|False", runner.Value.Run(Runner.SwitchModel));
         }
 
         [Fact]

@@ -37,6 +37,28 @@ namespace Smart.Tests.WinUIViews
             return ContainerCollection.GetContainer(ContainerType.Detail).View;
         }
 
+        static RadioCheckButton Button(DetailViewType page)
+        {
+            return All(ViewCollection.GetView<MenuView>()).OfType<RadioCheckButton>().First(b => page.Equals(b.DesiredValue));
+        }
+
+        /// <summary>
+        /// Chooses the shipped model from the menu (Version select), then opens the page as its button does; returns whether the
+        /// button shows and what job reads on the page. The first shipped model is chosen again after.
+        /// </summary>
+        static string OnModel(string model, DetailViewType page, Func<BaseView, string> job)
+        {
+            string error = Smart.Tests.WinUI.WinUITests.Runner.SelectModel(model);
+            try
+            {
+                return error + Button(page).Visible + "|" + job(Open(page));
+            }
+            finally
+            {
+                Smart.Tests.WinUI.WinUITests.Runner.SelectModel("DAMX 8x8");
+            }
+        }
+
         static IEnumerable<Control> All(Control c)
         {
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
@@ -65,10 +87,10 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
-        public void AutoMixerBypassIsSentAndItsSlavePageShows()
+        public void AutoMixerBypassIsSentAndItsSlavePageShowsOnTheDanteModel()
         {
-            Assert.Equal("AutoMixer0/1/0|True", Run(() => Flip(Open(DetailViewType.AutoMixerDetailView), ((AutoMixer)Params("AutoMixer")[0]).ByPass)
-                + "|" + (Open(DetailViewType.AutoMixerDetailSlaveView) != null && ViewCollection.GetView<AutoMixerSlaveView>().Height > 0)));
+            Assert.Equal("AutoMixer0/1/0|True|True", Run(() => Flip(Open(DetailViewType.AutoMixerDetailView), ((AutoMixer)Params("AutoMixer")[0]).ByPass)
+                + "|" + OnModel("DAMX 8x8 Dante", DetailViewType.AutoMixerDetailSlaveView, page => (ViewCollection.GetView<AutoMixerSlaveView>().Height > 0).ToString())));
         }
 
         [Fact]
@@ -95,22 +117,39 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
-        public void RecordPageMuteIsTheRecordOutputsMute()
+        public void TelUsbModelRecordPageMuteIsTheRecordOutputsMuteAndItsTelephonePageOpens()
         {
-            Assert.Equal("Output7/1/1", Run(() =>
+            Assert.Equal("True|Output7/1/1|True|PhoneView", Run(() =>
             {
-                // The shipped settings show no part of this page; the record view is turned on (SmartConfig is internal).
+                // The command view asks the machine for its serial ports (a message box where it has none); SmartConfig is internal.
                 object sys = typeof(MenuView).Assembly.GetType("Smart.WinUI.Configuration.SmartConfig").GetField("SysConfig").GetValue(null);
-                sys.GetType().GetProperty("IsShowRecord").SetValue(sys, true, null);
-                return Flip(Open(DetailViewType.RecordAndPlayDetailView), ((Outputter)Params("Output")[7]).Mute);
+                sys.GetType().GetProperty("IsShowCommand").SetValue(sys, false, null);
+                return OnModel("DAMX 8x8 TEL USB", DetailViewType.RecordAndPlayDetailView, page => Flip(page, ((Outputter)Params("Output")[7]).Mute)
+                    + "|" + Button(DetailViewType.TelDetailView).Visible + "|" + All(Open(DetailViewType.TelDetailView)).OfType<PhoneView>().Single().Name);
             }));
         }
 
         [Fact]
-        public void ExPageRouteIsSentAndTheI2SPageHasTheModulesEightChannels()
+        public void ExModelPageRouteIsSent()
         {
-            Assert.Equal("AllMixerSlaveEx0/3/0/19/0|8", Run(() => Flip(Open(DetailViewType.DAllMixerDetailView), ((MixerEx)Params("AllMixerSlaveEx")[0]).MixMatrix[0, 19])
-                + "|" + All(Open(DetailViewType.ExI2SDetailView)).OfType<DAllMixerView>().Count()));
+            Assert.Equal("True|AllMixerSlaveEx0/3/0/19/0", Run(() => OnModel("DAMX 8x8 EX", DetailViewType.DAllMixerDetailView,
+                page => Flip(page, ((MixerEx)Params("AllMixerSlaveEx")[0]).MixMatrix[0, 19]))));
+        }
+
+        [Fact]
+        public void CobranetModelPageRouteIsSent()
+        {
+            Assert.Equal("True|AllMixerSlaveEx0/3/0/19/0", Run(() => OnModel("DAMX 8x8 Cobranet", DetailViewType.CobranetDetailView,
+                page => Flip(page, ((MixerEx)Params("AllMixerSlaveEx")[0]).MixMatrix[0, 19]))));
+        }
+
+        [Fact]
+        public void I2SModelPageHasItsEightChannelsAndTheSampleRateItemShows()
+        {
+            Assert.Equal("True|AllMixerSlaveEx0/3/0/19/0|8|True", Run(() => OnModel("DAMX 8x8 I2S", DetailViewType.ExI2SDetailView,
+                page => Flip(page, ((MixerEx)Params("AllMixerSlaveEx")[0]).MixMatrix[0, 19]) + "|" + All(page).OfType<DAllMixerView>().Count()
+                    + "|" + ((ToolStripMenuItem)typeof(Smart.WinUI.MainForm).GetField("ToolStripMenuItem_SmpRate", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .GetValue(Application.OpenForms.OfType<Smart.WinUI.MainForm>().Single())).Available)));
         }
 
         [Fact]
