@@ -153,6 +153,15 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
+        public void I2SPageKeepsItsChannelsAfterTheCobranetPageAndAModelWithSixteen()
+        {
+            // The two pages stay in the view cache when the model changes.
+            Assert.Equal("True|8|True|8|True|8|True|", Run(() => string.Join("|", new[] { "DAMX 8x8 I2S", "DAMX 8x8 Cobranet", "DAMX 8x8 I2S" }.Select(model =>
+                OnModel(model, model.EndsWith("I2S") ? DetailViewType.ExI2SDetailView : DetailViewType.CobranetDetailView, page => All(page).OfType<DAllMixerView>().Count().ToString())))
+                + "|" + OnModel("DAMX 8x8 Dante", DetailViewType.MainView, page => "")));
+        }
+
+        [Fact]
         public void LevelReportFromTheDeviceMovesTheInputAndOutputStripMeters()
         {
             Assert.Equal("-20|True", Run(() =>

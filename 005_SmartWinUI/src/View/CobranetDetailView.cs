@@ -40,7 +40,6 @@ namespace Smart.WinUI.View
             // Eight channel views named CDAllMixerView0 to CDAllMixerView7. Each takes data slot i
             // + 16, so channel 0 uses slot 16 and channel 7 uses slot 23. ChangeLanguage and
             // ChangeVersion rebuild the same names, so all three must stay in step.
-            // ExI2SDetailView looks up views under the same prefix.
             for (int i = 0; i < 8; i++)
             {
                 DAllMixerView dAllMixer_ = Service.ViewCollection.GetView<DAllMixerView>("CDAllMixerView" + i.ToString());

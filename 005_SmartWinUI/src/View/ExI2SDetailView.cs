@@ -16,12 +16,11 @@ namespace Smart.WinUI.View
     public class ExI2SDetailView : BaseCollectionView
     {
         /// <summary>
-        /// The module's digital channels: 16 with IsDante or IsNewEX, else 8 (as DAllMixerDetailView).
+        /// The module's digital channels when the page was made: 16 with IsDante or IsNewEX, else 8 (as
+        /// DAllMixerDetailView). The page stays in the view cache when the model changes, so ChangeLanguage and
+        /// ChangeVersion rebind the views it made.
         /// </summary>
-        private static int ChanCount
-        {
-            get { return BasicConfig.ModuleConfig.ModuleInfo.IsDante || BasicConfig.ModuleConfig.ModuleInfo.IsNewEX ? 16 : 8; }
-        }
+        private int ChanCount;
 
         #region 构造函数
 
@@ -47,11 +46,11 @@ namespace Smart.WinUI.View
             #region 设置View的数据
             List<DAllMixerView> dAllMixer_list = new List<DAllMixerView>();
             // As on the EX page, channels 8 to 15 exist only when the module reports IsDante or
-            // IsNewEX. View i takes data slot i + 16. Names 0 to 7 use the same CDAllMixerView prefix as
-            // CobranetDetailView.
+            // IsNewEX. View i takes data slot i + 16.
+            ChanCount = BasicConfig.ModuleConfig.ModuleInfo.IsDante || BasicConfig.ModuleConfig.ModuleInfo.IsNewEX ? 16 : 8;
             for (int i = 0; i < ChanCount; i++)
             {
-                DAllMixerView dAllMixer_ = Service.ViewCollection.GetView<DAllMixerView>("CDAllMixerView" + i.ToString());
+                DAllMixerView dAllMixer_ = Service.ViewCollection.GetView<DAllMixerView>("I2SDAllMixerView" + i.ToString());
 
                 dAllMixer_.DAllMixerData = Service.ViewDataService.GetViewData<DAllMixerViewData>(i + 16);
                 dAllMixer_.ViewType = Smart.WinUI.View.ViewType.None;
@@ -81,7 +80,7 @@ namespace Smart.WinUI.View
             base.ChangeLanguage();
             for (int i = 0; i < ChanCount; i++)
             {
-                Service.ViewCollection.GetView<DAllMixerView>("CDAllMixerView" + i.ToString()).Title = String.Format(Properties.Resources.DAllMixerView_I2SText, i + 1);
+                Service.ViewCollection.GetView<DAllMixerView>("I2SDAllMixerView" + i.ToString()).Title = String.Format(Properties.Resources.DAllMixerView_I2SText, i + 1);
             }
         }
 
@@ -99,7 +98,7 @@ namespace Smart.WinUI.View
             //改变设备时重新设置View中的数据
             for (int i = 0; i < ChanCount; i++)
             {
-                Service.ViewCollection.GetView<DAllMixerView>("CDAllMixerView" + i.ToString()).DAllMixerData = Service.ViewDataService.GetViewData<DAllMixerViewData>(i + 16);
+                Service.ViewCollection.GetView<DAllMixerView>("I2SDAllMixerView" + i.ToString()).DAllMixerData = Service.ViewDataService.GetViewData<DAllMixerViewData>(i + 16);
             }
         }
         #endregion
