@@ -155,9 +155,11 @@ namespace Smart.Basic
                     EventHelper.RaiseNetEvent(HandUped, this, mPackData);
                     break;
                 case eTelSubType.MSG_TEL_STATUS_RES:
+                    Status = (TelStatus)((PhoneStatusInfo_t)packData.objData).Status;
                     EventHelper.RaiseNetEvent(GetStatused, this, mPackData);
                     break;
                 case eTelSubType.MSG_TEL_STATUS_Notify:
+                    Status = (TelStatus)((PhoneStatusInfo_t)packData.objData).Status;
                     EventHelper.RaiseNetEvent(SetStatused, this, mPackData);
                     break;
                 case eTelSubType.MSG_TEL_DTMF_RES:

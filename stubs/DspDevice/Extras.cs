@@ -137,8 +137,8 @@ namespace DspDevice
                     else text = "ERROR";
                     break;
                 case TEL_LOG_GET:
-                    // Call log entries (LogInfo_t), newest last, in one packet.
-                    r.Data = l.Log.Skip(Math.Max(0, l.Log.Count - 32)).SelectMany(e => e).ToArray();
+                    // The call log's 32 entries (LogInfo_t, number 0-31, unused ones empty), in one packet.
+                    r.Data = Enumerable.Range(0, 32).SelectMany(i => l.Log.Find(x => BitConverter.ToInt32(x, 0) == i) ?? BitConverter.GetBytes(i).Concat(new byte[28])).ToArray();
                     Send(from, r);
                     return;
                 case TEL_LOG_SET:
@@ -173,7 +173,7 @@ namespace DspDevice
         /// <summary>LogInfo_t: number of the entry, start time, duration, end status (6 = in call), direction, number[16].</summary>
         byte[] LogEntry(PhoneLine l, ushort direction)
         {
-            int no = l.Log.Count == 0 ? 0 : (BitConverter.ToInt32(l.Log[l.Log.Count - 1], 0) + 1) % 128;
+            int no = l.Log.Count == 0 ? 0 : (BitConverter.ToInt32(l.Log[l.Log.Count - 1], 0) + 1) % 32;
             byte[] e = new byte[32];
             Msg.Put(e, 0, no);
             Msg.Put(e, 4, Now());

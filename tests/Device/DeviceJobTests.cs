@@ -3,11 +3,15 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Smart.Basic;
 using Smart.Basic.Configuration;
+using Smart.WinUI;
+using Smart.WinUI.Service;
+using Smart.WinUI.View;
 using Xunit;
 using ZenriLor;
 
@@ -25,7 +29,7 @@ namespace Smart.Tests.Device
     {
         public readonly IPAddress IP;
         readonly Process device;
-        Form form;
+        internal Form form;
         // The managers the dispatcher starts hook DevManager's login events; they are left as found (the Smart.Basic tests
         // start PresetManager themselves).
         static readonly System.Reflection.FieldInfo[] LoginEvents = new[] { "DeviceLogined", "DeviceLogoff" }
@@ -279,6 +283,26 @@ namespace Smart.Tests.Device
                 File.Delete(img);
             }
             Assert.True(progress > 0);
+        }
+
+        T OnUI<T>(Func<T> job)
+        {
+            return (T)fx.form.Invoke(job);
+        }
+
+        [Fact]
+        public void TelephoneLineStatusFollowsTheDevice()
+        {
+            fx.LogIn();
+            TelParam tel = TelManager.CurrentTel;
+            // The stand-in connects a call at once and notifies the line's status.
+            NetEvent.Await(h => TelManager.SetStatused += h, h => TelManager.SetStatused -= h, () => Interface.ProcessTelMakeCall(fx.IP, tel.TelNO, "123"));
+            Assert.Equal(TelStatus.Connect, tel.Status);
+            tel.Status = TelStatus.Free;
+            NetEvent.Await(h => TelManager.GetStatused += h, h => TelManager.GetStatused -= h, tel.GetStatus);
+            Assert.Equal(TelStatus.Connect, tel.Status);
+            NetEvent.Await(h => TelManager.SetStatused += h, h => TelManager.SetStatused -= h, () => Interface.ProcessTelHandup(fx.IP, tel.TelNO));
+            Assert.Equal(TelStatus.Free, tel.Status);
         }
     }
 }
