@@ -304,5 +304,30 @@ namespace Smart.Tests.Device
             NetEvent.Await(h => TelManager.SetStatused += h, h => TelManager.SetStatused -= h, () => Interface.ProcessTelHandup(fx.IP, tel.TelNO));
             Assert.Equal(TelStatus.Free, tel.Status);
         }
+
+        [Fact]
+        public void VoiceTrackViewShowsTheDevicesTrackingOnLogin()
+        {
+            fx.LogIn();
+            var cmd = new Protocal.VoiceTracCustomCmd(0);
+            cmd.defaultChan = 2;
+            cmd.MicInfos[2].BindType = 1;
+            cmd.MicInfos[2].Priority = 3;
+            NetEvent.Await(h => VoiceManager.SetAutoTracedCmd += h, h => VoiceManager.SetAutoTracedCmd -= h, () => VoiceManager.VoiceParam.SetVoiceTraceCmdInfo(ref cmd));
+            // The page asks for the device's tracking when the program logs in.
+            VoiceTrackDetailView page = OnUI(() => new VoiceTrackDetailView());
+            try
+            {
+                OnUI(() => { page.Init(); return 0; });
+                LogicDevice dev = fx.Search();
+                NetEvent.Await(h => VoiceManager.GetAutoTracedCmd += h, h => VoiceManager.GetAutoTracedCmd -= h, () => DevManager.LoginOn(dev, "admin", "admin"));
+                VoiceTrackView mic = ViewCollection.GetView<VoiceTrackView>("VoiceTrackView2");
+                Assert.Equal("Bind: 1|Priority: 3|ON", OnUI(() => string.Join("|", mic.Controls.Cast<Control>().Select(c => c.Text))));
+            }
+            finally
+            {
+                OnUI(() => { page.ViewDispose(); return 0; });
+            }
+        }
     }
 }

@@ -174,6 +174,11 @@ namespace Smart.WinUI.View
 
         private void DevManager_DeviceLogined(object sender, NetEventArgs e)
         {
+            VoiceManager.VoiceParam.GetAutoTraced += VoiceParam_GetAutoTraced;
+            VoiceManager.VoiceParam.SetAutoTraced += VoiceParam_SetAutoTraced;
+            VoiceManager.VoiceParam.GetAutoTracedCmd += VoiceParam_GetAutoTracedCmd;
+            VoiceManager.VoiceParam.SetAutoTracedCmd += VoiceParam_SetAutoTracedCmd;
+            VoiceManager.VoiceParam.GetVoiceTraceCmdInfo();
         }
 
         private void VoiceParam_SetAutoTraced(object sender, NetEventArgs e)
