@@ -1810,7 +1810,7 @@ namespace Smart.WinUI
                         rdoSetCmdF.Checked = true;
                     }
                     //数据
-                    szCmdTemp = byteToStr(GpioManager.currentGpioInfo.GPIOparamList[gpioIndex].setCmd.Cmd);
+                    szCmdTemp = GpioFormForClear.byteToStr(GpioManager.currentGpioInfo.GPIOparamList[gpioIndex].setCmd.Cmd, GpioManager.currentGpioInfo.GPIOparamList[gpioIndex].setCmd.Length);
                     // Assigning Text runs txtSetCmd_TextChanged, which regroups the hex; szCmdTemp
                     // stays unspaced for the change check.
                     txtSetCmd.Text = szCmdTemp;

@@ -329,5 +329,30 @@ namespace Smart.Tests.Device
                 OnUI(() => { page.ViewDispose(); return 0; });
             }
         }
+
+        [Fact]
+        public void GpioFormShowsTheWholeSerialCommand()
+        {
+            fx.LogIn();
+            // Pins 8-15 are the inputs, which take commands.
+            GPIOparam pin = GpioManager.currentGpioInfo.GPIOparamList[8];
+            pin.SetGPIOIn();
+            pin.index = 8;
+            pin.ControlType = (uint)GpioForm.EventType.UARTCmd;
+            pin.setCmd.Length = 4;
+            pin.setCmd.Cmd = new byte[] { 0xFF, 0x01, 0x00, 0x08 };
+            NetEvent.Await(h => GpioManager.SetGpioChnned += h, h => GpioManager.SetGpioChnned -= h, pin.SetDevGpioChnnInfo);
+            GpioForm form = OnUI(() => new GpioForm(null));
+            Func<string, Control> member = name => (Control)typeof(GpioForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            try
+            {
+                NetEvent.Await(h => GpioManager.GetGpioed += h, h => GpioManager.GetGpioed -= h, () => OnUI(() => { form.Show(); return 0; }));
+                Assert.Equal("FF 01 00 08", OnUI(() => { ((Button)member("btnGpio8")).PerformClick(); return member("txtSetCmd").Text; }));
+            }
+            finally
+            {
+                OnUI(() => { form.Close(); return 0; });
+            }
+        }
     }
 }
