@@ -1877,7 +1877,7 @@ namespace Smart.WinUI
                 {
                     this.cmbPriority.SelectedIndex = customCmd.Priority;
                 }
-                if ((customCmd.SerialNum >= 0) && (customCmd.SerialNum < 2))
+                if ((customCmd.SerialNum >= 0) && (customCmd.SerialNum < 3))
                 {
                     this.cmbMicSPort.SelectedIndex = (customCmd.SerialNum == 0) ? 1 : 0;
                 }
@@ -1893,7 +1893,7 @@ namespace Smart.WinUI
                 {
                     this.cmbPresetMic.SelectedIndex = customCmd.PtzPreset;
                 }
-                if ((customCmd.SerialNum2 >= 0) && (customCmd.SerialNum2 < 2))
+                if ((customCmd.SerialNum2 >= 0) && (customCmd.SerialNum2 < 3))
                 {
                     this.cmbCustomPort.SelectedIndex = (customCmd.SerialNum2 == 0) ? 1 : 0;
                 }

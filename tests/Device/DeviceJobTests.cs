@@ -354,5 +354,69 @@ namespace Smart.Tests.Device
                 OnUI(() => { form.Close(); return 0; });
             }
         }
+
+        [Fact]
+        public void VoiceFormReadsBackTheRs232Ports()
+        {
+            Assert.Equal("232|232", Smart.Tests.WinUI.WinUITests.runner.Value.Run(VoiceFormPorts));
+        }
+
+        /// <summary>Runs until done, handling what reaches the program's window meanwhile.</summary>
+        static bool Until(Func<bool> done, int ms = 6000)
+        {
+            for (var watch = Stopwatch.StartNew(); !done() && watch.ElapsedMilliseconds < ms; Thread.Sleep(10))
+                Application.DoEvents();
+            return done();
+        }
+
+        /// <summary>
+        /// In the running program (VoiceForm reads the program's settings), logged in to a stand-in of its own: mic 1 on
+        /// RS-232 (port 2, as the form saves it), mic 2 on RS-485 (port 0); the form shows mic 1, mic 2, then mic 1 again.
+        /// </summary>
+        public static string VoiceFormPorts()
+        {
+            byte[] b = IPAddress.Parse(Environment.GetEnvironmentVariable("DSP_DEVICE_IP")).GetAddressBytes();
+            b[3] += 2;
+            var ip = new IPAddress(b);
+            Process device = DeviceFixture.StartDevice(ip);
+            int replies = 0;
+            EventHandler<NetEventArgs> count = (s, e) => replies++;
+            VoiceManager.GetAutoTraced += count;
+            VoiceManager.SetAutoTraced += count;
+            try
+            {
+                LogicDevice dev = null;
+                Until(() => { DevManager.SearchDevice(); Until(() => false, 300); DevManager.Refresh(BasicConfig.TopoKey, false); return (dev = DevManager.AvableDevices.FirstOrDefault(d => d.IP.Equals(ip))) != null; }, 10000);
+                DevManager.LoginOn(dev, "admin", "admin");
+                Until(() => DevManager.CurrentDevice != null);
+                foreach (int mic in new[] { 0, 1 })
+                {
+                    var m = new Protocal.MeterCustomCmd(mic) { SerialNum = (byte)(2 - 2 * mic), SerialNum2 = (byte)(2 - 2 * mic) };
+                    VoiceManager.VoiceParam.SetVoiceTraceInfo(ref m);
+                }
+                Until(() => replies >= 4);
+                var form = new VoiceForm();
+                Func<string, ComboBox> combo = name => (ComboBox)typeof(VoiceForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                form.Show();
+                Until(() => false, 500);
+                foreach (int mic in new[] { 1, 0 })
+                {
+                    int before = replies;
+                    combo("ChnnNumComboBox").SelectedIndex = mic;
+                    Until(() => replies > before);
+                }
+                string ports = combo("cmbMicSPort").Text + "|" + combo("cmbCustomPort").Text;
+                form.Close();
+                return ports;
+            }
+            finally
+            {
+                VoiceManager.GetAutoTraced -= count;
+                VoiceManager.SetAutoTraced -= count;
+                DevManager.LoginOff();
+                Until(() => DevManager.CurrentDevice == null);
+                device.Kill();
+            }
+        }
     }
 }
