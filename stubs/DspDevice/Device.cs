@@ -673,7 +673,7 @@ namespace DspDevice
             }
         }
 
-        /// <summary>Every 250 ms: drops sessions silent for 30 s; to the others keepalives, DSP load every 2 s, level meters.</summary>
+        /// <summary>Every 250 ms: drops sessions silent for 30 s; to the others keepalives, DSP load every 2 s, level meters, player status.</summary>
         void Push(ref int lastKeep, ref int lastLoad)
         {
             int now = Environment.TickCount;
@@ -698,6 +698,9 @@ namespace DspDevice
                 Notify(new Msg { Type = CPULOAD, Data = load.SelectMany(BitConverter.GetBytes).ToArray() }, null);
             }
             Notify(new Msg { Type = LEVEL_REPORT_RES, Tag = 0, Ack = 0, Data = Meters() }, null);
+            // While it plays or records, the player reports its status every 1.5 s (the record/play pages' clock).
+            if (playerStatus == 0 && tick % 6 == 0)
+                Notify(new Msg { Type = CMD_SET + 1, Sub = CMD_STATUS + 1, Data = PlayerStatus() }, null);
         }
 
         /// <summary>

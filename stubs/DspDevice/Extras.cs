@@ -219,8 +219,8 @@ namespace DspDevice
             new Track { Name = "/mp3/break.mp3", Seconds = 180 },
         };
         byte playerMode = 6;      // CtrlMode: 4 play, 5 record, 6 normal
-        byte playerStatus = 2;    // 0 playing or recording, 1 paused, 2 stopped
-        byte loopMode;
+        byte playerStatus = 2;    // CurStaus: 0 playing or recording, 1 paused, 2 stopped
+        byte loopMode;            // reserve: 0 all, 1 random, 2 in order, 3 single
         byte playerGain = 80;
         int current;
         DateTime started;
@@ -239,7 +239,8 @@ namespace DspDevice
             started = DateTime.Now;
         }
 
-        /// <summary>RPInfo_t: disk, mode, status, position and length (s/min/h), gain, file count, sizes, current file, then 12 files.</summary>
+        /// <summary>RPInfo_t: disk, mode, status, position and length (s/min/h), gain, file count, sizes, current file, status
+        /// (CurStaus, which the pages read), loop mode (reserve), then 12 files.</summary>
         byte[] PlayerStatus()
         {
             byte[] b = new byte[984];
@@ -254,21 +255,23 @@ namespace DspDevice
             Msg.Put(b, 12, 4u << 20);
             Msg.Put(b, 16, (uint)((4 << 20) - tracks.Sum(t => t.Seconds * 16)));
             Msg.Put16(b, 20, (ushort)(current + 1));
-            b[22] = loopMode;
+            b[22] = playerStatus;
+            b[23] = loopMode;
             Array.Copy(Files(12), 0, b, 24, Math.Min(960, 80 * Math.Min(12, tracks.Count)));
             return b;
         }
 
-        /// <summary>tagUSBfile / tagMp3file_t entries: number from 1, name length, encoding (3 = UTF-8), name[76].</summary>
+        /// <summary>tagUSBfile / tagMp3file_t entries: number from 1, name length, encoding (2 = UTF-16, as the record/play page reads
+        /// any code but 0 (GBK)), name[76].</summary>
         byte[] Files(int max)
         {
             return tracks.Take(max).SelectMany((t, i) =>
             {
                 byte[] e = new byte[80];
                 Msg.Put16(e, 0, (ushort)(i + 1));
-                byte[] n = Encoding.UTF8.GetBytes(t.Name);
-                e[2] = (byte)Math.Min(n.Length, 75);
-                e[3] = 3;
+                byte[] n = Encoding.Unicode.GetBytes(t.Name);
+                e[2] = (byte)Math.Min(n.Length, 76);
+                e[3] = 2;
                 Array.Copy(n, 0, e, 4, e[2]);
                 return e;
             }).ToArray();
@@ -320,10 +323,13 @@ namespace DspDevice
                     if (int.TryParse(arg, out n) || (m.Data.Length > 0 && (n = m.Data[0]) >= 0)) playerGain = (byte)Math.Max(0, Math.Min(100, n));
                     break;
                 case CMD_SETPLAYNUM:
-                    if (int.TryParse(arg, out n) && n >= 1 && n <= tracks.Count) { current = n - 1; Seek(0); } else r.Sub = FAIL;
+                    // The file number as an int; the device plays it.
+                    n = m.Data.Length >= 4 ? BitConverter.ToInt32(m.Data, 0) : 0;
+                    if (n >= 1 && n <= tracks.Count) { current = n - 1; Seek(0); playerMode = 4; playerStatus = 0; } else r.Sub = FAIL;
                     break;
                 case CMD_SETCURRENTTIME:
-                    if (int.TryParse(arg, out n)) Seek(Math.Max(0, n)); else r.Sub = FAIL;
+                    // Seconds in byte 0, minutes in byte 1.
+                    if (m.Data.Length >= 2) Seek(m.Data[1] * 60 + m.Data[0]); else r.Sub = FAIL;
                     break;
                 case CMD_STATUS:
                     r.Data = PlayerStatus();

@@ -25,7 +25,7 @@ namespace Smart.Tests.Device
     {
         public readonly IPAddress IP;
         readonly Process device;
-        Form form;
+        internal Form form;
         // The managers the dispatcher starts hook DevManager's login events; they are left as found (the Smart.Basic tests
         // start PresetManager themselves).
         static readonly System.Reflection.FieldInfo[] LoginEvents = new[] { "DeviceLogined", "DeviceLogoff" }
@@ -256,6 +256,36 @@ namespace Smart.Tests.Device
             Assert.Equal(6001, ((Protocal.TCPInfo)NetEvent.Await(h => DevManager.GetTCPClient += h, h => DevManager.GetTCPClient -= h, DevManager.GetTCPClientInfo).obj).Port);
             NetEvent.Await(h => DevManager.SetSMPRATE += h, h => DevManager.SetSMPRATE -= h, () => DevManager.SetSmpRate(1));
             Assert.Equal(1, Convert.ToInt32(NetEvent.Await(h => DevManager.GetSMPRATE += h, h => DevManager.GetSMPRATE -= h, DevManager.GetSmpRate).obj));
+        }
+
+        /// <summary>Runs job on the program's UI thread, then again every 100 ms until it returns want (at most 10 s).</summary>
+        string OnUi(Func<string> job, string want)
+        {
+            string got = null;
+            for (int i = 0; i < 100 && got != want; i++, Thread.Sleep(100))
+                got = (string)fx.form.Invoke(job);
+            return got;
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+        }
+
+        [Fact]
+        public void RecordPlayPageListsTheDevicesFilesAndPlaysTheChosenOne()
+        {
+            fx.LogIn();
+            Smart.WinUI.View.PlayView page = null;
+            fx.form.Invoke(new Action(() => { page = new Smart.WinUI.View.PlayView(); page.Init(); }));
+            DataGridView files = Field<DataGridView>(page, "dataGridView_File");
+            string names = OnUi(() => string.Join(",", files.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value)), "/mp3/welcome,/mp3/background,/mp3/break");
+            // What Play sends for the second row of a stopped player; the progress bar takes the playing file's length
+            // (241 s) from the status the device then reports.
+            Interface.ProcessMP3Set(fx.IP, Protocal.eCMDType.MSG_CMD_SETPLAYNUM_REQ, 2);
+            string length = OnUi(() => Field<Smart.Common.UserControls.PlayProcessBar>(page, "playProcessBar").MaxValue.ToString(), "241");
+            fx.form.Invoke(new Action(page.ViewDispose));
+            Assert.Equal("/mp3/welcome,/mp3/background,/mp3/break|241", names + "|" + length);
         }
 
         [Fact]

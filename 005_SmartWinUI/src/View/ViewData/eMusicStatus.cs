@@ -1,13 +1,13 @@
 namespace Smart.WinUI.View.ViewData
 {
     /// <summary>
-    /// Player state in RPInfo_t.CurStaus.
+    /// Player state in RPInfo_t.CurStaus, as the play button and the record page read it (0 running, 1 paused, 2 stopped).
     /// </summary>
     public enum eMusicStatus
     {
-        MUSIC_STOP = 0,
-        MUSIC_PLAY = 1,
-        MUSIC_PAUSE = 2
+        MUSIC_PLAY = 0,
+        MUSIC_PAUSE = 1,
+        MUSIC_STOP = 2
     }
 
     /// <summary>
