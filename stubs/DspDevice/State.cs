@@ -126,15 +126,17 @@ namespace DspDevice
                 Msg.Put16(Gpio, off + 4, 1);
                 Msg.Put(Gpio, off + 8, i < GpioChannels / 2 ? 0 : 1);
             }
-            // CobranetInfo_t: type (1 transmitter, 2 receiver), index, bundle, lamp, text[8].
-            for (int i = 0; i < 8; i++)
+            // CobranetInfo_t: type (1 transmitter, 2 receiver), index, bundle, lamp, 8 channel numbers (transmitters 1-32,
+            // receivers 0 or 33-64). The receiver page fills its grid only from 8 receivers.
+            for (int i = 0; i < 16; i++)
             {
                 byte[] c = new byte[16];
-                bool tx = i < 4;
+                bool tx = i < 8;
                 Msg.Put16(c, 0, (ushort)(tx ? 1 : 2));
-                Msg.Put16(c, 2, (ushort)(i % 4));
-                Msg.Put16(c, 4, (ushort)(tx ? 1 + i : 0));
-                Msg.PutText(c, 8, 8, (tx ? "Tx" : "Rx") + (i % 4 + 1), Encoding.ASCII);
+                Msg.Put16(c, 2, (ushort)(i % 8));
+                Msg.Put16(c, 4, (ushort)(1 + i % 8));
+                for (int k = 0; k < 8; k++)
+                    c[8 + k] = (byte)((tx ? 1 : 33) + (i % 4) * 8 + k);
                 Cobranet.Add(c);
             }
             WirelessMic[0] = 1;

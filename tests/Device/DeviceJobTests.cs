@@ -289,6 +289,28 @@ namespace Smart.Tests.Device
         }
 
         [Fact]
+        public void CobranetReceiverPageShowsTheDevicesReceivers()
+        {
+            fx.LogIn();
+            VersionModuleInfo model = BasicConfig.ModuleConfig.ModuleInfo;
+            bool cobranet = model.IsCobranet;
+            model.IsCobranet = true;
+            try
+            {
+                Smart.WinUI.View.CobranetRecieverView page = null;
+                fx.form.Invoke(new Action(() => page = new Smart.WinUI.View.CobranetRecieverView()));
+                Func<string, string> box = name => ((Smart.WinUI.UserControls.MyTextBox)page.Controls.Find(name, true)[0]).MyText;
+                string rows = OnUi(() => string.Join(",", Enumerable.Range(1, 8).Select(i => box("myTextBox_BN" + i))) + "|" + box("myTextBox_8Tx8"), "1,2,3,4,5,6,7,8|64");
+                fx.form.Invoke(new Action(page.ViewDispose));
+                Assert.Equal("1,2,3,4,5,6,7,8|64", rows);
+            }
+            finally
+            {
+                model.IsCobranet = cobranet;
+            }
+        }
+
+        [Fact]
         public void FirmwareUpgradeShowsProgressThenTheResult()
         {
             fx.LogIn();
