@@ -1372,6 +1372,7 @@ namespace ZenriLor
                 case eInfoType.MSG_CPU2HIGHL_REPORT_RES:
                     packData = new CorePackData(ref netMsg);
                     break;
+                case eInfoType.MSG_SET_TCPCLIENT_RES:
                 case eInfoType.MSG_GET_TCPCLIENT_RES:
                     packData = new CorePackData(ref netMsg);
                     packData.objData = DataPack.ToStruct(netMsg.msg_data, typeof(TCPInfo));

@@ -252,7 +252,7 @@ namespace Smart.Tests.Device
             fx.LogIn();
             var tcp = (Protocal.TCPInfo)NetEvent.Await(h => DevManager.GetTCPClient += h, h => DevManager.GetTCPClient -= h, DevManager.GetTCPClientInfo).obj;
             tcp.Port = 6001;
-            NetEvent.Await(h => DevManager.SetTCPClient += h, h => DevManager.SetTCPClient -= h, () => DevManager.SetTCPClientInfo(tcp));
+            Assert.NotNull(NetEvent.Await(h => DevManager.SetTCPClient += h, h => DevManager.SetTCPClient -= h, () => DevManager.SetTCPClientInfo(tcp)));
             Assert.Equal(6001, ((Protocal.TCPInfo)NetEvent.Await(h => DevManager.GetTCPClient += h, h => DevManager.GetTCPClient -= h, DevManager.GetTCPClientInfo).obj).Port);
             NetEvent.Await(h => DevManager.SetSMPRATE += h, h => DevManager.SetSMPRATE -= h, () => DevManager.SetSmpRate(1));
             Assert.Equal(1, Convert.ToInt32(NetEvent.Await(h => DevManager.GetSMPRATE += h, h => DevManager.GetSMPRATE -= h, DevManager.GetSmpRate).obj));
