@@ -636,10 +636,7 @@ namespace Smart.Basic
                     break;
                 #region 组态工具新增
                 case eInfoType.MSG_DEV_UPDATE_RES:
-                    if (packData.result == strCode.Success)
-                    {
-                        EventHelper.RaiseNetEvent(UpdateDev, CurrentDevice, data);
-                    }
+                    EventHelper.RaiseNetEvent(UpdateDev, CurrentDevice, data);
                     break;
                 #endregion
 

@@ -662,11 +662,7 @@ namespace Smart.Basic
                     EventHelper.RaiseNetEvent(this.UpdateImageing, this, arg);
                     break;
                 case eInfoType.MSG_DSP_IMAGE_DOWN_RES:
-                    // Only successful image updates are reported; failed results raise no event.
-                    if (arg.Result == strCode.Success)
-                    {
-                        EventHelper.RaiseNetEvent(this.UpdateImaged, this, arg);
-                    }
+                    EventHelper.RaiseNetEvent(this.UpdateImaged, this, arg);
                     break;
                 case eInfoType.MSG_Get_Custom_RES:
                     EventHelper.RaiseNetEvent(GetTopoType, this, arg);

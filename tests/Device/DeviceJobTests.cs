@@ -258,27 +258,34 @@ namespace Smart.Tests.Device
             Assert.Equal(1, Convert.ToInt32(NetEvent.Await(h => DevManager.GetSMPRATE += h, h => DevManager.GetSMPRATE -= h, DevManager.GetSmpRate).obj));
         }
 
-        [Fact]
-        public void FirmwareUpgradeShowsProgressThenTheResult()
+        [Theory]
+        [InlineData(5001, Protocal.strCode.Success)]
+        [InlineData(0, Protocal.strCode.Failure)] // an image without a version fails the device's check
+        public void FirmwareUpgradeShowsProgressThenTheResult(int version, Protocal.strCode result)
         {
             fx.LogIn();
-            string img = Path.GetTempFileName();
+            string img = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "upgrade.img");
             byte[] image = new byte[3000];
-            BitConverter.GetBytes(5001).CopyTo(image, 8); // the version, where DevManager reads it from an image
+            BitConverter.GetBytes(version).CopyTo(image, 8); // the version, where DevManager reads it from an image
             File.WriteAllBytes(img, image);
             int progress = 0;
+            NetEventArgs imaged = null;
             EventHandler<NetEventArgs> onProgress = (s, e) => { if (e.Result == Protocal.strCode.Continue) progress++; };
+            EventHandler<NetEventArgs> onImaged = (s, e) => imaged = e;
             DevManager.UpdateImageing += onProgress;
+            DevManager.UpdateImaged += onImaged;
             try
             {
-                Assert.Equal(Protocal.strCode.Success, NetEvent.Await(h => DevManager.UpdateDev += h, h => DevManager.UpdateDev -= h, () => DevManager.UpgradeDev(img), 10000).Result);
+                Assert.Equal(result, NetEvent.Await(h => DevManager.UpdateDev += h, h => DevManager.UpdateDev -= h, () => DevManager.UpgradeDev(img), 10000).Result);
             }
             finally
             {
                 DevManager.UpdateImageing -= onProgress;
+                DevManager.UpdateImaged -= onImaged;
                 File.Delete(img);
             }
             Assert.True(progress > 0);
+            Assert.Equal(result, imaged.Result);
         }
     }
 }
