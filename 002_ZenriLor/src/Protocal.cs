@@ -3019,14 +3019,16 @@ namespace ZenriLor
             {
                 return false;
             }
+            uint tag = 0;
             if (topoNum != 255 || preset != 255)
             {
                 if (topoNum > 8 && preset > 8)
                 {
                     return false;
                 }
+                tag = (topoNum << 4) + preset;
             }
-            return SendDownDataMsg(targetIP, eDataType.DATA_TOPO_RCV, eInfoType.MSG_PC_TOPO_DOWN_REQ, eInfoType.MSG_PC_TOPO_DOWN_RES, 0u, (ushort)0);
+            return SendDownDataMsg(targetIP, eDataType.DATA_TOPO_RCV, eInfoType.MSG_PC_TOPO_DOWN_REQ, eInfoType.MSG_PC_TOPO_DOWN_RES, 0u, (ushort)tag);
         }
 
         public static bool SaveTopoMat(IPAddress targetIP, uint TopoKey, uint desTopo, uint desPreset)

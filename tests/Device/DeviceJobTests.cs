@@ -215,6 +215,23 @@ namespace Smart.Tests.Device
         }
 
         [Fact]
+        public void PresetSavedToAFileIsThatPreset()
+        {
+            fx.LogIn();
+            PresetInfoParam presets = PresetManager.currentPresetInfo;
+            string written = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "preset5.dat"), saved = Path.ChangeExtension(written, ".saved.dat");
+            // The program's topology under another name, written into preset 5.
+            byte[] topology = File.ReadAllBytes(VertexCollectionManager.DefaultTopoPath);
+            Encoding.ASCII.GetBytes("Preset five").CopyTo(topology, 4);
+            File.WriteAllBytes(written, topology);
+            File.Delete(saved);
+            NetEvent.Await(h => PresetManager.TopoUpLoaded += h, h => PresetManager.TopoUpLoaded -= h, () => presets.UpLoad(5, written, BasicConfig.TopoKey));
+            NetEventArgs done = NetEvent.Await(h => PresetManager.TopoDownLoaded += h, h => PresetManager.TopoDownLoaded -= h, () => presets.Download(0, 5, saved));
+            Assert.Equal(topology, File.ReadAllBytes(saved));
+            Assert.Equal(Protocal.strCode.Complete, done.Result);
+        }
+
+        [Fact]
         public void NetworkSettingsAreReadAndWritten()
         {
             fx.LogIn();
