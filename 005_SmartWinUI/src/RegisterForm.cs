@@ -146,8 +146,13 @@ namespace Smart.WinUI
 
         private void DevManager_SetLicenced(object sender, NetEventArgs e)
         {
-            // The device answers a write without its verdict, so the state is read again.
+            // The reply's sub-type is the device's verdict (0: key taken); the state is read again either way.
             DevManager.GetLicenceInfo();
+            if (isRegistering && Convert.ToInt32(e.obj) != 0)
+            {
+                isRegistering = false;
+                MsgBoxEx.Error(Properties.Resources.RegisterForm_KeyError);
+            }
         }
 
         private void DevManager_GetLicenced(object sender, NetEventArgs e)

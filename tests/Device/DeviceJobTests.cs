@@ -264,6 +264,18 @@ namespace Smart.Tests.Device
         }
 
         [Fact]
+        public void LicenceKeyIsRefusedAndTheLicenceStays()
+        {
+            fx.LogIn();
+            var held = (Protocal.LicenceInfo)NetEvent.Await(h => DevManager.GetLicenced += h, h => DevManager.GetLicenced -= h, DevManager.GetLicenceInfo).obj;
+            NetEventArgs set = NetEvent.Await(h => DevManager.SetLicenced += h, h => DevManager.SetLicenced -= h,
+                () => DevManager.SetLicenceInfo(new Protocal.LicenceInfo(held.Status, held.Data, held.SysData, new byte[32])));
+            // The verdict RegisterForm reports: the reply's sub-type, not the licence state read afterwards.
+            Assert.NotEqual(0, Convert.ToInt32(set.obj));
+            Assert.Equal(0, ((Protocal.LicenceInfo)NetEvent.Await(h => DevManager.GetLicenced += h, h => DevManager.GetLicenced -= h, DevManager.GetLicenceInfo).obj).Status);
+        }
+
+        [Fact]
         public void TcpClientAndSampleRateAreWrittenAndReadBack()
         {
             fx.LogIn();
