@@ -219,6 +219,23 @@ namespace Smart.Tests.Device
         }
 
         [Fact]
+        public void PresetSavedToAFileIsThatPreset()
+        {
+            fx.LogIn();
+            PresetInfoParam presets = PresetManager.currentPresetInfo;
+            string written = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "preset5.dat"), saved = Path.ChangeExtension(written, ".saved.dat");
+            // The program's topology under another name, written into preset 5.
+            byte[] topology = File.ReadAllBytes(VertexCollectionManager.DefaultTopoPath);
+            Encoding.ASCII.GetBytes("Preset five").CopyTo(topology, 4);
+            File.WriteAllBytes(written, topology);
+            File.Delete(saved);
+            NetEvent.Await(h => PresetManager.TopoUpLoaded += h, h => PresetManager.TopoUpLoaded -= h, () => presets.UpLoad(5, written, BasicConfig.TopoKey));
+            NetEventArgs done = NetEvent.Await(h => PresetManager.TopoDownLoaded += h, h => PresetManager.TopoDownLoaded -= h, () => presets.Download(0, 5, saved));
+            Assert.Equal(topology, File.ReadAllBytes(saved));
+            Assert.Equal(Protocal.strCode.Complete, done.Result);
+        }
+
+        [Fact]
         public void NetworkSettingsAreReadAndWritten()
         {
             fx.LogIn();
@@ -251,38 +268,109 @@ namespace Smart.Tests.Device
         }
 
         [Fact]
+        public void LicenceKeyIsRefusedAndTheLicenceStays()
+        {
+            fx.LogIn();
+            var held = (Protocal.LicenceInfo)NetEvent.Await(h => DevManager.GetLicenced += h, h => DevManager.GetLicenced -= h, DevManager.GetLicenceInfo).obj;
+            NetEventArgs set = NetEvent.Await(h => DevManager.SetLicenced += h, h => DevManager.SetLicenced -= h,
+                () => DevManager.SetLicenceInfo(new Protocal.LicenceInfo(held.Status, held.Data, held.SysData, new byte[32])));
+            // The verdict RegisterForm reports: the reply's sub-type, not the licence state read afterwards.
+            Assert.NotEqual(0, Convert.ToInt32(set.obj));
+            Assert.Equal(0, ((Protocal.LicenceInfo)NetEvent.Await(h => DevManager.GetLicenced += h, h => DevManager.GetLicenced -= h, DevManager.GetLicenceInfo).obj).Status);
+        }
+
+        [Fact]
         public void TcpClientAndSampleRateAreWrittenAndReadBack()
         {
             fx.LogIn();
             var tcp = (Protocal.TCPInfo)NetEvent.Await(h => DevManager.GetTCPClient += h, h => DevManager.GetTCPClient -= h, DevManager.GetTCPClientInfo).obj;
             tcp.Port = 6001;
-            NetEvent.Await(h => DevManager.SetTCPClient += h, h => DevManager.SetTCPClient -= h, () => DevManager.SetTCPClientInfo(tcp));
+            Assert.NotNull(NetEvent.Await(h => DevManager.SetTCPClient += h, h => DevManager.SetTCPClient -= h, () => DevManager.SetTCPClientInfo(tcp)));
             Assert.Equal(6001, ((Protocal.TCPInfo)NetEvent.Await(h => DevManager.GetTCPClient += h, h => DevManager.GetTCPClient -= h, DevManager.GetTCPClientInfo).obj).Port);
             NetEvent.Await(h => DevManager.SetSMPRATE += h, h => DevManager.SetSMPRATE -= h, () => DevManager.SetSmpRate(1));
             Assert.Equal(1, Convert.ToInt32(NetEvent.Await(h => DevManager.GetSMPRATE += h, h => DevManager.GetSMPRATE -= h, DevManager.GetSmpRate).obj));
         }
 
+        /// <summary>Runs job on the program's UI thread, then again every 100 ms until it returns want (at most 10 s).</summary>
+        string OnUi(Func<string> job, string want)
+        {
+            string got = null;
+            for (int i = 0; i < 100 && got != want; i++, Thread.Sleep(100))
+                got = (string)fx.form.Invoke(job);
+            return got;
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(o);
+        }
+
         [Fact]
-        public void FirmwareUpgradeShowsProgressThenTheResult()
+        public void RecordPlayPageListsTheDevicesFilesAndPlaysTheChosenOne()
         {
             fx.LogIn();
-            string img = Path.GetTempFileName();
-            byte[] image = new byte[3000];
-            BitConverter.GetBytes(5001).CopyTo(image, 8); // the version, where DevManager reads it from an image
-            File.WriteAllBytes(img, image);
-            int progress = 0;
-            EventHandler<NetEventArgs> onProgress = (s, e) => { if (e.Result == Protocal.strCode.Continue) progress++; };
-            DevManager.UpdateImageing += onProgress;
+            Smart.WinUI.View.PlayView page = null;
+            fx.form.Invoke(new Action(() => { page = new Smart.WinUI.View.PlayView(); page.Init(); }));
+            DataGridView files = Field<DataGridView>(page, "dataGridView_File");
+            string names = OnUi(() => string.Join(",", files.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value)), "/mp3/welcome,/mp3/background,/mp3/break");
+            // What Play sends for the second row of a stopped player; the progress bar takes the playing file's length
+            // (241 s) from the status the device then reports.
+            Interface.ProcessMP3Set(fx.IP, Protocal.eCMDType.MSG_CMD_SETPLAYNUM_REQ, 2);
+            string length = OnUi(() => Field<Smart.Common.UserControls.PlayProcessBar>(page, "playProcessBar").MaxValue.ToString(), "241");
+            fx.form.Invoke(new Action(page.ViewDispose));
+            Assert.Equal("/mp3/welcome,/mp3/background,/mp3/break|241", names + "|" + length);
+        }
+
+        [Fact]
+        public void CobranetReceiverPageShowsTheDevicesReceivers()
+        {
+            fx.LogIn();
+            VersionModuleInfo model = BasicConfig.ModuleConfig.ModuleInfo;
+            bool cobranet = model.IsCobranet;
+            model.IsCobranet = true;
             try
             {
-                Assert.Equal(Protocal.strCode.Success, NetEvent.Await(h => DevManager.UpdateDev += h, h => DevManager.UpdateDev -= h, () => DevManager.UpgradeDev(img), 10000).Result);
+                Smart.WinUI.View.CobranetRecieverView page = null;
+                fx.form.Invoke(new Action(() => page = new Smart.WinUI.View.CobranetRecieverView()));
+                Func<string, string> box = name => ((Smart.WinUI.UserControls.MyTextBox)page.Controls.Find(name, true)[0]).MyText;
+                string rows = OnUi(() => string.Join(",", Enumerable.Range(1, 8).Select(i => box("myTextBox_BN" + i))) + "|" + box("myTextBox_8Tx8"), "1,2,3,4,5,6,7,8|64");
+                fx.form.Invoke(new Action(page.ViewDispose));
+                Assert.Equal("1,2,3,4,5,6,7,8|64", rows);
+            }
+            finally
+            {
+                model.IsCobranet = cobranet;
+            }
+        }
+
+        [Theory]
+        [InlineData(5001, Protocal.strCode.Success)]
+        [InlineData(0, Protocal.strCode.Failure)] // an image without a version fails the device's check
+        public void FirmwareUpgradeShowsProgressThenTheResult(int version, Protocal.strCode result)
+        {
+            fx.LogIn();
+            string img = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "upgrade.img");
+            byte[] image = new byte[3000];
+            BitConverter.GetBytes(version).CopyTo(image, 8); // the version, where DevManager reads it from an image
+            File.WriteAllBytes(img, image);
+            int progress = 0;
+            NetEventArgs imaged = null;
+            EventHandler<NetEventArgs> onProgress = (s, e) => { if (e.Result == Protocal.strCode.Continue) progress++; };
+            EventHandler<NetEventArgs> onImaged = (s, e) => imaged = e;
+            DevManager.UpdateImageing += onProgress;
+            DevManager.UpdateImaged += onImaged;
+            try
+            {
+                Assert.Equal(result, NetEvent.Await(h => DevManager.UpdateDev += h, h => DevManager.UpdateDev -= h, () => DevManager.UpgradeDev(img), 10000).Result);
             }
             finally
             {
                 DevManager.UpdateImageing -= onProgress;
+                DevManager.UpdateImaged -= onImaged;
                 File.Delete(img);
             }
             Assert.True(progress > 0);
+            Assert.Equal(result, imaged.Result);
         }
 
         T OnUI<T>(Func<T> job)
