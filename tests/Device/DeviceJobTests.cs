@@ -373,11 +373,6 @@ namespace Smart.Tests.Device
             Assert.Equal(result, imaged.Result);
         }
 
-        T OnUI<T>(Func<T> job)
-        {
-            return (T)fx.form.Invoke(job);
-        }
-
         [Fact]
         public void TelephoneLineStatusFollowsTheDevice()
         {
@@ -403,18 +398,17 @@ namespace Smart.Tests.Device
             cmd.MicInfos[2].Priority = 3;
             NetEvent.Await(h => VoiceManager.SetAutoTracedCmd += h, h => VoiceManager.SetAutoTracedCmd -= h, () => VoiceManager.VoiceParam.SetVoiceTraceCmdInfo(ref cmd));
             // The page asks for the device's tracking when the program logs in.
-            VoiceTrackDetailView page = OnUI(() => new VoiceTrackDetailView());
+            VoiceTrackDetailView page = null;
+            fx.form.Invoke(new Action(() => { page = new VoiceTrackDetailView(); page.Init(); }));
             try
             {
-                OnUI(() => { page.Init(); return 0; });
-                LogicDevice dev = fx.Search();
-                NetEvent.Await(h => VoiceManager.GetAutoTracedCmd += h, h => VoiceManager.GetAutoTracedCmd -= h, () => DevManager.LoginOn(dev, "admin", "admin"));
+                DevManager.LoginOn(fx.Search(), "admin", "admin");
                 VoiceTrackView mic = ViewCollection.GetView<VoiceTrackView>("VoiceTrackView2");
-                Assert.Equal("Bind: 1|Priority: 3|ON", OnUI(() => string.Join("|", mic.Controls.Cast<Control>().Select(c => c.Text))));
+                Assert.Equal("Bind: 1|Priority: 3|ON", OnUi(() => string.Join("|", mic.Controls.Cast<Control>().Select(c => c.Text)), "Bind: 1|Priority: 3|ON"));
             }
             finally
             {
-                OnUI(() => { page.ViewDispose(); return 0; });
+                fx.form.Invoke(new Action(page.ViewDispose));
             }
         }
 
@@ -430,16 +424,15 @@ namespace Smart.Tests.Device
             pin.setCmd.Length = 4;
             pin.setCmd.Cmd = new byte[] { 0xFF, 0x01, 0x00, 0x08 };
             NetEvent.Await(h => GpioManager.SetGpioChnned += h, h => GpioManager.SetGpioChnned -= h, pin.SetDevGpioChnnInfo);
-            GpioForm form = OnUI(() => new GpioForm(null));
-            Func<string, Control> member = name => (Control)typeof(GpioForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            GpioForm form = null;
+            fx.form.Invoke(new Action(() => { form = new GpioForm(null); form.Show(); }));
             try
             {
-                NetEvent.Await(h => GpioManager.GetGpioed += h, h => GpioManager.GetGpioed -= h, () => OnUI(() => { form.Show(); return 0; }));
-                Assert.Equal("FF 01 00 08", OnUI(() => { ((Button)member("btnGpio8")).PerformClick(); return member("txtSetCmd").Text; }));
+                Assert.Equal("FF 01 00 08", OnUi(() => { Field<Button>(form, "btnGpio8").PerformClick(); return Field<TextBox>(form, "txtSetCmd").Text; }, "FF 01 00 08"));
             }
             finally
             {
-                OnUI(() => { form.Close(); return 0; });
+                fx.form.Invoke(new Action(form.Close));
             }
         }
 
@@ -467,6 +460,8 @@ namespace Smart.Tests.Device
             b[3] += 2;
             var ip = new IPAddress(b);
             Process device = DeviceFixture.StartDevice(ip);
+            // Logging in binds the program to a local address; the other jobs find it unbound.
+            IPAddress local = UDP.LocalIP;
             int replies = 0;
             EventHandler<NetEventArgs> count = (s, e) => replies++;
             VoiceManager.GetAutoTraced += count;
@@ -503,6 +498,7 @@ namespace Smart.Tests.Device
                 VoiceManager.SetAutoTraced -= count;
                 DevManager.LoginOff();
                 Until(() => DevManager.CurrentDevice == null);
+                UDP.LocalIP = local;
                 device.Kill();
             }
         }
