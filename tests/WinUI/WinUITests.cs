@@ -69,6 +69,12 @@ namespace Smart.Tests.WinUI
         }
 
         [Fact]
+        public void GainTypedKeyByKeyReachesTheParameterWhenTheBoxIsLeft()
+        {
+            Assert.Equal("-650|-6.5", runner.Value.Run(Runner.TypeGain));
+        }
+
+        [Fact]
         public void HiddenStripLeavesTheViewAndGroupButtonBindsTheGroup()
         {
             Assert.Equal("False|True|34|True|True|True", runner.Value.Run(Runner.GroupConfig));
@@ -106,6 +112,26 @@ namespace Smart.Tests.WinUI
             }
 
             /// <summary>
+            /// Keys as Mono's message loop delivers them to the focused control: offered to it and its parents first (dialog
+            /// keys), else a WM_KEYDOWN to its window, which the loop turns into WM_CHAR and hands on.
+            /// </summary>
+            internal static void Type(Control focused, params Keys[] keys)
+            {
+                Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+                Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+                foreach (Keys key in keys)
+                {
+                    Message down = Message.Create(focused.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+                    if (focused.PreProcessControlMessage(ref down) != PreProcessControlState.MessageProcessed)
+                    {
+                        post.Invoke(null, new object[] { focused.Handle, Enum.ToObject(msg, 0x100), (IntPtr)(int)key, IntPtr.Zero });
+                    }
+                    Application.DoEvents();
+                }
+            }
+
+            /// <summary>
             /// The language items are made hidden; their click is what the menu runs.
             /// </summary>
             public static string ChangeLanguage()
@@ -131,6 +157,19 @@ namespace Smart.Tests.WinUI
                 strips[1].IsSelected = true;
                 Keys(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.V);
                 return gains[0].Value + "|" + gains[1].Value;
+            }
+
+            public static string TypeGain()
+            {
+                var strip = InputCollectionView.InputViewAllList.OfType<InputView>().Skip(5).First();
+                MyTextBox box = strip.Controls.OfType<MyTextBox>().First(b => b.Value == strip.InpViewData.ChanGain);
+                TextBox editor = (TextBox)box.Controls[0];
+                editor.Focus();
+                editor.SelectAll();
+                Type(editor, System.Windows.Forms.Keys.OemMinus, System.Windows.Forms.Keys.D6, System.Windows.Forms.Keys.OemPeriod, System.Windows.Forms.Keys.D5);
+                strip.Focus();
+                Application.DoEvents();
+                return strip.InpViewData.ChanGain.Value + "|" + box.MyText;
             }
 
             public static string GroupConfig()

@@ -7,6 +7,9 @@ namespace Smart.WinUI.UserControls
     /// <summary>
     /// Text box of the owner-drawn controls (MyTextBox's editor). text and textchanged are the
     /// Text and TextChanged of the box: textchanged is raised for every change, typed or set.
+    /// Text its handlers write back while a key is typed (a number parsed, clamped and formatted)
+    /// is shown when the typing is done (Enter, or the box loses focus); written at once it would
+    /// replace the half-typed text and put the caret at 0.
     /// BackAlpha, IsTrigger, IsExternalPaint and FocusBorderColor are the designer's settings of
     /// the owner-drawn family; a Windows Forms text box paints itself, so the box only keeps them.
     /// </summary>
@@ -17,10 +20,39 @@ namespace Smart.WinUI.UserControls
 
         public event EventHandler textchanged;
 
+        private bool setting;
+
+        private bool typing;
+
+        private string heldText;
+
         public string text
         {
             get { return this.Text; }
             set { this.Text = value; }
+        }
+
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                if (typing)
+                {
+                    heldText = value;
+                    return;
+                }
+                heldText = null;
+                setting = true;
+                try
+                {
+                    base.Text = value;
+                }
+                finally
+                {
+                    setting = false;
+                }
+            }
         }
 
         public byte BackAlpha
@@ -44,8 +76,38 @@ namespace Smart.WinUI.UserControls
             base.OnTextChanged(e);
             if (this.textchanged != null)
             {
-                this.textchanged(this, e);
+                typing = !setting;
+                if (typing)
+                {
+                    heldText = null;
+                }
+                try
+                {
+                    this.textchanged(this, e);
+                }
+                finally
+                {
+                    typing = false;
+                }
             }
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Enter && heldText != null)
+            {
+                this.Text = heldText;
+            }
+        }
+
+        protected override void OnLostFocus(EventArgs e)
+        {
+            if (heldText != null)
+            {
+                this.Text = heldText;
+            }
+            base.OnLostFocus(e);
         }
     }
 }
