@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using CenControl.UserControls;
@@ -45,6 +46,33 @@ namespace Smart.Tests.CenControl
                     Field<CenControlNumericUpDown>(form, "nudBeginChannel").Value = 3;
                     Field<CenControlNumericUpDown>(form, "nudEndChannel").Value = 4;
                     return Field<MyTextBox>(form, "textBox_cmd").MyText + "|" + Field<TextBox>(form, "txtCheckSum").Text;
+                }
+            }), ignoreCase: true);
+        }
+
+        [Fact]
+        public void TypedValuesReachTheFrameOnEnterAndOnLeavingTheBox()
+        {
+            // V0 typed and Enter pressed (in the grid's editors, where Enter ended the program), then the end channel typed
+            // and left: 0F + FF(-1) + 01 + 01 (+ 02) kept mod 256.
+            Assert.Equal("A5AC0FFF0101000000000010|A5AC0FFF0101000000000212|True", WinUITests.runner.Value.Run(() =>
+            {
+                using (CenControlForm form = OpenForm())
+                {
+                    Field<ComboBox>(form, "cbProcType").SelectedIndex = 12; // AFC, type 0x0F
+                    Field<CenControlNumericUpDown>(form, "nudProcIndex").Value = -1;
+                    TextBox v0 = Field<List<CenControlNumericUpDown>>(form, "ValueNumericUpDownList")[0].Controls.OfType<TextBox>().First();
+                    v0.Focus();
+                    v0.SelectAll();
+                    WinUITests.Runner.Type(v0, Keys.D1, Keys.Enter);
+                    string afterEnter = Field<MyTextBox>(form, "textBox_cmd").MyText;
+                    TextBox end = Field<CenControlNumericUpDown>(form, "nudEndChannel").Controls.OfType<TextBox>().First();
+                    end.Focus();
+                    end.SelectAll();
+                    WinUITests.Runner.Type(end, Keys.D3);
+                    Field<ComboBox>(form, "cbItem").Focus();
+                    Application.DoEvents();
+                    return afterEnter + "|" + Field<MyTextBox>(form, "textBox_cmd").MyText + "|" + form.Visible;
                 }
             }), ignoreCase: true);
         }

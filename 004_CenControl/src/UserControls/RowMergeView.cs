@@ -69,6 +69,16 @@ namespace CenControl.UserControls
             base.OnColumnAdded(e);
         }
 
+        /// <summary>
+        /// Mono's DataGridView scrolls the row a key moves to into view counting from the last fully shown row; with none
+        /// shown (a grid one header and part of a row high) it reads row -1 and throws. Its keys are then left to the
+        /// control that has the focus, such as the editors laid over the grid.
+        /// </summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            return DisplayedRowCount(false) > 0 && base.ProcessDataGridViewKey(e);
+        }
+
         protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
             if (e.ColumnIndex >= 0 && MergeColumnNames != null && MergeColumnNames.Contains(Columns[e.ColumnIndex].Name))
