@@ -1372,6 +1372,7 @@ namespace ZenriLor
                 case eInfoType.MSG_CPU2HIGHL_REPORT_RES:
                     packData = new CorePackData(ref netMsg);
                     break;
+                case eInfoType.MSG_SET_TCPCLIENT_RES:
                 case eInfoType.MSG_GET_TCPCLIENT_RES:
                     packData = new CorePackData(ref netMsg);
                     packData.objData = DataPack.ToStruct(netMsg.msg_data, typeof(TCPInfo));
@@ -3018,14 +3019,16 @@ namespace ZenriLor
             {
                 return false;
             }
+            uint tag = 0;
             if (topoNum != 255 || preset != 255)
             {
                 if (topoNum > 8 && preset > 8)
                 {
                     return false;
                 }
+                tag = (topoNum << 4) + preset;
             }
-            return SendDownDataMsg(targetIP, eDataType.DATA_TOPO_RCV, eInfoType.MSG_PC_TOPO_DOWN_REQ, eInfoType.MSG_PC_TOPO_DOWN_RES, 0u, (ushort)0);
+            return SendDownDataMsg(targetIP, eDataType.DATA_TOPO_RCV, eInfoType.MSG_PC_TOPO_DOWN_REQ, eInfoType.MSG_PC_TOPO_DOWN_RES, 0u, (ushort)tag);
         }
 
         public static bool SaveTopoMat(IPAddress targetIP, uint TopoKey, uint desTopo, uint desPreset)
