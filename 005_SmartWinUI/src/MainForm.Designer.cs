@@ -262,6 +262,7 @@ namespace Smart.WinUI
             // 
             this.panel_Menu.Name = "panel_Menu";
             this.panel_Menu.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel_Menu.ControlAdded += new System.Windows.Forms.ControlEventHandler(this.panel_Menu_ControlAdded);
             // 
             // panel_Middle
             // 
@@ -690,6 +691,16 @@ namespace Smart.WinUI
             this.panel_Main.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
+        }
+
+        /// <summary>
+        /// The menu view's page buttons wrap in its flow panel to as many rows as the model shows; the top bar takes
+        /// the rows' height (one row: the bar's 40 px), so none is cut off.
+        /// </summary>
+        private void panel_Menu_ControlAdded(object sender, System.Windows.Forms.ControlEventArgs e)
+        {
+            System.Windows.Forms.Control flow = e.Control.Controls[0];
+            flow.Layout += (s, l) => this.panel_Top.Height = flow.GetPreferredSize(new System.Drawing.Size(flow.Width, 0)).Height + 9;
         }
     }
 }

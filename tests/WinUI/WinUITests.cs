@@ -69,6 +69,12 @@ namespace Smart.Tests.WinUI
         }
 
         [Fact]
+        public void PageButtonsWrappedToMoreRowsAreAllShown()
+        {
+            Assert.Equal("True|True", runner.Value.Run(Runner.PageButtons));
+        }
+
+        [Fact]
         public void HiddenStripLeavesTheViewAndGroupButtonBindsTheGroup()
         {
             Assert.Equal("False|True|34|True|True|True", runner.Value.Run(Runner.GroupConfig));
@@ -151,6 +157,24 @@ namespace Smart.Tests.WinUI
                 var lastOutput = (OutputView)OutputCollectionView.OutputViewAllList.First(v => v.GroupID == 7);
                 return shownHidden + "|" + shownAgain + "|" + mark + "|" + (strip.CheckedGroup == group.GrouperViewData.GrouperParam.ChanValueList[0])
                     + "|" + (last.CheckedGroup == group.GrouperViewData.GrouperParam.ChanValueList[7]) + "|" + (lastOutput.CheckedGroup == outputs[7]);
+            }
+
+            /// <summary>The menu's page buttons with the slave pages' on too (a model with slaves): all wholly shown, in more than one row.</summary>
+            public static string PageButtons()
+            {
+                var menu = (MenuView)ContainerCollection.GetContainer(ContainerType.Menu).View;
+                bool slave = BasicConfig.ModuleConfig.ModuleInfo.IsHaveSlave;
+                BasicConfig.ModuleConfig.ModuleInfo.IsHaveSlave = true;
+                menu.ChangeVersion();
+                Application.DoEvents();
+                Control flow = menu.Controls[0];
+                var buttons = flow.Controls.Cast<Control>().Where(b => b.Visible).ToList();
+                System.Drawing.Rectangle shown = form.RectangleToScreen(form.ClientRectangle);
+                shown.Intersect(flow.RectangleToScreen(flow.ClientRectangle));
+                string result = buttons.All(b => shown.Contains(b.RectangleToScreen(b.ClientRectangle))) + "|" + (buttons.Select(b => b.Top).Distinct().Count() > 1);
+                BasicConfig.ModuleConfig.ModuleInfo.IsHaveSlave = slave;
+                menu.ChangeVersion();
+                return result;
             }
 
             public static string Start()
