@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Smart.Basic;
@@ -56,6 +57,28 @@ namespace Smart.Tests.WinUIViews
             List<BaseParam> block = VertexCollectionManager.CurrentVertex.DspParamDic.Values.First(l => l.Contains(owner));
             return VertexCollectionManager.CurrentVertex.DspParamDic.First(kv => kv.Value == block).Key + block.IndexOf(owner) + "/"
                 + string.Join("/", Enumerable.Range(1, wire.Length / 4 - 1).Where(i => i != 2).Select(i => BitConverter.ToInt32(wire, 4 * i)));
+        }
+
+        /// <summary>Scrolls the page to its end, as its scroll bar does, and tells whether target is then wholly in view.</summary>
+        static bool ShownAtTheEnd(ScrollableControl page, Control target)
+        {
+            page.AutoScrollPosition = new Point(0, 10000);
+            Application.DoEvents();
+            Rectangle shown = page.Parent.RectangleToScreen(page.Parent.ClientRectangle);
+            shown.Intersect(page.RectangleToScreen(page.ClientRectangle));
+            return shown.Contains(target.RectangleToScreen(target.ClientRectangle));
+        }
+
+        [Fact]
+        public void OutputDetailMuteAndTelephoneAutoHangAreReachedByScrolling()
+        {
+            Assert.Equal("True|True", Run(() =>
+            {
+                var speaker = All(Open(DetailViewType.OutputDetailView)).OfType<VoiceBoxManagerView2>().First();
+                Control mute = All(speaker).OfType<Smart.WinUI.UserControls.ButtonBase>().First(b => b.Value == speaker.VoiceBoxViewData.GainParam.Mute);
+                var phone = All(Open(DetailViewType.TelDetailView)).OfType<PhoneView>().First();
+                return ShownAtTheEnd(speaker, mute) + "|" + ShownAtTheEnd(phone, All(phone).First(c => c.Name == "radioCheckButton_CloseAutoHang"));
+            }));
         }
 
         [Fact]

@@ -28,6 +28,7 @@ namespace Smart.WinUI.View
         private int switchX = Pad;
         private int switchTop;
         private int diagramBottom;
+        private Size content;
 
         public ParamView()
         {
@@ -35,6 +36,7 @@ namespace Smart.WinUI.View
             ForeColor = Color.White;
             Font = new Font("微软雅黑", 9F, FontStyle.Regular, GraphicsUnit.Point, 134);
             IsShowTitle = true;
+            content = Size;
             diagramBottom = TitleHeight + Pad;
             knobTop = diagramBottom;
             switchTop = knobTop + KnobRowHeight;
@@ -140,9 +142,36 @@ namespace Smart.WinUI.View
 
         private void UpdateSize(int contentWidth)
         {
-            int width = Math.Max(Width, contentWidth + Pad * 2);
-            int height = Math.Max(Height, switchTop + 30 + Pad);
-            Size = new Size(width, height);
+            content = new Size(Math.Max(content.Width, contentWidth + Pad * 2), Math.Max(content.Height, switchTop + 30 + Pad));
+            // Scrolls (AutoScrollMinSize turns AutoScroll on) where a page area lower than the page cuts it (ParentResized).
+            AutoScrollMinSize = content;
+            ParentResized(this, EventArgs.Empty);
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (Parent != null)
+            {
+                Parent.SizeChanged -= ParentResized;
+                Parent.SizeChanged += ParentResized;
+            }
+            ParentResized(this, e);
+        }
+
+        /// <summary>
+        /// The page takes its content's size, or, where the page area it sits in is lower than its controls reach,
+        /// the area's height and a scroll bar.
+        /// </summary>
+        private void ParentResized(object sender, EventArgs e)
+        {
+            int room = Parent == null ? 0 : Parent.ClientSize.Height - Margin.Vertical;
+            int bottom = 0;
+            foreach (Control control in Controls)
+            {
+                bottom = Math.Max(bottom, control.Bottom - AutoScrollPosition.Y);
+            }
+            Size = room > 0 && room < bottom ? new Size(content.Width + SystemInformation.VerticalScrollBarWidth, room) : content;
         }
     }
 }

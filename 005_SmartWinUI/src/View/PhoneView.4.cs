@@ -352,7 +352,11 @@ namespace Smart.WinUI.View
             this.ForeColor = Color.White;
             this.IsShowTitle = true;
             this.Name = "PhoneView";
-            this.Size = new Size(710, 430);
+            // Taller than the page area (380 high): the auto accept/hang buttons are reached by scrolling. Mono sets
+            // the scroll bar up only in a layout after the handle is made, and nothing lays the page out then.
+            this.AutoScrollMinSize = new Size(710, 430);
+            this.HandleCreated += (s, e) => this.PerformLayout();
+            this.Size = new Size(710 + SystemInformation.VerticalScrollBarWidth, 370);
             this.Resize += this.PhoneView_Resize;
             this.ResumeLayout(false);
         }
