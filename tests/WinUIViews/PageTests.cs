@@ -7,6 +7,7 @@ using Smart.Basic;
 using Smart.Basic.DspParams;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
+using Smart.WinUI.UserControls.Component;
 using Smart.WinUI.View;
 using Xunit;
 using ZenriLor;
@@ -48,6 +49,12 @@ namespace Smart.Tests.WinUIViews
         {
             Smart.WinUI.UserControls.ButtonBase button = All(page).OfType<Smart.WinUI.UserControls.ButtonBase>().First(b => b.Value == value);
             button.Checked = !button.Checked;
+            return Sent(value);
+        }
+
+        /// <summary>The command an edit of value becomes.</summary>
+        static string Sent(INotifyValue value)
+        {
             ParmControl.cmd_data cmd;
             if (!VertexCollectionManager.CurrentVertex.GetCommandDataByNotifyValue(value, out cmd))
                 return "not sent";
@@ -78,6 +85,23 @@ namespace Smart.Tests.WinUIViews
                 Control mute = All(speaker).OfType<Smart.WinUI.UserControls.ButtonBase>().First(b => b.Value == speaker.VoiceBoxViewData.GainParam.Mute);
                 var phone = All(Open(DetailViewType.TelDetailView)).OfType<PhoneView>().First();
                 return ShownAtTheEnd(speaker, mute) + "|" + ShownAtTheEnd(phone, All(phone).First(c => c.Name == "radioCheckButton_CloseAutoHang"));
+            }));
+        }
+
+        [Fact]
+        public void InputPeqBandTypePickedInTheBandEditorIsSent()
+        {
+            Assert.Equal("3|INPEQ50/13/0/3", Run(() =>
+            {
+                var eq = All(Open(DetailViewType.InputDetailView)).OfType<EQView>().First();
+                var band = All(eq).OfType<FilterSimpleControl>().First();
+                // The band's drop-down pressed as a click presses it.
+                typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(band.checkedButton_DropDown, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Application.DoEvents();
+                var type = All(eq).OfType<FilterDetailControl>().First(d => d.Visible).Controls.OfType<ComboBoxEx>().First();
+                type.DorpDownSelectItem = type.DataSource.First(p => p.Name == "L-Shelf");
+                return band.FilterParam.QType.Value + "|" + Sent(band.FilterParam.QType);
             }));
         }
 

@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using Smart.WinUI.Properties;
 using Smart.WinUI.UserControls;
 using Smart.WinUI.UserControls.Component;
@@ -8,7 +10,7 @@ namespace Smart.WinUI.View
 {
     /// <summary>
     /// Input detail: parametric EQ of one channel. The diagram's points and one band control per
-    /// filter edit EQFilter[i].Freq/Gain/QValue/ByPass; a switch bypasses all bands.
+    /// filter edit EQFilter[i].Freq/Gain/QValue/ByPass, a band's drop-down its type; a switch bypasses all bands.
     /// </summary>
     [ToolboxItem(false)]
     public class EQView : ParamView
@@ -17,6 +19,7 @@ namespace Smart.WinUI.View
         private EQViewData eqViewData;
         private readonly PeqDiagram diagram;
         private readonly List<FilterSimpleControl> bands = new List<FilterSimpleControl>();
+        private FilterDetailControl fdc;
 
         public EQView()
         {
@@ -27,9 +30,38 @@ namespace Smart.WinUI.View
             for (int i = 0; i < BandCount; i++)
             {
                 FilterSimpleControl band = AddColumn(new FilterSimpleControl() { Name = "filterSimpleControl_Filter" + i, ByPassButtonText = texts[i] });
+                band.DropDownButtonClicked += filterSimpleControl_Filter_DropDownButtonClicked;
                 bands.Add(band);
             }
             AddSwitch(Resources.EQView_ByPassAll, () => eqViewData.EqParam.BypassAll);
+        }
+
+        /// <summary>
+        /// A band's drop-down opens the band editor (type, frequency, gain, Q) on the band, as the output PEQ's
+        /// (VoiceBoxForPEQ) does; unchecked, it closes.
+        /// </summary>
+        private void filterSimpleControl_Filter_DropDownButtonClicked(object sender, EventArgs e)
+        {
+            var obj = (FilterSimpleControl)sender;
+            if (obj.checkedButton_DropDown.Checked)
+            {
+                if (fdc == null)
+                {
+                    fdc = new FilterDetailControl();
+                    Controls.Add(fdc);
+                    fdc.BringToFront();
+                }
+                fdc.ObjectSet = obj;
+                fdc.FilterParam = obj.FilterParam;
+                fdc.Location = new Point(obj.Left + 3, obj.Top + 25);
+                fdc.Show();
+                fdc.Focus();
+            }
+            else if (fdc != null)
+            {
+                fdc.Hide();
+                fdc.ObjectSet = new object();
+            }
         }
 
         public bool IsChangeAll
