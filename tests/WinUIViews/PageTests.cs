@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Smart.Basic;
 using Smart.Basic.DspParams;
 using Smart.WinUI.Service;
 using Smart.WinUI.UserControls;
+using Smart.WinUI.UserControls.Component;
 using Smart.WinUI.View;
 using Xunit;
 using ZenriLor;
@@ -47,6 +49,12 @@ namespace Smart.Tests.WinUIViews
         {
             Smart.WinUI.UserControls.ButtonBase button = All(page).OfType<Smart.WinUI.UserControls.ButtonBase>().First(b => b.Value == value);
             button.Checked = !button.Checked;
+            return Sent(value);
+        }
+
+        /// <summary>The command an edit of value becomes.</summary>
+        static string Sent(INotifyValue value)
+        {
             ParmControl.cmd_data cmd;
             if (!VertexCollectionManager.CurrentVertex.GetCommandDataByNotifyValue(value, out cmd))
                 return "not sent";
@@ -56,6 +64,45 @@ namespace Smart.Tests.WinUIViews
             List<BaseParam> block = VertexCollectionManager.CurrentVertex.DspParamDic.Values.First(l => l.Contains(owner));
             return VertexCollectionManager.CurrentVertex.DspParamDic.First(kv => kv.Value == block).Key + block.IndexOf(owner) + "/"
                 + string.Join("/", Enumerable.Range(1, wire.Length / 4 - 1).Where(i => i != 2).Select(i => BitConverter.ToInt32(wire, 4 * i)));
+        }
+
+        /// <summary>Scrolls the page to its end, as its scroll bar does, and tells whether target is then wholly in view.</summary>
+        static bool ShownAtTheEnd(ScrollableControl page, Control target)
+        {
+            page.AutoScrollPosition = new Point(0, 10000);
+            Application.DoEvents();
+            Rectangle shown = page.Parent.RectangleToScreen(page.Parent.ClientRectangle);
+            shown.Intersect(page.RectangleToScreen(page.ClientRectangle));
+            return shown.Contains(target.RectangleToScreen(target.ClientRectangle));
+        }
+
+        [Fact]
+        public void OutputDetailMuteAndTelephoneAutoHangAreReachedByScrolling()
+        {
+            Assert.Equal("True|True", Run(() =>
+            {
+                var speaker = All(Open(DetailViewType.OutputDetailView)).OfType<VoiceBoxManagerView2>().First();
+                Control mute = All(speaker).OfType<Smart.WinUI.UserControls.ButtonBase>().First(b => b.Value == speaker.VoiceBoxViewData.GainParam.Mute);
+                var phone = All(Open(DetailViewType.TelDetailView)).OfType<PhoneView>().First();
+                return ShownAtTheEnd(speaker, mute) + "|" + ShownAtTheEnd(phone, All(phone).First(c => c.Name == "radioCheckButton_CloseAutoHang"));
+            }));
+        }
+
+        [Fact]
+        public void InputPeqBandTypePickedInTheBandEditorIsSent()
+        {
+            Assert.Equal("3|INPEQ50/13/0/3", Run(() =>
+            {
+                var eq = All(Open(DetailViewType.InputDetailView)).OfType<EQView>().First();
+                var band = All(eq).OfType<FilterSimpleControl>().First();
+                // The band's drop-down pressed as a click presses it.
+                typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(band.checkedButton_DropDown, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Application.DoEvents();
+                var type = All(eq).OfType<FilterDetailControl>().First(d => d.Visible).Controls.OfType<ComboBoxEx>().First();
+                type.DorpDownSelectItem = type.DataSource.First(p => p.Name == "L-Shelf");
+                return band.FilterParam.QType.Value + "|" + Sent(band.FilterParam.QType);
+            }));
         }
 
         [Fact]
