@@ -75,6 +75,18 @@ namespace Smart.Tests.WinUI
         }
 
         [Fact]
+        public void GainTypedKeyByKeyReachesTheParameterWhenTheBoxIsLeft()
+        {
+            Assert.Equal("-650|-6.5", runner.Value.Run(Runner.TypeGain));
+        }
+
+        [Fact]
+        public void PageButtonsWrappedToMoreRowsAreAllShown()
+        {
+            Assert.Equal("True|True", runner.Value.Run(Runner.PageButtons));
+        }
+
+        [Fact]
         public void HiddenStripLeavesTheViewAndGroupButtonBindsTheGroup()
         {
             Assert.Equal("False|True|34|True|True|True", runner.Value.Run(Runner.GroupConfig));
@@ -112,6 +124,26 @@ namespace Smart.Tests.WinUI
             }
 
             /// <summary>
+            /// Keys as Mono's message loop delivers them to the focused control: offered to it and its parents first (dialog
+            /// keys), else a WM_KEYDOWN to its window, which the loop turns into WM_CHAR and hands on.
+            /// </summary>
+            internal static void Type(Control focused, params Keys[] keys)
+            {
+                Type xplat = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+                Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                MethodInfo post = xplat.GetMethod("PostMessage", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+                foreach (Keys key in keys)
+                {
+                    Message down = Message.Create(focused.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+                    if (focused.PreProcessControlMessage(ref down) != PreProcessControlState.MessageProcessed)
+                    {
+                        post.Invoke(null, new object[] { focused.Handle, Enum.ToObject(msg, 0x100), (IntPtr)(int)key, IntPtr.Zero });
+                    }
+                    Application.DoEvents();
+                }
+            }
+
+            /// <summary>
             /// The language items are made hidden; their click is what the menu runs.
             /// </summary>
             public static string ChangeLanguage()
@@ -139,6 +171,19 @@ namespace Smart.Tests.WinUI
                 return gains[0].Value + "|" + gains[1].Value;
             }
 
+            public static string TypeGain()
+            {
+                var strip = InputCollectionView.InputViewAllList.OfType<InputView>().Skip(5).First();
+                MyTextBox box = strip.Controls.OfType<MyTextBox>().First(b => b.Value == strip.InpViewData.ChanGain);
+                TextBox editor = (TextBox)box.Controls[0];
+                editor.Focus();
+                editor.SelectAll();
+                Type(editor, System.Windows.Forms.Keys.OemMinus, System.Windows.Forms.Keys.D6, System.Windows.Forms.Keys.OemPeriod, System.Windows.Forms.Keys.D5);
+                strip.Focus();
+                Application.DoEvents();
+                return strip.InpViewData.ChanGain.Value + "|" + box.MyText;
+            }
+
             public static string GroupConfig()
             {
                 ChanViewDetail first = InpOutpGroupConfig.CurrentInOutputGroupConfiginfos.First(c => c.ContainType == ContainerType.Input).ChanViewDetailList.First(d => d.ID == 0);
@@ -157,6 +202,24 @@ namespace Smart.Tests.WinUI
                 var lastOutput = (OutputView)OutputCollectionView.OutputViewAllList.First(v => v.GroupID == 7);
                 return shownHidden + "|" + shownAgain + "|" + mark + "|" + (strip.CheckedGroup == group.GrouperViewData.GrouperParam.ChanValueList[0])
                     + "|" + (last.CheckedGroup == group.GrouperViewData.GrouperParam.ChanValueList[7]) + "|" + (lastOutput.CheckedGroup == outputs[7]);
+            }
+
+            /// <summary>The menu's page buttons with the slave pages' on too (a model with slaves): all wholly shown, in more than one row.</summary>
+            public static string PageButtons()
+            {
+                var menu = (MenuView)ContainerCollection.GetContainer(ContainerType.Menu).View;
+                bool slave = BasicConfig.ModuleConfig.ModuleInfo.IsHaveSlave;
+                BasicConfig.ModuleConfig.ModuleInfo.IsHaveSlave = true;
+                menu.ChangeVersion();
+                Application.DoEvents();
+                Control flow = menu.Controls[0];
+                var buttons = flow.Controls.Cast<Control>().Where(b => b.Visible).ToList();
+                System.Drawing.Rectangle shown = form.RectangleToScreen(form.ClientRectangle);
+                shown.Intersect(flow.RectangleToScreen(flow.ClientRectangle));
+                string result = buttons.All(b => shown.Contains(b.RectangleToScreen(b.ClientRectangle))) + "|" + (buttons.Select(b => b.Top).Distinct().Count() > 1);
+                BasicConfig.ModuleConfig.ModuleInfo.IsHaveSlave = slave;
+                menu.ChangeVersion();
+                return result;
             }
 
             public static string Start()
