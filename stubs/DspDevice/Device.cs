@@ -263,6 +263,8 @@ namespace DspDevice
                 case SET_USER: SetUser(m, from, session); break;
 
                 case SET_VERTEX: SetVertex(m, from, session); break;
+                case MULTI_CTRL: PanelControl(m, from); break;
+                case GET_PARAM: GetParam(m, from); break;
                 case TOPO_DOWN: TopologyDownload(m, from); break;
                 case TOPO_UP:
                 case IMAGE_UP: Upload(m, from); break;

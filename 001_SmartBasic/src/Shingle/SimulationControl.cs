@@ -493,7 +493,7 @@ namespace Smart.Basic.Shingle
                 return;
             switch (packData.messageType)
             {
-                case Protocal.eInfoType.MSG_KEEP_RES:
+                case Protocal.eInfoType.MSG_KEEP_REQ:
                     KeepAliveResProc(packData);
                     break;
                 case Protocal.eInfoType.MSG_LOGIN_RES:
@@ -540,7 +540,7 @@ namespace Smart.Basic.Shingle
             {
                 target.TimeOut = 0;
                 SubDevice.tagUserInfo info = new SubDevice.tagUserInfo(SubDevice.eUserType.USER_RCPANEL, target.Target.UserName, target.Target.Password, UDP.GetLocalBandIP().ToString().IPstrTolong());
-                Protocal.SendData(target.Addr, SimulationSocketIndex, info, Protocal.eInfoType.MSG_KEEP_REQ);
+                Protocal.SendData(target.Addr, SimulationSocketIndex, info, Protocal.eInfoType.MSG_KEEP_RES);
             }
         }
 
@@ -625,7 +625,7 @@ namespace Smart.Basic.Shingle
                     return;
                 byte[] cmd = new byte[netMsg.msg_buflen - 1];
                 System.Array.Copy(netMsg.msg_data, 1, cmd, 0, cmd.Length);
-                ParamDisplay(target.Value, packData.messageType, cmd);
+                ParamDisplay(target.Value, (Protocal.eInfoType)netMsg.msg_data[0], cmd);
             }
         }
 
