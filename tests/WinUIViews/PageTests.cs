@@ -128,6 +128,29 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
+        public void OutputCrossoverCornerTypeKeepsItsOrderAndItsDropDownOpensTheCornerEditor()
+        {
+            Assert.Equal("XOVER0/5/12|XOVER0/5/20|XOVER0/8/1|True|XOVER0/6/1000", Run(() =>
+            {
+                var speaker = All(Open(DetailViewType.OutputDetailView)).OfType<VoiceBoxManagerView2>().First();
+                var hpf = All(speaker).OfType<MonoFilterSimpleComboControl>().First(c => c.Name == "HighCorner");
+                MonoFilter corner = hpf.MonoFilterParam;
+                // An order other than the shipped 1, as a scene may hold.
+                corner.SubType.Value = Topo_S.FilterType_e.bqButterworth4;
+                var type = hpf.Controls.OfType<ComboFormBox>().Single();
+                // A type picked in the list, as a click on its row picks it.
+                Func<string, INotifyValue, string> pick = (name, value) => { type.DorpDownSelectItem = type.DataSource.First(p => p.Name == name); return Sent(value); };
+                string sent = pick("Bessel", corner.SubType) + "|" + pick("Linkwitz", corner.SubType) + "|" + pick("By pass", corner.ByPass);
+                typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(hpf.checkedButton_DropDown, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                Application.DoEvents();
+                var editor = All(speaker).OfType<MonoFilterDetailControl>().First(d => d.Visible);
+                All(editor).OfType<LevelTrackBar>().First(t => t.Value == corner.Freq).CurrentValue = 1000;
+                return sent + "|" + (editor.MonoFilterParam == corner) + "|" + Sent(corner.Freq);
+            }));
+        }
+
+        [Fact]
         public void MatrixMixerRouteBecomesTheMatrixCell()
         {
             Assert.Equal("AllMixerMasterEx0/3/0/0/0", Run(() => Flip(Open(DetailViewType.MatrixMixerDetailView), ((MixerEx)Params("AllMixerMasterEx")[0]).MixMatrix[0, 0])));
