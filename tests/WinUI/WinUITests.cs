@@ -63,6 +63,12 @@ namespace Smart.Tests.WinUI
         }
 
         [Fact]
+        public void ModelChosenAfterPagingTheInputsShowsItsInputs()
+        {
+            Assert.Equal("||8", runner.Value.Run(Runner.SwitchModelPaged));
+        }
+
+        [Fact]
         public void LanguageItemSavesSysConfigAndRelabels()
         {
             Assert.Equal("en-US|en-US|文件", runner.Value.Run(Runner.ChangeLanguage));
@@ -310,6 +316,18 @@ namespace Smart.Tests.WinUI
                 return string.Join("|", new[] { "DAMX 8x8 Dante", "DAMX 8x8" }.Select(name => SelectModel(name) + "|"
                     + ConfigFile.ReadConfig<ModuleConfig>(Path.Combine(Application.StartupPath, "ModuleConfig.xml")).SoftVersion + "|"
                     + InputCollectionView.InputViewList.Count + "|" + ViewCollection.GetView<MenuView>().Controls.Find("radioCheckButton_AutoMixerSlave", true)[0].Visible));
+            }
+
+            /// <summary>Dante, its inputs paged down twice (to the last page), then DAMX 8x8: its 8 strips (the ones Dante paged out) shown.</summary>
+            public static string SwitchModelPaged()
+            {
+                string error = SelectModel("DAMX 8x8 Dante") + "|";
+                MethodInfo down = typeof(MainForm).GetMethod("normalButton_InputPageDown_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                down.Invoke(form, new object[] { null, EventArgs.Empty });
+                down.Invoke(form, new object[] { null, EventArgs.Empty });
+                error += SelectModel("DAMX 8x8");
+                Application.DoEvents();
+                return error + "|" + InputCollectionView.InputViewList.Count(view => view is InputView && view.Visible);
             }
 
             public static string VersionSelect()

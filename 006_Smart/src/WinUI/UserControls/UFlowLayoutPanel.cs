@@ -231,14 +231,23 @@ namespace Smart.WinUI.UserControls
                 dragDrop.PanelDragDrop -= this.View_PanelDragDrop;
             }
             this.Controls.Remove(control);
-            if (this.pagedOut.Remove(control))
-            {
-                control.Visible = true;
-            }
             if (this.IsAllowUpdate)
             {
                 this.UpdatePanelStatus();
             }
+        }
+
+        /// <summary>
+        /// A control that leaves the panel, removed or added to another panel (a strip view the next model's view reuses),
+        /// is shown again if this panel had paged it out.
+        /// </summary>
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            if (this.pagedOut.Remove(e.Control))
+            {
+                e.Control.Visible = true;
+            }
+            base.OnControlRemoved(e);
         }
 
         /// <summary>
