@@ -2461,6 +2461,7 @@ namespace ZenriLor
                         if (SubDevice.GetDevTopoSavePath(ip, out savePath) && savePath != null && savePath != "" && Directory.GetParent(savePath).Exists)
                         {
                             File.WriteAllBytes(savePath, allData);
+                            SubDevice.SetDevTopoSavePath(ip, "");
                         }
                         packData.result = strCode.Complete;
                         pktnum = 0;

@@ -230,9 +230,13 @@ namespace Smart.Tests.Device
             File.WriteAllBytes(written, topology);
             File.Delete(saved);
             NetEvent.Await(h => PresetManager.TopoUpLoaded += h, h => PresetManager.TopoUpLoaded -= h, () => presets.UpLoad(5, written, BasicConfig.TopoKey));
+            NetEvent.Await(h => PresetManager.TopoSaved += h, h => PresetManager.TopoSaved -= h, () => presets.SaveAsTopo(6));
             NetEventArgs done = NetEvent.Await(h => PresetManager.TopoDownLoaded += h, h => PresetManager.TopoDownLoaded -= h, () => presets.Download(0, 5, saved));
             Assert.Equal(topology, File.ReadAllBytes(saved));
             Assert.Equal(Protocal.strCode.Complete, done.Result);
+            // A later Load: the device sends its new running topology (preset 6, the running one saved above), not for the file.
+            NetEvent.Await(h => PresetManager.TopoDownLoaded += h, h => PresetManager.TopoDownLoaded -= h, () => presets.LoadTopo(6));
+            Assert.Equal(topology, File.ReadAllBytes(saved));
         }
 
         [Fact]
