@@ -276,6 +276,8 @@ namespace DspDevice
                     SetTopology(state.FactoryTopology);
                     state.CurrentPreset = 0;
                     Reply(from, m, OK, null);
+                    // As after a Load: the program reloads the current scene on the reply, so it is offered the new running topology.
+                    TopologyDownload(new Msg { Type = TOPO_DOWN, Tag = CurrentTag }, from);
                     PresetsChanged(0, from);
                     break;
                 case GET_PRESET: Send(from, PresetList(m.Num % State.Groups)); break;
