@@ -36,6 +36,9 @@ namespace DspDevice
         public bool Verbose;
         /// <summary>Not 0: the process is a wall panel of this type (Panel.cs), not a DSP device.</summary>
         public ushort PanelType;
+        /// <summary>--ring NUMBER[:SECONDS]: telephone line 0 rings from this number (null: never) SECONDS after a login or a call's end.</summary>
+        public string RingNumber;
+        public int RingSeconds = 5;
 
         public static Config FromArgs(string[] args)
         {
@@ -77,6 +80,13 @@ namespace DspDevice
                     case "--meters": c.MeterCount = int.Parse(next()); break;
                     case "--keepalive": c.KeepAliveSeconds = int.Parse(next()); break;
                     case "--panel": c.PanelType = ushort.Parse(next()); break;
+                    case "--ring":
+                        {
+                            string[] r = next().Split(':');
+                            c.RingNumber = r[0];
+                            if (r.Length > 1) c.RingSeconds = int.Parse(r[1]);
+                        }
+                        break;
                     case "-v": case "--verbose": c.Verbose = true; break;
                     default: throw new ArgumentException("unknown option " + a);
                 }

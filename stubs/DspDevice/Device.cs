@@ -562,6 +562,7 @@ namespace DspDevice
                 sessions[from.Address] = new Session { EndPoint = from, User = user, LastSeen = Environment.TickCount };
                 Msg.Put(d, 0, user.Type);
                 d[40] = 1;
+                RingLater();
             }
             Log("login {0} from {1}: {2}", name, from, sub == OK ? "ok" : "refused (" + sub + ")");
             Reply(from, m, sub, sub == OK ? d : null);

@@ -195,6 +195,37 @@ namespace DspDevice
             l.Call = null;
             l.Status = 0;
             l.Dtmf = "";
+            RingLater();
+        }
+
+        int ringDue;
+
+        /// <summary>
+        /// --ring NUMBER[:SECONDS]: config.RingSeconds after the last login or call end, line 0, if free while someone is logged
+        /// in, rings from NUMBER (status 1 and the number, notified as after a dial), the call logged as incoming (direction 0).
+        /// </summary>
+        void RingLater()
+        {
+            if (config.RingNumber == null)
+                return;
+            int due = ringDue = Environment.TickCount + config.RingSeconds * 1000;
+            ThreadPool.QueueUserWorkItem(_ =>
+            {
+                Thread.Sleep(config.RingSeconds * 1000);
+                lock (locker)
+                {
+                    PhoneLine l;
+                    if (!lines.TryGetValue(0, out l))
+                        lines[0] = l = new PhoneLine();
+                    if (due != ringDue || l.Status != 0 || sessions.Count == 0)
+                        return;
+                    l.Status = 1;
+                    l.Number = config.RingNumber;
+                    l.Call = LogEntry(l, 0);
+                    Log("line 0 rings from {0}", l.Number);
+                    Notify(new Msg { Type = TEL + 1, Sub = TEL_NOTIFY, Tag = 0, Num = 0, TotalNum = 1, Data = PhoneStatus(l) }, null);
+                }
+            });
         }
 
         #endregion

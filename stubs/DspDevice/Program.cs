@@ -21,6 +21,7 @@ namespace DspDevice
                 Console.Error.WriteLine("       [--topo FILE.dat] [--topokey N] [--user name:password:type]... [--licence normal|period|invalid[:yyyyMMdd]]");
                 Console.Error.WriteLine("       [--name ALIAS] [--version vA.B.C] [--in N] [--out N] [--features MASK] [--topotype N] [--dsps N]");
                 Console.Error.WriteLine("       [--mac aa:bb:cc:dd:ee:ff] [--meters N] [--keepalive SECONDS] [--panel TYPE] [-v]");
+                Console.Error.WriteLine("       [--ring NUMBER[:SECONDS]] (telephone line 0 rings from NUMBER SECONDS, default 5, after a login and after each call)");
                 return 2;
             }
             Device device = new Device(new State(config));

@@ -388,6 +388,83 @@ namespace Smart.Tests.Device
             Assert.Equal(TelStatus.Free, tel.Status);
         }
 
+        /// <summary>The telephone page on the program's UI thread, with a telephone in the model (the test model has none).</summary>
+        void OnPhonePage(Action<PhoneView> job)
+        {
+            VersionModuleInfo model = BasicConfig.ModuleConfig.ModuleInfo;
+            bool tel = model.IsHaveTel;
+            model.IsHaveTel = true;
+            PhoneView page = null;
+            try
+            {
+                fx.form.Invoke(new Action(() => { page = new PhoneView(); page.Init(); }));
+                job(page);
+            }
+            finally
+            {
+                if (page != null)
+                    fx.form.Invoke(new Action(page.ViewDispose));
+                model.IsHaveTel = tel;
+            }
+        }
+
+        [Fact]
+        public void PhoneBookEntryIsSelectedByAClickAndDialledByADoubleClick()
+        {
+            fx.LogIn();
+            TelParam tel = TelManager.CurrentTel;
+            var entry = new SubDevice.PBInfo_t { TelNumber = new byte[16], Name = new byte[16] };
+            Encoding.ASCII.GetBytes("2001").CopyTo(entry.TelNumber, 0);
+            Encoding.ASCII.GetBytes("Alice").CopyTo(entry.Name, 0);
+            OnPhonePage(page =>
+            {
+                Control book = Field<Control>(page, "uFlowLayoutPanel_PB");
+                tel.WriteTelPB(entry, 0);
+                Assert.Equal("Alice", OnUi(() => string.Join(",", book.Controls.OfType<Smart.WinUI.UserControls.TelPBControl>().Select(r => r.TextNameValue)), "Alice"));
+                // A click on the row's name selects the entry; a double-click then dials its number.
+                Action<string, EventArgs> raise = (name, e) => typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(book.Controls[0].Controls[0], new object[] { e });
+                NetEventArgs dialled = NetEvent.Await(h => TelManager.Dialed += h, h => TelManager.Dialed -= h,
+                    () => fx.form.Invoke(new Action(() => { raise("OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 2, 2, 0)); raise("OnDoubleClick", EventArgs.Empty); })));
+                NetEvent.Await(h => TelManager.SetStatused += h, h => TelManager.SetStatused -= h, () => Interface.ProcessTelHandup(fx.IP, tel.TelNO));
+                Assert.Equal("2001", dialled == null ? null : dialled.obj);
+            });
+        }
+
+        [Fact]
+        public void IncomingCallIsAcceptedOnThePageCarriesDtmfAndIsLogged()
+        {
+            DevManager.LoginOff();
+            byte[] b = fx.IP.GetAddressBytes();
+            b[3] += 3;
+            Process ringing = DeviceFixture.StartDevice(new IPAddress(b), "--ring 5551234:1");
+            try
+            {
+                Assert.NotNull(NetEvent.Await(h => DevManager.DeviceLogined += h, h => DevManager.DeviceLogined -= h, () => DevManager.LoginOn(fx.Search(new IPAddress(b)), "admin", "admin")));
+                TelParam tel = TelManager.CurrentTel;
+                OnPhonePage(page =>
+                {
+                    Func<string, Smart.WinUI.UserControls.CheckedButton> button = name => Field<Smart.WinUI.UserControls.CheckedButton>(page, name);
+                    // The line rings; the page's Dial button accepts the call, a key then goes out as DTMF, Hang up ends it.
+                    string seen = OnUi(() => tel.Status.ToString(), "Ring");
+                    fx.form.Invoke(new Action(() => button("checkedButton_Dial").Checked = true));
+                    seen += "," + OnUi(() => tel.Status.ToString(), "Connect");
+                    NetEventArgs dtmf = NetEvent.Await(h => TelManager.DTMFed += h, h => TelManager.DTMFed -= h, () => fx.form.Invoke(new Action(() => button("checkedButton_Num5").Checked = true)));
+                    seen += "," + (dtmf == null ? null : dtmf.obj);
+                    NetEvent.Await(h => TelManager.SetStatused += h, h => TelManager.SetStatused -= h, () => fx.form.Invoke(new Action(() => button("checkedButton_Hangup").Checked = true)));
+                    NetEvent.Await(h => TelManager.GetLoged += h, h => TelManager.GetLoged -= h, tel.GetTelLog);
+                    Assert.Equal("Ring,Connect,OK", seen);
+                    // The call log holds it as an incoming call (direction 0) that ended normally (status 0).
+                    Assert.Contains(tel.LogInfos, l => Encoding.ASCII.GetString(l.TelNumber).TrimEnd('\0') == "5551234" && l.InOrOut == 0 && l.Status == 0);
+                });
+            }
+            finally
+            {
+                DevManager.LoginOff();
+                ringing.Kill();
+                ringing.WaitForExit();
+            }
+        }
+
         [Fact]
         public void VoiceTrackViewShowsTheDevicesTrackingOnLogin()
         {

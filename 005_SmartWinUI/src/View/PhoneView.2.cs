@@ -422,23 +422,23 @@ namespace Smart.WinUI.View
                 this.panel1.Enabled = true;
                 this.panel2.Enabled = true;
 
-                this.myTextBox_Tel.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
-                this.RadioCheckedButton_OpenAutoAccept.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
-                this.RadioCheckedButton_OpenAutoHang.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.myTextBox_Tel.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER;
+                this.RadioCheckedButton_OpenAutoAccept.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER;
+                this.RadioCheckedButton_OpenAutoHang.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER;
 
-                this.radioCheckButton_PB.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
-                this.radioCheckButton_Log.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
-                this.radioCheckButton_LogTime.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.radioCheckButton_PB.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER;
+                this.radioCheckButton_Log.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER;
+                this.radioCheckButton_LogTime.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER;
 
-                this.radioCheckButton_CloseAutoAccept.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
-                this.radioCheckButton_CloseAutoHang.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.radioCheckButton_CloseAutoAccept.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER;
+                this.radioCheckButton_CloseAutoHang.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER;
 
-                this.checkedButton_R.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
+                this.checkedButton_R.Enabled = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER;
 
-                myTextBox_Tel.ReadOnly = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER;
-                EnableCtrl(uFlowLayoutPanel_PB, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
-                EnableCtrl(uFlowLayoutPanel_Log, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
-                EnableCtrl(panel_PhoneKeyZone, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_DESIGNER);
+                myTextBox_Tel.ReadOnly = UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER;
+                EnableCtrl(uFlowLayoutPanel_PB, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER);
+                EnableCtrl(uFlowLayoutPanel_Log, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER);
+                EnableCtrl(panel_PhoneKeyZone, UserInfoManager.CurrentUser.UserType <= ZenriLor.SubDevice.eUserType.USER_VIEWER);
             }
             else
             {

@@ -153,6 +153,7 @@ namespace Smart.WinUI.View
                     }
                     TelPBControl pb = new TelPBControl() { ID = info.PB_NO, TextNameValue = Encoding.UTF8.GetString(info.Name).Trim('\0'), TextNumberValue = number };
                     pb.DoubleClick += checkedButtonPB_DoubleClick;
+                    pb.Init();
                     this.uFlowLayoutPanel_PB.AdddragControl(pb);
                     userCtrlList.Add(pb);
                 }
