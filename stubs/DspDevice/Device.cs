@@ -339,8 +339,16 @@ namespace DspDevice
                     break;
                 case SET_TRACE:
                     {
+                        // One mic (MeterCustomCmd) into the tracking block (VoiceTracCustomCmd): the shared settings, then the
+                        // mic's bind type and priority (MicInfos), PTZ (ptzCtlInfo) and serial command (UartCmd).
                         byte[] d = Fixed(m.Data, 40);
-                        state.Trace[d[0]] = d;
+                        Array.Copy(d, 1, state.TraceCmd, 1, 11);
+                        if (d[0] < 36)
+                        {
+                            Array.Copy(d, 12, state.TraceCmd, 12 + 4 * d[0], 4);
+                            Array.Copy(d, 16, state.TraceCmd, 876 + 4 * d[0], 4);
+                            Array.Copy(d, 20, state.TraceCmd, 156 + 20 * d[0], 20);
+                        }
                         Msg n = m.Reply(d);
                         n.Src = m.Src;
                         Notify(n, from);
@@ -469,13 +477,17 @@ namespace DspDevice
             Log("recorded {0}", line);
         }
 
+        /// <summary>One mic of the tracking block, as SET_TRACE writes it.</summary>
         byte[] TraceOf(int mic)
         {
-            byte[] d;
-            if (!state.Trace.TryGetValue(mic, out d))
+            byte[] d = new byte[40];
+            Array.Copy(state.TraceCmd, d, 12);
+            d[0] = (byte)mic;
+            if (mic < 36)
             {
-                d = new byte[40];
-                d[0] = (byte)mic;
+                Array.Copy(state.TraceCmd, 12 + 4 * mic, d, 12, 4);
+                Array.Copy(state.TraceCmd, 876 + 4 * mic, d, 16, 4);
+                Array.Copy(state.TraceCmd, 156 + 20 * mic, d, 20, 20);
             }
             return d;
         }

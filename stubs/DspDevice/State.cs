@@ -66,7 +66,6 @@ namespace DspDevice
         public byte[][] Serials = new byte[3][];
         public byte[] TcpClient = new byte[28];
         public byte[] Gpio = new byte[1616];
-        public readonly Dictionary<int, byte[]> Trace = new Dictionary<int, byte[]>();
         public byte[] TraceCmd = new byte[1020];
         public byte[] Cascade = new byte[72];
         public byte[] CasEx = new byte[24];

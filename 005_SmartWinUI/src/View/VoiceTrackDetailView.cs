@@ -174,6 +174,10 @@ namespace Smart.WinUI.View
 
         private void DevManager_DeviceLogined(object sender, NetEventArgs e)
         {
+            VoiceManager.VoiceParam.GetAutoTraced -= VoiceParam_GetAutoTraced;
+            VoiceManager.VoiceParam.SetAutoTraced -= VoiceParam_SetAutoTraced;
+            VoiceManager.VoiceParam.GetAutoTracedCmd -= VoiceParam_GetAutoTracedCmd;
+            VoiceManager.VoiceParam.SetAutoTracedCmd -= VoiceParam_SetAutoTracedCmd;
             VoiceManager.VoiceParam.GetAutoTraced += VoiceParam_GetAutoTraced;
             VoiceManager.VoiceParam.SetAutoTraced += VoiceParam_SetAutoTraced;
             VoiceManager.VoiceParam.GetAutoTracedCmd += VoiceParam_GetAutoTracedCmd;
