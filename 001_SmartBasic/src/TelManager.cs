@@ -299,9 +299,7 @@ namespace Smart.Basic
         {
             get
             {
-                // This throws when CurrentDevice is null, unlike RPManager.CurrentRec, which
-                // returns null instead.
-                return DevManager.CurrentDevice.Tel;
+                return DevManager.CurrentDevice == null ? null : DevManager.CurrentDevice.Tel;
             }
         }
 

@@ -98,6 +98,7 @@ namespace Smart.WinUI.View
             {
                 TelLogControl log = new TelLogControl();
                 log.DoubleClick += checkedButtonLog_DoubleClick;
+                log.Init();
                 logItemList.Add(log);
             }
         }
