@@ -313,8 +313,9 @@ namespace DspDevice
                         tracks.Add(new Track { Name = "/mp3/rec" + (++recorded).ToString("000") + ".mp3", Seconds = Math.Max(1, (int)Position()) });
                     playerStatus = 2; elapsed = 0; playerMode = 6;
                     break;
-                case CMD_MUSICMODE: playerMode = 4; playerStatus = 2; break;
-                case CMD_RECMODE: playerMode = 5; playerStatus = 2; break;
+                // The pages set the mode before each play/pause and record/stop: only a change of mode stops the player.
+                case CMD_MUSICMODE: if (playerMode != 4) { playerMode = 4; playerStatus = 2; } break;
+                case CMD_RECMODE: if (playerMode != 5) { playerMode = 5; playerStatus = 2; } break;
                 case CMD_ALLLOOP: loopMode = 0; break;
                 case CMD_RANDOM: loopMode = 1; break;
                 case CMD_ORDER: loopMode = 2; break;

@@ -322,6 +322,23 @@ namespace Smart.Tests.Device
         }
 
         [Fact]
+        public void RecordPlayPageEnablesNextAndStopWhileAFilePlays()
+        {
+            fx.LogIn();
+            Smart.WinUI.View.PlayView page = null;
+            fx.form.Invoke(new Action(() => { page = new Smart.WinUI.View.PlayView(); page.Init(); }));
+            Func<string> nextStop = () => Field<Control>(page, "normalButton_Next").Enabled + "," + Field<Control>(page, "normalButton_Stop").Enabled;
+            // What Play sends for the first row of a stopped player: while the device reports the file playing, Next and Stop
+            // work; what Stop sends: the device reports it stopped, and they are off again.
+            Interface.ProcessMP3Set(fx.IP, Protocal.eCMDType.MSG_CMD_SETPLAYNUM_REQ, 1);
+            string playing = OnUi(nextStop, "True,True");
+            Interface.ProcessMP3Set(fx.IP, Protocal.eCMDType.MSG_CMD_STOPPLAY_REQ);
+            string stopped = OnUi(nextStop, "False,False");
+            fx.form.Invoke(new Action(page.ViewDispose));
+            Assert.Equal("True,True|False,False", playing + "|" + stopped);
+        }
+
+        [Fact]
         public void CobranetReceiverPageShowsTheDevicesReceivers()
         {
             fx.LogIn();

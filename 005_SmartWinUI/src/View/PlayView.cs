@@ -817,8 +817,9 @@ namespace Smart.WinUI.View
                     case CtrlMode.PlayMode:
                         SetButtonEnable(info, true);
                         PlayModeChanged(info.reserve);
-                        PlayStatusChanged(info);
+                        // Off first, then on as far as the status allows (playing: all; paused: last, next, mode).
                         IsButtonEnble = false;
+                        PlayStatusChanged(info);
                         break;
 
                 }
