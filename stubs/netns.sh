@@ -6,11 +6,15 @@
 #   stubs/netns.sh [--app DIR] [--ip ADDR] [--no-device] -- COMMAND [ARGS...]
 #     --app DIR     the program's folder: the device takes its model from DIR/ModuleConfig.xml and runs DIR/topo/<TopoName>.dat
 #     --ip ADDR     the device's address (default 127.0.0.2)
-#     --no-device   only the namespace
+#     --no-device   only the namespace (and the player module)
 #   Further device options (DspDevice.exe --help lists them) go in DSP_DEVICE_ARGS, e.g. "--licence invalid -v".
 #   COMMAND sees DSP_DEVICE_IP (the device's address), DSP_NETNS (the namespace) and stubs/cmd first on PATH (a cmd.exe
 #   stand-in for the program's "arp -d"). The device's log: DSP_DEVICE_LOG
 #   (default /tmp/<namespace>-device.log). Exit status: COMMAND's.
+#   The serial player module (stubs/PlayerModule, the command view's COM port device) runs on a pseudo-terminal that COMMAND
+#   sees as each of this machine's serial port names (/dev/ttyS*, ttyUSB*, ttyACM*: bound over them in COMMAND's own mount
+#   namespace, so no port of the machine is opened), with ModemLines preloaded for the port's modem signals. Its log
+#   (what it received and sent): PLAYER_MODULE_LOG (default none).
 #
 # Other scripts may source this file and call: netns_up NAME; netns_device_start NAME IP APPDIR [ARGS...]; netns_down NAME.
 
@@ -60,8 +64,29 @@ netns_device_start() {
     return 1
 }
 
+# Builds the player module and ModemLines with gcc where missing or older than their source, starts the module and sets
+# NETNS_MODULE_PID and NETNS_MODULE_PTY (its port).
+netns_module_start() {
+    local src="$NETNS_ROOT/stubs/PlayerModule" bin="$NETNS_ROOT/stubs/PlayerModule/bin" fd
+    if [ ! "$bin/PlayerModule" -nt "$src/PlayerModule.c" ] || [ ! "$bin/libModemLines.so" -nt "$src/ModemLines.c" ]; then
+        mkdir -p "$bin" &&
+        gcc -O2 -Wall -o "$bin/PlayerModule.$$" "$src/PlayerModule.c" && mv "$bin/PlayerModule.$$" "$bin/PlayerModule" &&
+        gcc -shared -fPIC -O2 -Wall -o "$bin/libModemLines.so.$$" "$src/ModemLines.c" -ldl &&
+        mv "$bin/libModemLines.so.$$" "$bin/libModemLines.so" || return 1
+    fi
+    exec {fd}< <(exec "$bin/PlayerModule" 2> "${PLAYER_MODULE_LOG:-/dev/null}")
+    NETNS_MODULE_PID=$!
+    read -r -t 10 -u "$fd" NETNS_MODULE_PTY
+    exec {fd}<&-
+    [ -n "$NETNS_MODULE_PTY" ] || { echo "stand-in player module did not start" >&2; return 1; }
+}
+
 netns_down() {
     local ns="$1"
+    if [ -n "$NETNS_MODULE_PID" ]; then
+        kill "$NETNS_MODULE_PID" 2>/dev/null
+        NETNS_MODULE_PID=
+    fi
     if [ -n "$NETNS_DEVICE_PID" ]; then
         kill "$NETNS_DEVICE_PID" 2>/dev/null
         wait "$NETNS_DEVICE_PID" 2>/dev/null
@@ -89,7 +114,11 @@ netns_main() {
     if [ "$device" = 1 ]; then
         netns_device_start "$ns" "$ip" "$app" || return 1
     fi
-    ip netns exec "$ns" env PATH="$NETNS_ROOT/stubs/cmd:$PATH" DSP_DEVICE_IP="$ip" DSP_NETNS="$ns" "$@"
+    netns_module_start || return 1
+    ip netns exec "$ns" env PATH="$NETNS_ROOT/stubs/cmd:$PATH" DSP_DEVICE_IP="$ip" DSP_NETNS="$ns" \
+        LD_PRELOAD="$NETNS_ROOT/stubs/PlayerModule/bin/libModemLines.so${LD_PRELOAD:+ $LD_PRELOAD}" \
+        sh -c 'for p in /dev/ttyS* /dev/ttyUSB* /dev/ttyACM*; do [ ! -e "$p" ] || mount --bind "$0" "$p" || exit 1; done; exec "$@"' \
+        "$NETNS_MODULE_PTY" "$@"
 }
 
 if [ "${BASH_SOURCE[0]}" = "$0" ]; then

@@ -177,6 +177,43 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
+        public void CommandViewPortIsThePlayerModuleAndPlayShowsTheTotalTimeItAnswers()
+        {
+            // The command view's first port is the stand-in player module (stubs/netns.sh); Play asks it for the total time and
+            // reads its answers from the port (a read of nothing yet hung the program under Mono).
+            var played = System.Threading.Tasks.Task.Run(() => Run(() =>
+            {
+                object sys = typeof(MenuView).Assembly.GetType("Smart.WinUI.Configuration.SmartConfig").GetField("SysConfig").GetValue(null);
+                sys.GetType().GetProperty("IsShowCommand").SetValue(sys, true, null);
+                return OnModel("DAMX 8x8 TEL USB", DetailViewType.RecordAndPlayDetailView, page =>
+                {
+                    // The views the page holds (made once; with the command view hidden when the page was first made, it lacks it).
+                    BaseView command = ViewCollection.GetView<CommandView>(), play = ViewCollection.GetView<PlayView>();
+                    Action<BaseView, string> click = (view, name) =>
+                    {
+                        // Pressed (a checked button changes) and clicked, as the mouse does.
+                        Control button = All(view).Single(c => c.Name == name);
+                        var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                        typeof(Control).GetMethod("OnMouseDown", flags).Invoke(button, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                        typeof(Control).GetMethod("OnClick", flags).Invoke(button, new object[] { EventArgs.Empty });
+                    };
+                    click(command, "checkedButton_OpenPort");
+                    try
+                    {
+                        click(play, "checkedButton_Play");
+                        return All(play).Single(c => c.Name == "label_AllTime").Text;
+                    }
+                    finally
+                    {
+                        click(command, "checkedButton_OpenPort");
+                    }
+                });
+            }));
+            Assert.True(played.Wait(60000), "Play hangs the program");
+            Assert.Equal("True|01:35", played.Result);
+        }
+
+        [Fact]
         public void ExModelPageRouteIsSent()
         {
             Assert.Equal("True|AllMixerSlaveEx0/3/0/19/0", Run(() => OnModel("DAMX 8x8 EX", DetailViewType.DAllMixerDetailView,

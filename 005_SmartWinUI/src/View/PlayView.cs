@@ -391,7 +391,10 @@ namespace Smart.WinUI.View
                     try
                     {
                         Byte[] revBuffer = new Byte[CommandView.sp.BytesToRead];
-                        CommandView.sp.Read(revBuffer, 0, revBuffer.Length);
+                        // Nothing has come yet: no read, as .NET returns from a 0-byte read at once (Mono's waits
+                        // without a ReadTimeout until a byte comes, so an unanswered query hung the program).
+                        if (revBuffer.Length > 0)
+                            CommandView.sp.Read(revBuffer, 0, revBuffer.Length);
                         CommandView.sp.DiscardInBuffer();
                         string sb = null;
                         for (int i = 0; i < revBuffer.Length; i++)
