@@ -30,7 +30,8 @@ namespace DspDevice
         public int LicenceDate;
         public List<string[]> Users = new List<string[]>();
         public int MeterCount = 512;
-        public int KeepAliveSeconds = 5;
+        /// <summary>Seconds between keep-alives; by default the protocol's period (SubDevice.KEEP_ALIVE_TIME_SECOND).</summary>
+        public int KeepAliveSeconds = 1;
         /// <summary>DSP cards reported; 0: as many as the topology places (1 to 4).</summary>
         public int DspCount;
         public bool Verbose;

@@ -101,8 +101,8 @@ namespace DspDevice
         }
 
         /// <summary>
-        /// Uploads to the device (topology 132, firmware image 192): packet 0 opens it (with or without the first chunk), each
-        /// following packet carries the next chunk; every packet is acknowledged with its number.
+        /// Uploads to the device (topology 132, firmware image 192; as a panel, configuration 80 and image 92): packet 0 opens it
+        /// (with or without the first chunk), each following packet carries the next chunk; every packet is acknowledged with its number.
         /// </summary>
         void Upload(Msg m, IPEndPoint from)
         {
@@ -139,6 +139,8 @@ namespace DspDevice
                     TopologyUploaded(t, from);
                 else if (t.Type == SET_PANELCFG)
                     panelConfig = t.Data;
+                else if (t.Type == PANEL_UPDATE)
+                    Log("panel image of {0} bytes kept", (panelImage = t.Data).Length);
                 else
                     ImageUploaded(t, from);
             }
