@@ -600,5 +600,44 @@ namespace Smart.Tests.Device
                 device.Kill();
             }
         }
+
+        [Fact]
+        public void HxModelShowsTheVoiceTrackPageOnceLoggedInAndFillsThePagesMixer()
+        {
+            Assert.Equal("|True|True", Smart.Tests.WinUI.WinUITests.runner.Value.Run(HxModelLogin));
+        }
+
+        /// <summary>
+        /// In the running program, the shipped type-6 model chosen in Version select and logged in to a stand-in of its own (of that
+        /// topology type): the voice track page's button, and whether the mixer the pages show (AllMixerMasterEx) is the one the
+        /// topology and the device's replies fill (type 6 takes it only with I2S).
+        /// </summary>
+        public static string HxModelLogin()
+        {
+            byte[] b = IPAddress.Parse(Environment.GetEnvironmentVariable("DSP_DEVICE_IP")).GetAddressBytes();
+            b[3] += 4;
+            var ip = new IPAddress(b);
+            string error = Smart.Tests.WinUI.WinUITests.Runner.SelectModel("DAMX 8x8 HX");
+            Process device = DeviceFixture.StartDevice(ip);
+            IPAddress local = UDP.LocalIP;
+            try
+            {
+                LogicDevice dev = null;
+                Until(() => { DevManager.SearchDevice(); Until(() => false, 300); DevManager.Refresh(BasicConfig.TopoKey, false); return (dev = DevManager.AvableDevices.FirstOrDefault(d => d.IP.Equals(ip))) != null; }, 10000);
+                DevManager.LoginOn(dev, "admin", "admin");
+                Until(() => DevManager.CurrentDevice != null);
+                VertexCollection vertex = VertexCollectionManager.CurrentVertex;
+                return error + "|" + ViewCollection.GetView<MenuView>().Controls.Find("radioCheckButton_TransVoice", true)[0].Visible
+                    + "|" + vertex.IndexToParamDic.ContainsValue(vertex.DspParamDic["AllMixerMasterEx"][0]);
+            }
+            finally
+            {
+                DevManager.LoginOff();
+                Until(() => DevManager.CurrentDevice == null);
+                UDP.LocalIP = local;
+                device.Kill();
+                Smart.Tests.WinUI.WinUITests.Runner.SelectModel("DAMX 8x8");
+            }
+        }
     }
 }
