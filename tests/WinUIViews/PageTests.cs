@@ -111,19 +111,32 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
-        public void InputPeqBandTypePickedInTheBandEditorIsSent()
+        public void InputPeqBandTypePickedInTheBandEditorIsSentAndItsGainThumbShowsAndDrags()
         {
-            Assert.Equal("3|INPEQ50/13/0/3", Run(() =>
+            Assert.Equal("3|INPEQ50/13/0/3|True|INPEQ50/11/0/1500", Run(() =>
             {
                 var eq = All(Open(DetailViewType.InputDetailView)).OfType<EQView>().First();
                 var band = All(eq).OfType<FilterSimpleControl>().First();
                 // The band's drop-down pressed as a click presses it.
-                typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(band.checkedButton_DropDown, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                typeof(Control).GetMethod("OnMouseDown", flags).Invoke(band.checkedButton_DropDown, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
                 Application.DoEvents();
-                var type = All(eq).OfType<FilterDetailControl>().First(d => d.Visible).Controls.OfType<ComboBoxEx>().First();
+                var editor = All(eq).OfType<FilterDetailControl>().First(d => d.Visible);
+                var type = editor.Controls.OfType<ComboBoxEx>().First();
                 type.DorpDownSelectItem = type.DataSource.First(p => p.Name == "L-Shelf");
-                return band.FilterParam.QType.Value + "|" + Sent(band.FilterParam.QType);
+                // The gain bar as it paints itself: the thumb's middle differs from the bar's empty end.
+                var bar = editor.Controls.OfType<LevelTrackBar>().First(t => t.Value == band.FilterParam.Gain);
+                Rectangle thumb = bar.GetButtonRect();
+                var shot = new Bitmap(bar.Width, bar.Height);
+                using (var g = Graphics.FromImage(shot))
+                    bar.PaintIts(new PaintEventArgs(g, bar.ClientRectangle));
+                bool shown = shot.GetPixel(thumb.X + thumb.Width / 2, bar.Height / 2) != shot.GetPixel(1, bar.Height / 2);
+                // The thumb pressed and dragged to the bar's end as the mouse does (a move within 100 ms of the press is dropped).
+                Action<string, int> mouse = (name, x) => typeof(Control).GetMethod(name, flags).Invoke(bar, new object[] { new MouseEventArgs(MouseButtons.Left, 1, x, bar.Height / 2, 0) });
+                mouse("OnMouseDown", thumb.X + thumb.Width / 2);
+                System.Threading.Thread.Sleep(150);
+                mouse("OnMouseMove", bar.Width);
+                return band.FilterParam.QType.Value + "|" + Sent(band.FilterParam.QType) + "|" + shown + "|" + Sent(band.FilterParam.Gain);
             }));
         }
 

@@ -381,7 +381,7 @@ namespace Smart.WinUI.UserControls
             this.levelTrackBar_Priority.IsShowGroupPoint = false;
             this.levelTrackBar_Priority.LinkControlID = ((ushort)(0));
             this.levelTrackBar_Priority.Location = new System.Drawing.Point(2, 251);
-            this.levelTrackBar_Priority.MarkAlign = Smart.Common.Lib.MarkAlign.Top;
+            this.levelTrackBar_Priority.MarkAlign = Smart.Common.Lib.MarkAlign.None;
             this.levelTrackBar_Priority.MarkWidth = 20;
             this.levelTrackBar_Priority.MaxValue = 12;
             this.levelTrackBar_Priority.MinValue = -72;

@@ -50,7 +50,7 @@ namespace Smart.WinUI.UserControls.Component
             this.levelTrackBar_Freq.IsShowGroupPoint = false;
             this.levelTrackBar_Freq.LinkControlID = ((ushort)(0));
             this.levelTrackBar_Freq.Location = new System.Drawing.Point(24, 27);
-            this.levelTrackBar_Freq.MarkAlign = Smart.Common.Lib.MarkAlign.Top;
+            this.levelTrackBar_Freq.MarkAlign = Smart.Common.Lib.MarkAlign.None;
             this.levelTrackBar_Freq.MarkWidth = 30;
             this.levelTrackBar_Freq.MaxValue = 20000;
             this.levelTrackBar_Freq.MinValue = 20;
@@ -111,7 +111,7 @@ namespace Smart.WinUI.UserControls.Component
             this.levelTrackBar_Gain.IsShowGroupPoint = false;
             this.levelTrackBar_Gain.LinkControlID = ((ushort)(0));
             this.levelTrackBar_Gain.Location = new System.Drawing.Point(24, 45);
-            this.levelTrackBar_Gain.MarkAlign = Smart.Common.Lib.MarkAlign.Top;
+            this.levelTrackBar_Gain.MarkAlign = Smart.Common.Lib.MarkAlign.None;
             this.levelTrackBar_Gain.MarkWidth = 30;
             this.levelTrackBar_Gain.MaxValue = 1500;
             this.levelTrackBar_Gain.MinValue = -1500;
@@ -172,7 +172,7 @@ namespace Smart.WinUI.UserControls.Component
             this.levelTrackBar_QValue.IsShowGroupPoint = false;
             this.levelTrackBar_QValue.LinkControlID = ((ushort)(0));
             this.levelTrackBar_QValue.Location = new System.Drawing.Point(24, 63);
-            this.levelTrackBar_QValue.MarkAlign = Smart.Common.Lib.MarkAlign.Top;
+            this.levelTrackBar_QValue.MarkAlign = Smart.Common.Lib.MarkAlign.None;
             this.levelTrackBar_QValue.MarkWidth = 30;
             this.levelTrackBar_QValue.MaxValue = 400;
             this.levelTrackBar_QValue.MinValue = 0;

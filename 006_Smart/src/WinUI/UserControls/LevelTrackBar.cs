@@ -472,6 +472,9 @@ namespace Smart.WinUI.UserControls
 
             switch (this.markAlign)
             {
+                // Middle, Both, Under and Less add no mark strip (the MarkAlign setter sizes none for
+                // them), so, as with None, the track has the whole control.
+                default:
                 case MarkAlign.None:
                     displayRect = new Rectangle(0, 0, this.Width, this.Height);
                     break;
