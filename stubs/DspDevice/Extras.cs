@@ -45,8 +45,7 @@ namespace DspDevice
             public byte AutoHang;
             public string Number = "";
             public readonly byte[][] Book = new byte[128][];
-            public readonly List<byte[]> Log = new List<byte[]>();
-            public byte[] Call;         // the call log entry of the call in progress
+            public readonly List<byte[]> Log = new List<byte[]>();   // the call log as the program writes it
             public string Dtmf = "";
         }
 
@@ -55,11 +54,6 @@ namespace DspDevice
         const byte TEL_DIAL = 0, TEL_ACCEPT = 2, TEL_REJECT = 4, TEL_HANDUP = 6, TEL_DTMF = 8, TEL_STATUS = 10, TEL_NOTIFY = 12,
             TEL_PB_GET = 13, TEL_PB_SET = 15, TEL_PB_CLEAN = 17, TEL_LOG_GET = 18, TEL_LOG_CLEAN = 20, TEL_LOG_SET = 22,
             TEL_AUTO_ACCEPT = 24, TEL_AUTO_HANG = 26, TEL_KEY = 28;
-
-        static uint Now()
-        {
-            return (uint)(DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds;
-        }
 
         /// <summary>PhoneStatusInfo_t: status, auto accept, auto hang, reserve, then PhoneInfo_t (length, number[128]).</summary>
         static byte[] PhoneStatus(PhoneLine l)
@@ -92,9 +86,8 @@ namespace DspDevice
                         text = "ERROR";
                         break;
                     }
-                    // Nobody is on the other end: the call connects at once and is logged as outgoing.
+                    // Nobody is on the other end: the call connects at once.
                     l.Status = 2;
-                    l.Call = LogEntry(l, 1);
                     text = l.Number;
                     changed = true;
                     break;
@@ -102,10 +95,10 @@ namespace DspDevice
                     if (l.Status == 1) { l.Status = 2; changed = true; } else text = "ERROR";
                     break;
                 case TEL_REJECT:
-                    if (l.Status == 1) { EndCall(l, 5); changed = true; } else text = "ERROR";
+                    if (l.Status == 1) { EndCall(l); changed = true; } else text = "ERROR";
                     break;
                 case TEL_HANDUP:
-                    if (l.Status != 0) { EndCall(l, 0); changed = true; } else text = "ERROR";
+                    if (l.Status != 0) { EndCall(l); changed = true; } else text = "ERROR";
                     break;
                 case TEL_DTMF:
                 case TEL_KEY:
@@ -170,29 +163,8 @@ namespace DspDevice
             return e;
         }
 
-        /// <summary>LogInfo_t: number of the entry, start time, duration, end status (6 = in call), direction, number[16].</summary>
-        byte[] LogEntry(PhoneLine l, ushort direction)
+        void EndCall(PhoneLine l)
         {
-            int no = l.Log.Count == 0 ? 0 : (BitConverter.ToInt32(l.Log[l.Log.Count - 1], 0) + 1) % 32;
-            byte[] e = new byte[32];
-            Msg.Put(e, 0, no);
-            Msg.Put(e, 4, Now());
-            Msg.Put16(e, 12, 6);
-            Msg.Put16(e, 14, direction);
-            Msg.PutText(e, 16, 16, l.Number, Encoding.ASCII);
-            l.Log.RemoveAll(x => BitConverter.ToInt32(x, 0) == no);
-            l.Log.Add(e);
-            return e;
-        }
-
-        void EndCall(PhoneLine l, ushort status)
-        {
-            if (l.Call != null)
-            {
-                Msg.Put(l.Call, 8, Now() - BitConverter.ToUInt32(l.Call, 4));
-                Msg.Put16(l.Call, 12, status);
-            }
-            l.Call = null;
             l.Status = 0;
             l.Dtmf = "";
             RingLater();
@@ -202,7 +174,7 @@ namespace DspDevice
 
         /// <summary>
         /// --ring NUMBER[:SECONDS]: config.RingSeconds after the last login or call end, line 0, if free while someone is logged
-        /// in, rings from NUMBER (status 1 and the number, notified as after a dial), the call logged as incoming (direction 0).
+        /// in, rings from NUMBER (status 1 and the number, notified as after a dial).
         /// </summary>
         void RingLater()
         {
@@ -221,7 +193,6 @@ namespace DspDevice
                         return;
                     l.Status = 1;
                     l.Number = config.RingNumber;
-                    l.Call = LogEntry(l, 0);
                     Log("line 0 rings from {0}", l.Number);
                     Notify(new Msg { Type = TEL + 1, Sub = TEL_NOTIFY, Tag = 0, Num = 0, TotalNum = 1, Data = PhoneStatus(l) }, null);
                 }

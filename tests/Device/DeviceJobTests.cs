@@ -465,17 +465,18 @@ namespace Smart.Tests.Device
                 OnPhonePage(page =>
                 {
                     Func<string, Smart.WinUI.UserControls.CheckedButton> button = name => Field<Smart.WinUI.UserControls.CheckedButton>(page, name);
-                    // The line rings; the page's Dial button accepts the call, a key then goes out as DTMF, Hang up ends it.
-                    string seen = OnUi(() => tel.Status.ToString(), "Ring");
+                    // The line rings and the number box shows the caller's number; the page's Dial button accepts the call, a key
+                    // then goes out as DTMF, Hang up ends it.
+                    string seen = OnUi(() => tel.Status + " " + Field<Smart.WinUI.UserControls.MyTextBox>(page, "myTextBox_Tel").MyText, "Ring 5551234");
                     fx.form.Invoke(new Action(() => button("checkedButton_Dial").Checked = true));
                     seen += "," + OnUi(() => tel.Status.ToString(), "Connect");
                     NetEventArgs dtmf = NetEvent.Await(h => TelManager.DTMFed += h, h => TelManager.DTMFed -= h, () => fx.form.Invoke(new Action(() => button("checkedButton_Num5").Checked = true)));
                     seen += "," + (dtmf == null ? null : dtmf.obj);
                     NetEvent.Await(h => TelManager.SetStatused += h, h => TelManager.SetStatused -= h, () => fx.form.Invoke(new Action(() => button("checkedButton_Hangup").Checked = true)));
                     NetEvent.Await(h => TelManager.GetLoged += h, h => TelManager.GetLoged -= h, tel.GetTelLog);
-                    Assert.Equal("Ring,Connect,OK", seen);
-                    // The call log holds it as an incoming call (direction 0) that ended normally (status 0).
-                    Assert.Contains(tel.LogInfos, l => Encoding.ASCII.GetString(l.TelNumber).TrimEnd('\0') == "5551234" && l.InOrOut == 0 && l.Status == 0);
+                    Assert.Equal("Ring 5551234,Connect,OK", seen);
+                    // The page logged it under the caller's number, as accepted (direction: the page's Action) and ended (status 1).
+                    Assert.Contains(tel.LogInfos, l => Encoding.ASCII.GetString(l.TelNumber).TrimEnd('\0') == "5551234" && l.InOrOut == (int)PhoneView.eAction.Accepted && l.Status == 1);
                 });
             }
             finally
@@ -484,6 +485,30 @@ namespace Smart.Tests.Device
                 ringing.Kill();
                 ringing.WaitForExit();
             }
+        }
+
+        [Fact]
+        public void PhonePageLogsACallAfterANewLogin()
+        {
+            fx.LogIn();
+            OnPhonePage(page =>
+            {
+                // The log-off drops the phone book and the call log; the page reads the line's status, the book and the log
+                // again (in that order) at the new login.
+                NetEvent.Await(h => DevManager.DeviceLogoff += h, h => DevManager.DeviceLogoff -= h, DevManager.LoginOff);
+                fx.LogIn();
+                TelParam tel = TelManager.CurrentTel;
+                string read = OnUi(() => (tel.LogInfos != null).ToString(), "True");
+                Func<string, Smart.WinUI.UserControls.CheckedButton> button = name => Field<Smart.WinUI.UserControls.CheckedButton>(page, name);
+                Func<SubDevice.LogInfo_t, bool> call = l => Encoding.ASCII.GetString(l.TelNumber).TrimEnd('\0') == "0311222";
+                // A call dialled on the page connects at once (the stand-in) and the page logs its start; hung up, its end.
+                fx.form.Invoke(new Action(() => { Field<NotifyValue<string>>(page, "TelZoneValue").Value = "0311222"; button("checkedButton_Dial").Checked = true; }));
+                OnUi(() => tel.Status + " " + tel.LogInfos.Any(call), "Connect True");
+                NetEvent.Await(h => TelManager.SetStatused += h, h => TelManager.SetStatused -= h, () => fx.form.Invoke(new Action(() => button("checkedButton_Hangup").Checked = true)));
+                NetEvent.Await(h => TelManager.GetLoged += h, h => TelManager.GetLoged -= h, tel.GetTelLog);
+                Assert.Equal("True", read);
+                Assert.Contains(tel.LogInfos, l => call(l) && l.Status == 1);
+            });
         }
 
         [Fact]

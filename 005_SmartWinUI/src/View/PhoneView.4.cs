@@ -109,6 +109,14 @@ namespace Smart.WinUI.View
             myTextBox_Tel.Value = TelZoneValue;
             Binding();
             base.Init();
+            DevManager_DeviceLogined(null, null);
+        }
+
+        /// <summary>
+        /// Reads the line's status, the phone book and the call log, at Init and at each login (the log-off drops them).
+        /// </summary>
+        private void DevManager_DeviceLogined(object sender, NetEventArgs e)
+        {
             if (DevManager.ConnState && TelManager.CurrentTel != null)
             {
                 TelManager.CurrentTel.GetStatus();
@@ -123,6 +131,9 @@ namespace Smart.WinUI.View
             TelManager.CleanLoged += TelManager_CleanLoged;
             TelManager.GetPbListed += TelManager_GetPbListed;
             TelManager.StatusChanged += TelManager_StatusChanged;
+            TelManager.SetStatused += TelManager_StatusInfo;
+            TelManager.GetStatused += TelManager_StatusInfo;
+            DevManager.DeviceLogined += DevManager_DeviceLogined;
             SelectedBinding.SelectedChanged += SelectedBinding_SelectedChanged;
         }
 
@@ -132,6 +143,9 @@ namespace Smart.WinUI.View
             TelManager.CleanLoged -= TelManager_CleanLoged;
             TelManager.GetPbListed -= TelManager_GetPbListed;
             TelManager.StatusChanged -= TelManager_StatusChanged;
+            TelManager.SetStatused -= TelManager_StatusInfo;
+            TelManager.GetStatused -= TelManager_StatusInfo;
+            DevManager.DeviceLogined -= DevManager_DeviceLogined;
             SelectedBinding.SelectedChanged -= SelectedBinding_SelectedChanged;
         }
 
@@ -199,6 +213,19 @@ namespace Smart.WinUI.View
                     }
                     Action = eAction.None;
                     break;
+            }
+        }
+
+        /// <summary>
+        /// The line's status as the device reports it carries the caller's number: while the line rings, the number box
+        /// shows it and it is the call's number.
+        /// </summary>
+        private void TelManager_StatusInfo(object sender, NetEventArgs e)
+        {
+            if (TelManager.CurrentTel.Status == TelStatus.Ring)
+            {
+                PhoneInfo_t info = ((PhoneStatusInfo_t)e.obj).Info;
+                TelNum = TelZoneValue.Value = Encoding.UTF8.GetString(info.Num, 0, info.NumLen);
             }
         }
 
@@ -340,10 +367,10 @@ namespace Smart.WinUI.View
             this.radioCheckButton_Log.Click += this.radioCheckButton_Log_Click;
             this.radioCheckButton_LogTime = new RadioCheckButton() { Name = "radioCheckButton_LogTime", MyText = "Time", Location = new Point(316, 4), Size = new Size(100, 24), IsAllowUnChecked = true };
             this.radioCheckButton_LogTime.Click += this.checkedButton_LogTime_Click;
-            this.uFlowLayoutPanel_PB = new UFlowLayoutPanel() { Name = "uFlowLayoutPanel_PB", Location = new Point(4, 32), Size = new Size(200, 360), ContextMenuStrip = this.contextMenuPB };
+            this.uFlowLayoutPanel_PB = new UFlowLayoutPanel() { Name = "uFlowLayoutPanel_PB", Location = new Point(4, 32), Size = new Size(200, 360), OrientationHV = Orientation.Vertical, ContextMenuStrip = this.contextMenuPB };
             this.uFlowLayoutPanel_PB.IsPageDownEnabledChange += this.PB_IsPageDownEnabledChange;
             this.uFlowLayoutPanel_PB.IsPageUpEnabledChange += this.PB_IsPageUpEnabledChange;
-            this.uFlowLayoutPanel_Log = new UFlowLayoutPanel() { Name = "uFlowLayoutPanel_Log", Location = new Point(212, 32), Size = new Size(204, 360), ContextMenuStrip = this.contextMenuLog };
+            this.uFlowLayoutPanel_Log = new UFlowLayoutPanel() { Name = "uFlowLayoutPanel_Log", Location = new Point(212, 32), Size = new Size(204, 360), OrientationHV = Orientation.Vertical, ContextMenuStrip = this.contextMenuLog };
             this.uFlowLayoutPanel_Log.IsPageDownEnabledChange += this.Log_IsPageDownEnabledChange;
             this.uFlowLayoutPanel_Log.IsPageUpEnabledChange += this.Log_IsPageUpEnabledChange;
             this.panel_PBAndLog.Controls.AddRange(new Control[] { this.radioCheckButton_PB, this.radioCheckButton_Log, this.radioCheckButton_LogTime, this.uFlowLayoutPanel_PB, this.uFlowLayoutPanel_Log });

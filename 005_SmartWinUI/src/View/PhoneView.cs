@@ -242,6 +242,8 @@ namespace Smart.WinUI.View
         /// <returns></returns>
         private LogInfo_t GetStartLog(string telNum)
         {
+            // The entry this call's start wrote: its number and start time (the start reuses the highest-numbered
+            // entry of the number, so the first one of the number may be an earlier call's).
             // When nothing matches, or the device is disconnected, a default LogInfo_t is
             // returned, so LogNo and StartTime come back as their default values.
             LogInfo_t pBInfo_T = new LogInfo_t();
@@ -250,7 +252,7 @@ namespace Smart.WinUI.View
                 foreach (var info in TelManager.CurrentTel.LogInfos)
                 {
                     var logItem = (LogInfo_t)info;
-                    if (Encoding.UTF8.GetString(logItem.TelNumber).Trim('\0').Equals(telNum))
+                    if (Encoding.UTF8.GetString(logItem.TelNumber).Trim('\0').Equals(telNum) && logItem.StartTime == startTime)
                     {
                         pBInfo_T = logItem;
                         break;
