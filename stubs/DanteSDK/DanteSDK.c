@@ -7,7 +7,9 @@
  * SDK answers: a set returns 0 when accepted, the result comes later as an event.
  * No network traffic: the devices live in this process. Built by DCApp.csproj with gcc.
  */
+#define _GNU_SOURCE
 #include <arpa/inet.h>
+#include <dlfcn.h>
 #include <ifaddrs.h>
 #include <net/if.h>
 #include <pthread.h>
@@ -89,7 +91,6 @@ typedef struct {
     DT_Event cb;
     void *ctx;
     int running;
-    int worker;                     /* a worker thread is up */
     Req *head, *tail;
     pthread_cond_t cond;
     DT_DEV_INFO_LIST list;          /* what DT_DevSearch hands out */
@@ -198,21 +199,13 @@ static void fill_info(int d, DT_DEV_INFO *o)
     o->numip = 2;
 }
 
-static void *worker(void *arg);
-
-/* Called with the lock held. The worker leaves when idle, so that no thread of this library
- * (which the runtime adopted on its first callback) outlives the program's own threads. */
+/* Called with the lock held. */
 static void enqueue(Conn *c, Req *r)
 {
-    pthread_t t;
     r->next = NULL;
     if (c->tail) c->tail->next = r; else c->head = r;
     c->tail = r;
     pthread_cond_signal(&c->cond);
-    if (!c->worker && pthread_create(&t, NULL, worker, c) == 0) {
-        pthread_detach(t);
-        c->worker = 1;
-    }
 }
 
 /* Checks what can be checked at once and queues the request; -1 when refused. */
@@ -401,17 +394,32 @@ static void process(Conn *c, Req *r)
     }
 }
 
+/* Mono adopts the worker as one of its threads at its first DT_Event callback. It waits for such a
+ * thread when the program ends, and when the thread itself ends, Mono cleans it up inside the C
+ * library's thread exit: there DCApp aborted ("tcache_thread_shutdown(): unaligned tcache chunk
+ * detected", then "Assertion at mono-threads.c:650") when the worker still left after 1 s idle. So
+ * the worker lives as long as its connection, and whenever it has nothing to do it gives itself
+ * back to the runtime (mono_thread_detach), so that the program can end while it waits. Outside
+ * Mono these functions are not found and nothing is done. */
+static void leave_runtime(void)
+{
+    void *(*adopted)(void) = (void *(*)(void))dlsym(RTLD_DEFAULT, "mono_thread_internal_current");
+    void *(*root)(void) = (void *(*)(void))dlsym(RTLD_DEFAULT, "mono_get_root_domain");
+    int (*enter)(void *, int) = (int (*)(void *, int))dlsym(RTLD_DEFAULT, "mono_domain_set");
+    void *(*thread)(void) = (void *(*)(void))dlsym(RTLD_DEFAULT, "mono_thread_current");
+    void (*detach)(void *) = (void (*)(void *))dlsym(RTLD_DEFAULT, "mono_thread_detach");
+    if (adopted && adopted()) { enter(root(), 0); detach(thread()); }
+}
+
+/* One worker per connection, from Init to UnInit. */
 static void *worker(void *arg)
 {
     Conn *c = arg;
     for (;;) {
-        struct timespec until;
-        clock_gettime(CLOCK_REALTIME, &until);
-        until.tv_sec += 1;
         pthread_mutex_lock(&lock);
-        while (c->running && !c->head)
-            if (pthread_cond_timedwait(&c->cond, &lock, &until) != 0) break;
-        if (!c->running || !c->head) { c->worker = 0; pthread_mutex_unlock(&lock); break; }
+        if (!c->head) { pthread_mutex_unlock(&lock); leave_runtime(); pthread_mutex_lock(&lock); }
+        while (c->running && !c->head) pthread_cond_wait(&c->cond, &lock);
+        if (!c->running) { pthread_mutex_unlock(&lock); break; }
         Req *r = c->head;
         c->head = r->next;
         if (!c->head) c->tail = NULL;
@@ -419,11 +427,13 @@ static void *worker(void *arg)
         process(c, r);
         free(r);
     }
+    leave_runtime();
     return NULL;
 }
 
 void *Init(int iRouteId, DT_Event d, void *context)
 {
+    pthread_t t;
     Conn *c = calloc(1, sizeof *c);
     c->route_id = iRouteId;
     c->cb = d;
@@ -434,6 +444,8 @@ void *Init(int iRouteId, DT_Event d, void *context)
     init_devices(iRouteId);
     current = c;
     pthread_mutex_unlock(&lock);
+    if (pthread_create(&t, NULL, worker, c) != 0) return NULL;
+    pthread_detach(t);
     Req *r = calloc(1, sizeof *r);
     r->kind = REQ_DISCOVER;
     submit(c, r);
