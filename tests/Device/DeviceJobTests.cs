@@ -477,6 +477,8 @@ namespace Smart.Tests.Device
                     Assert.Equal("Ring 5551234,Connect,OK", seen);
                     // The page logged it under the caller's number, as accepted (direction: the page's Action) and ended (status 1).
                     Assert.Contains(tel.LogInfos, l => Encoding.ASCII.GetString(l.TelNumber).TrimEnd('\0') == "5551234" && l.InOrOut == (int)PhoneView.eAction.Accepted && l.Status == 1);
+                    // The page's log shows it with the incoming arrow.
+                    Assert.Equal(" ↙ 5551234", OnUi(() => Field<Control>(page, "uFlowLayoutPanel_Log").Controls.OfType<Smart.WinUI.UserControls.TelLogControl>().Select(r => r.TextLogValue).FirstOrDefault(t => t.EndsWith("5551234")), " ↙ 5551234"));
                 });
             }
             finally

@@ -226,6 +226,7 @@ namespace Smart.WinUI.View
             {
                 PhoneInfo_t info = ((PhoneStatusInfo_t)e.obj).Info;
                 TelNum = TelZoneValue.Value = Encoding.UTF8.GetString(info.Num, 0, info.NumLen);
+                myTextBox_Tel.SelectionStart = TelZoneValue.Value.Length;
             }
         }
 

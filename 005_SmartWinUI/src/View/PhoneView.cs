@@ -75,9 +75,9 @@ namespace Smart.WinUI.View
                             // many controls as LogInfos has entries or this index throws.
                             TelLogControl telLogCtrl = logItemList[i];
 
-                            // InOrOut 1 is shown with an incoming arrow, anything else as
-                            // outgoing; SetLog stores the current Action value in this field.
-                            if (LogArry[i].InOrOut == 1)
+                            // InOrOut 1 (a dialled call) is outgoing, anything else (an accepted ring)
+                            // incoming; SetLog stores the current Action value in this field.
+                            if (LogArry[i].InOrOut != 1)
                             {
                                 telLogCtrl.TextLogValue = " ↙ " + telNumber.ToString();
                             }
