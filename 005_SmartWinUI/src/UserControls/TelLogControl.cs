@@ -24,10 +24,10 @@ namespace Smart.WinUI.UserControls
             CanSelected = true;
             BackColor = Color.FromArgb(64, 68, 75);
             ForeColor = Color.White;
-            Size = new Size(196, 40);
+            Size = new Size(196, 58);
             Margin = new Padding(1);
-            label_Log = new Label() { Location = new Point(2, 2), Size = new Size(110, 18), BackColor = Color.Transparent };
-            label_LogTime = new Label() { Location = new Point(114, 2), Size = new Size(80, 18), BackColor = Color.Transparent, TextAlign = ContentAlignment.MiddleRight };
+            label_Log = new Label() { Location = new Point(2, 2), Size = new Size(192, 18), BackColor = Color.Transparent };
+            label_LogTime = new Label() { Location = new Point(114, 38), Size = new Size(80, 18), BackColor = Color.Transparent, TextAlign = ContentAlignment.MiddleRight };
             label_LogDate = new Label() { Location = new Point(2, 20), Size = new Size(192, 18), BackColor = Color.Transparent };
             Controls.AddRange(new Control[] { label_Log, label_LogTime, label_LogDate });
             foreach (Control label in Controls)
