@@ -325,6 +325,16 @@ namespace DCApp
         /// </summary>
         private void SetOldRoute(bool issuccess,int rxchannel,byte[] txchannelname, byte[] txdevice)
         {
+            // The reply arrives on the SDK's callback thread. The rows are changed on the UI
+            // thread, so the stored route of a failed reply is read there too.
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new ControlDelegate(delegate()
+                {
+                    SetOldRoute(issuccess, rxchannel, txchannelname, txdevice);
+                }));
+                return;
+            }
             for (int x = 0; x < tempcontrolList.Count; x++)
             {
                 if (tempcontrolList[x].Value == rxchannel)
