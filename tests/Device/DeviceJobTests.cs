@@ -570,9 +570,11 @@ namespace Smart.Tests.Device
         /// <summary>Runs until done, handling what reaches the program's window meanwhile.</summary>
         static bool Until(Func<bool> done, int ms = 6000)
         {
-            for (var watch = Stopwatch.StartNew(); !done() && watch.ElapsedMilliseconds < ms; Thread.Sleep(10))
+            // done is asked once per turn: a search's done() asked again could lose the device it just found.
+            bool ok;
+            for (var watch = Stopwatch.StartNew(); !(ok = done()) && watch.ElapsedMilliseconds < ms; Thread.Sleep(10))
                 Application.DoEvents();
-            return done();
+            return ok;
         }
 
         /// <summary>
