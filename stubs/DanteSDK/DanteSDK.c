@@ -396,9 +396,10 @@ static void process(Conn *c, Req *r)
 
 /* Mono adopts the worker as one of its threads at its first DT_Event callback. It waits for such a
  * thread when the program ends, and when the thread itself ends, Mono cleans it up inside the C
- * library's thread exit: there DCApp aborted ("tcache_thread_shutdown(): unaligned tcache chunk
- * detected", then "Assertion at mono-threads.c:650") when the worker still left after 1 s idle. So
- * the worker lives as long as its connection, and whenever it has nothing to do it gives itself
+ * library's thread exit: an abort was seen there ("tcache_thread_shutdown(): unaligned tcache chunk
+ * detected") when the worker still left after 1 s idle, in a heap that DCApp's route replies, then
+ * changing controls off the window thread, could already have corrupted. The worker lives as long
+ * as its connection, and whenever it has nothing to do it gives itself
  * back to the runtime (mono_thread_detach), so that the program can end while it waits. Outside
  * Mono these functions are not found and nothing is done. */
 static void leave_runtime(void)
