@@ -143,9 +143,11 @@ namespace Smart.Basic
                     {
                         for (int j = 0; j < array2D.GetLength(1); j++)
                         {
-                            // Null cells are added as they are, unlike the single field case,
-                            // which skips nulls.
-                            notifyValues.Add(array2D[i, j]);
+                            // Null cells are skipped, as in the single field case.
+                            if (array2D[i, j] != null)
+                            {
+                                notifyValues.Add(array2D[i, j]);
+                            }
                         }
                     }
                 }
