@@ -22,7 +22,7 @@ namespace Smart.Basic.Command
         /// <returns></returns>
         public override Panel_Control_t ToStruct()
         {
-            // With no commands, BuildPanelAct throws from Max on an empty sequence.
+            // With no commands, BuildPanelAct returns no acts.
             var acts = BuildPanelAct();
 
             //命令转换为控件命令
@@ -56,7 +56,7 @@ namespace Smart.Basic.Command
 
             // The number of acts equals the longest group. Shorter groups wrap around via i %
             // length, so with group sizes 3 and 2, act 2 pairs items [2] and [0].
-            int max = cmdGroups.Max(cmds => cmds.Length);
+            int max = cmdGroups.Select(cmds => cmds.Length).DefaultIfEmpty(0).Max();
 
             var acts = new List<Panel_Act_t>();
 
