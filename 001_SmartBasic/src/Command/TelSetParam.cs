@@ -37,6 +37,9 @@ namespace Smart.Basic.Command
         {
             this.PrefixName = param.PrefixName;
             this.Algo = param.Algo;
+            this.Min = param.Min;
+            this.Max = param.Max;
+            this.Step = param.Step;
         }
 
         public override ValueType[] ToParamStruct()
