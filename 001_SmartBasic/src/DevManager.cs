@@ -590,6 +590,11 @@ namespace Smart.Basic
                     {
                         // Must come first: the calls after it use currentDevice, which this sets.
                         SetCurrentDevice(packData.IP, packData.objData);
+                        if (currentDevice == null || !currentDevice.IP.Equals(packData.IP))
+                        {
+                            EventHelper.RaiseNetEvent(DeviceLoginFail, currentDevice, data);
+                            break;
+                        }
                         EventHelper.RaiseNetEvent(DeviceLogined, currentDevice, data);
                         //获取当前序列信息
                         if (BasicConfig.ModuleInfo.IsHaveCA)
