@@ -102,7 +102,7 @@ namespace Smart.Basic.DspParams
             this.DecayTime.Value = 100;
             
             this.TargetLevel.Value = -2000;
-            this.Threshold.Value = -400;
+            this.Threshold.Value = -2000;
             this.Ratio.Value = 100;
 
             this.TargetLevel.PropertyChanged += TargetLevel_PropertyChanged;
@@ -165,10 +165,11 @@ namespace Smart.Basic.DspParams
             AGC Temp = param as AGC;
             this.AttackTime.Value = Temp.AttackTime.Value;
             this.DecayTime.Value = Temp.DecayTime.Value;
-            // Threshold is clamped against whatever TargetLevel holds at this moment, before
-            // TargetLevel itself is copied.
+            // Threshold is clamped against whatever TargetLevel holds at this moment, so it is
+            // copied again once TargetLevel itself is copied.
             this.Threshold.Value = Temp.Threshold.Value;
             this.TargetLevel.Value = Temp.TargetLevel.Value;
+            this.Threshold.Value = Temp.Threshold.Value;
             this.Ratio.Value = Temp.Ratio.Value;
             this.MaxGain.Value = Temp.MaxGain.Value;
             this.Bypass.Value = Temp.Bypass.Value;
@@ -208,6 +209,7 @@ namespace Smart.Basic.DspParams
             this.TargetLevel.Value = AudioStruct.TargetLevel;
             this.MaxGain.Value = AudioStruct.MaxGain;
             this.Threshold.Value = AudioStruct.ThreshHold;
+            this.TargetLevel.Value = AudioStruct.TargetLevel;
             this.Ratio.Value = AudioStruct.Ratio;
             this.InputMeter.Value = InputMeter.min;
             this.OuputMeter.Value = OuputMeter.min;
