@@ -108,7 +108,7 @@ namespace Smart.Basic.DspParams
 
             this.Gain_Ratio.Max = 200;
             this.Gain_Ratio.Min = 50;
-            this.Gain_Ratio.Value = 1000;
+            this.Gain_Ratio.Value = 100;
 
             this.Speed.Max = 60;
             this.Speed.Min = 1;
