@@ -76,8 +76,8 @@ namespace Smart.Basic.DspParams
 		}
 
         /// <summary>
-        /// Does not call InitParam. The cached field list is shared with the source, so its entries
-        /// keep Param pointing at the source.
+        /// Does not call InitParam. The cached field list is not copied; the new object builds its own
+        /// on first use, with Param pointing at itself.
         /// </summary>
         protected BaseParam(BaseParam param)
         {
@@ -88,7 +88,7 @@ namespace Smart.Basic.DspParams
             this.CompileType = param.CompileType;
             this.ChnnIndex = param.ChnnIndex;
             this.BytesData = param.BytesData;
-            this.compileFiledList = param.compileFiledList;
+            this.compileFiledList = null;
         }
 
         public virtual object Clone()
