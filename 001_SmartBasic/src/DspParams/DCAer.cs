@@ -117,9 +117,9 @@ namespace Smart.Basic.DspParams
             // Gain 0..100 fits in a byte as a percent.
             dca_data.gainPercent = (byte)this.Gain.Value;
             // The name is encoded as UTF-8, so a character can take several bytes. A name longer
-            // than the struct's name array throws in Array.Copy.
+            // than the struct's name array is cut to fit.
             byte[] btDcaName = Encoding.UTF8.GetBytes(this.DCAName.Value);
-            Array.Copy(btDcaName, dca_data.name, btDcaName.Length);
+            Array.Copy(btDcaName, dca_data.name, Math.Min(btDcaName.Length, dca_data.name.Length));
             dca_data.type = (byte)this.ChanType.Value;
             dca_data.Mute = Convert.ToByte(this.Mute.Value);
             dca_data.step = (byte)this.Step.Value;
