@@ -34,11 +34,10 @@ namespace Smart.Basic.DspParams
 
         private void UnBindEvent()
         {
-            // This loops over SectionNum rather than the list count, so SectionNum must not exceed
-            // GEQGain.Count when this runs.
+            // This loops over the list count, so it is safe when SectionNum differs from GEQGain.Count.
             if (GEQGain.Count > 0)
             {
-                for (int i = 0; i < SectionNum.Value; i++)
+                for (int i = 0; i < GEQGain.Count; i++)
                 {
                     GEQGain[i].PropertyChanged -= new PropertyChangedEventHandler(Bypass_PropertyChanging);
                 }
@@ -93,8 +92,8 @@ namespace Smart.Basic.DspParams
             Equalizer_G para = param as Equalizer_G;            
             this.Bandwidth.Value = para.Bandwidth.Value;
             this.FalttenAll.Value = para.FalttenAll.Value;
-            // The source must have at least as many bands as this copy.
-            for (int i = 0; i < GEQGain.Count; i++)
+            // Only the bands present in both this copy and the source are copied.
+            for (int i = 0; i < Math.Min(GEQGain.Count, para.GEQGain.Count); i++)
             {
                 this.GEQGain[i].Value = para.GEQGain[i].Value;
             }
