@@ -31,11 +31,11 @@ namespace Smart.Basic.DspParams
         private void UnBindEvent()
         {
          
-            // This loops over SectionNum rather than the list count, so SectionNum must not exceed
-            // EQFilter.Count when this runs.
+            // This loops over the list count, so it also covers a SectionNum that has changed
+            // since the list was built.
             if (EQFilter.Count > 0)
             {
-                for (int i = 0; i < SectionNum.Value; i++)
+                for (int i = 0; i < EQFilter.Count; i++)
                 {
                     EQFilter[i].AllBypassChanging -= new PropertyChangedEventHandler(FP_AllBypassChanging);
 
@@ -130,12 +130,12 @@ namespace Smart.Basic.DspParams
         public override void FillParams(object Aud_struct)
         {            
             ParamEqualizer_t eq = (ParamEqualizer_t)Aud_struct;
-            // SectionNum is taken from the device without rebuilding EQFilter, so a larger section
-            // count than the current list would index past its end.
+            // SectionNum is taken from the device without rebuilding EQFilter, so only the bands
+            // the current list holds are read.
             this.SectionNum.Value = Convert.ToInt32(eq.PEQSectionNum);
            
 
-            for (int i = 0; i < SectionNum.Value; i++)
+            for (int i = 0; i < Math.Min(SectionNum.Value, EQFilter.Count); i++)
             {
                 EQFilter[i].FillParams(eq.PEQFilter[i]);               
             }
