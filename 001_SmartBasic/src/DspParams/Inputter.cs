@@ -274,10 +274,9 @@ namespace Smart.Basic.DspParams
         public override object FillAudioStruct()
         {
             InputCtrl_t dspStruct = new InputCtrl_t(0);         
-            // The alias bytes are copied into the fixed struct buffer with no length check, so an
-            // alias longer than the buffer makes Array.Copy throw.
+            // The alias bytes are copied into the fixed struct buffer, up to the buffer's length.
             var note = Encoding.UTF8.GetBytes(Alias.Value);
-            Array.Copy(note, dspStruct.InputAlias, note.Length);          
+            Array.Copy(note, dspStruct.InputAlias, Math.Min(note.Length, dspStruct.InputAlias.Length));          
             dspStruct.IType = Convert.ToByte(IType.Value);
             dspStruct.Mute = Convert.ToByte(Mute.Value);
             dspStruct.ChanGain = this.ChanGain.Value;
@@ -306,9 +305,9 @@ namespace Smart.Basic.DspParams
         public override void FillParams(object Aud_struct)
         {
             InputCtrl_t dspStruct = (InputCtrl_t)Aud_struct;
-            // The whole buffer is decoded, so any unused trailing zero bytes stay in the alias as
-            // null characters.
-            Alias.Value = Encoding.UTF8.GetString(dspStruct.InputAlias);         
+            // The whole buffer is decoded, and trailing null characters from unused zero bytes are
+            // trimmed from the alias.
+            Alias.Value = Encoding.UTF8.GetString(dspStruct.InputAlias).TrimEnd('\0');         
             // Enum.ToObject accepts any byte, including values with no named InputType member.
             IType.Value = (InputType) Enum.ToObject(typeof (InputType), dspStruct.IType);
             Mute.Value = Convert.ToBoolean(dspStruct.Mute);
