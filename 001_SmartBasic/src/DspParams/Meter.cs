@@ -70,14 +70,14 @@ namespace Smart.Basic.DspParams
         }
 
         /// <summary>
-        /// The source's LevelInNum must be non-null. Each level meter is cloned, so the copy does
+        /// A null LevelInNum on the source stays null in the copy. Each level meter is cloned, so the copy does
         /// not share meter objects with the source.
         /// </summary>
         protected Meter(Meter param):base(param)
         {
             this.Type.Value = param.Type.Value;
             this.InputNum.Value = param.InputNum.Value;
-            this.LevelInNum = param.LevelInNum.ToArray();
+            this.LevelInNum = param.LevelInNum == null ? null : param.LevelInNum.ToArray();
             foreach(var item in param.LevelValue)
             {
                 this.LevelValue.Add(item.Clone() as NotifyValue<float>);
