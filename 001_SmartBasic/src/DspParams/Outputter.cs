@@ -175,8 +175,8 @@ namespace Smart.Basic.DspParams
         {
             OutputCtrl_t dspStruct = new OutputCtrl_t(0);          
             var note = Encoding.UTF8.GetBytes(Alias.Value);
-            // There is no length check, so an alias that encodes to more bytes than OutputAlias
-            // holds makes Array.Copy throw.
+            // An alias that encodes to more bytes than OutputAlias holds is cut to fit the buffer.
+            if (note.Length > dspStruct.OutputAlias.Length) Array.Resize(ref note, dspStruct.OutputAlias.Length);
             Array.Copy(note, dspStruct.OutputAlias, note.Length);            
             dspStruct.validGain = this.ValidChanGain.Value;
             dspStruct.ChanGain = this.ChanGain.Value;
@@ -198,9 +198,9 @@ namespace Smart.Basic.DspParams
         public override void FillParams(object Aud_struct)
         {
             OutputCtrl_t dspStruct = (OutputCtrl_t)Aud_struct;
-            // Decoding the full buffer keeps any trailing zero padding as null characters in the
-            // alias.
-            Alias.Value = Encoding.UTF8.GetString(dspStruct.OutputAlias);
+            // The full buffer is decoded, and trailing null characters from unused zero bytes are
+            // trimmed from the alias.
+            Alias.Value = Encoding.UTF8.GetString(dspStruct.OutputAlias).TrimEnd('\0');
             this.ChanGain.Value = dspStruct.ChanGain;
             this.ValidChanGain.Value = dspStruct.validGain;
             this.Mute.Value = Convert.ToBoolean(dspStruct.Mute);
