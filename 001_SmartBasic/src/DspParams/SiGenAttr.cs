@@ -28,7 +28,7 @@ namespace Smart.Basic.DspParams
 
         public override object FillAudioStruct()
         {
-            return new SiGenAttr_t() { Freq = this.Freq.Value, Level = this.Level.Value };
+            return new SiGenAttr_t() { Freq = this.Freq.Value, Level = this.Level.Value - 20 * 100 };
         }
 
         public override void FillParams(object Aud_struct)
@@ -36,8 +36,8 @@ namespace Smart.Basic.DspParams
             SiGenAttr_t siGen = (SiGenAttr_t)Aud_struct;
             this.Freq.Value = siGen.Freq;
             // 2000 is added to the device level on read, for example 0 becomes 2000.
-            // FillAudioStruct writes Level back without subtracting it, so a read followed by a
-            // write does not give back the same value.
+            // FillAudioStruct subtracts it again when writing Level back, so a read followed by a
+            // write gives back the same value.
             this.Level.Value = siGen.Level + 20 * 100;
         }
     }
