@@ -165,9 +165,8 @@ namespace Smart.Basic.DspParams
             this.RetryTime.Value = speech.retryTime;
             for (int i = 0; i < BasicConfig.MaxInChannelCount; i++)
             {
-                // IsClose is always reset to false on read-back. The struct's isClose array is not
-                // read.
-                ChanSpeechList[i].IsClose.Value = false;
+                // IsClose is read back from the struct's isClose array.
+                ChanSpeechList[i].IsClose.Value = Convert.ToBoolean(speech.isClose[i]);
                 ChanSpeechList[i].IsAwayOpen.Value = Convert.ToBoolean(speech.isAwayOpen[i]);
                 ChanSpeechList[i].Priority.Value = speech.priority[i];
                 ChanSpeechList[i].Bypass.Value = Convert.ToBoolean(speech.bypass[i]);
