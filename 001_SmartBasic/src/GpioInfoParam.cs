@@ -211,6 +211,7 @@ namespace Smart.Basic
                         uint u = gc.Index;
                         GPIOparamList[u].GPIODirect = gc.Direct;
                         GPIOparamList[u].onoff = gc.On == 1 ? true : false;
+                        GPIOparamList[u].Logic = gc.Logic == 1 ? true : false;
                         GPIOparamList[u].ControlType = gc.Type;
                         if (gc.Direct == 0)
                         {
@@ -248,6 +249,7 @@ namespace Smart.Basic
                                     break;
                                 case gpioInputType_e.GI_UARTCMD:
                                     UartCmd_t uart = (UartCmd_t)DataPack.ToStruct(gc.Buff, typeof(UartCmd_t));
+                                    GPIOparamList[u].setCmd.Length = uart.Length;
                                     GPIOparamList[u].setCmd.Cmd = uart.Cmd;
                                     break;
                             }
