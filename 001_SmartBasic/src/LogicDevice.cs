@@ -470,8 +470,8 @@ namespace Smart.Basic
                 && m.IsHaveAutoMixer == devinfo.DevMode.IsHaveAutoMixer
                 && m.IsHaveTiny == devinfo.DevMode.IsHaveTiny
                 && m.IsHaveTel == devinfo.DevMode.IsHaveTEL
-                && m.IsHaveDuckSPL == devinfo.DevMode.IsHaveDuck
-                && m.IsHaveDuckSPL == devinfo.DevMode.IsHaveSPL
+                && m.IsHaveDuckSPL == (devinfo.DevMode.IsHaveDuck
+                                    && devinfo.DevMode.IsHaveSPL)
                 && m.IsDante == devinfo.DevMode.IsHaveDante
                 && m.IsCobranet == devinfo.DevMode.IsHaveCobranet
                 && m.IsEX == devinfo.DevMode.IsHaveEX
