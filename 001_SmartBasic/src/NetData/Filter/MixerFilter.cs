@@ -36,9 +36,8 @@ namespace Smart.Basic.NetData.Filter
                         {
                             return true;
                         }
-                        // The loop bound is the column count but i indexes rows. This only stays
-                        // inside the array while the matrix has at least as many rows as columns.
-                        for (int i = 0; i < mixer.MixMatrix.GetLength(1) ; i++)
+                        // The loop bound is the row count and i indexes rows.
+                        for (int i = 0; i < mixer.MixMatrix.GetLength(0) ; i++)
 			            {
                             mixer.MixMatrix[i, cmdData.value[0]].Value = select;
 			            }
@@ -86,7 +85,7 @@ namespace Smart.Basic.NetData.Filter
                     {
                         return true;
                     }
-                    for (int i = 0; i < mixerEx.MixMatrix.GetLength(1); i++)
+                    for (int i = 0; i < mixerEx.MixMatrix.GetLength(0); i++)
                     {
                         mixerEx.MixMatrix[i, cmdData.value[0]].Value = select;
                     }
