@@ -91,9 +91,17 @@ namespace Smart.Basic
             {
                 lock (locker)
                 {
-                    // A pulse sent while this thread is not waiting is lost. The whole queue is
-                    // drained on each wake, so such items wait for the next pulse.
-                    Monitor.Wait(locker);
+                    // A pulse sent while this thread is not waiting is lost, so the queue is
+                    // checked first and the wait is skipped when items are already queued.
+                    bool empty;
+                    lock (MsgList)
+                    {
+                        empty = MsgList.Count == 0;
+                    }
+                    if (empty)
+                    {
+                        Monitor.Wait(locker);
+                    }
                 }
                 lock (MsgList)
                 {
