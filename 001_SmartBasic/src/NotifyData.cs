@@ -46,7 +46,7 @@ namespace Smart.Basic
         {
             if (obj is INotifyValue)
             {
-                if ((obj as INotifyValue).Value is String || (obj as INotifyValue).Value.GetType().IsValueType)
+                if ((obj as INotifyValue).Value == null || (obj as INotifyValue).Value is String || (obj as INotifyValue).Value.GetType().IsValueType)
                 {
                     return SyncType.SimpleObj;
                 }
@@ -174,7 +174,31 @@ namespace Smart.Basic
                             {
                                 var tmpIndexList = new List<int>(itemIndexList);
                                 tmpIndexList.Add(i);
-                                notifyValueList.AddRange((eitem as NotifyData).InitCompileDic(tmpIndexList, CompileFiledType.Collection));
+                                if (eitem is NotifyData)
+                                {
+                                    notifyValueList.AddRange((eitem as NotifyData).InitCompileDic(tmpIndexList, CompileFiledType.Collection));
+                                }
+                                else if (eitem is IList)
+                                {
+                                    int j = 0;
+                                    foreach (var sitem in (eitem as IList))
+                                    {
+                                        var sv = new NotifyValueInfo(sitem as INotifyValue);
+                                        var svIndex = new List<int>(tmpIndexList);
+                                        svIndex.Add(j);
+                                        sv.FieldInfo = new StructFieldInfo()
+                                        {
+                                            Type = CompileFiledType.Collection,
+                                            FieldIndex = att.StructFieldIndex,
+                                            FieldName = item.Name,
+                                            ItemIndexs = svIndex.ToArray(),
+                                            DisplayDecimalOffset = att.DisplayDecimalOffset,
+                                            NotSendToDevice = att.NotSendToDevice
+                                        };
+                                        notifyValueList.Add(sv);
+                                        j++;
+                                    }
+                                }
                                 i++;
                             }
                             break;
