@@ -156,7 +156,7 @@ namespace Smart.Basic
             set
             {
                 // Converts to TValue first so the typed setter applies clamping and events.
-                if (!Value.Equals(value))
+                if (Value == null || !Value.Equals(value))
                 {
                     var tmpValue = MyConvert.ConvertTo<TValue>(value);
                     Value = tmpValue;
