@@ -387,7 +387,7 @@ namespace Smart.Basic.Shingle
 
 		public static bool IsValid(WallPanel panel)
 		{
-			return panel != null ? panel.PanelRepInfo.IP.Equals(IPAddress.None) : false;
+			return panel != null ? !panel.PanelRepInfo.IP.Equals(IPAddress.None) : false;
 		}
 
 		public override string ToString()
