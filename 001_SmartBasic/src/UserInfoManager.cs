@@ -38,8 +38,11 @@ namespace Smart.Basic
 
 		static void PresetManager_TopoDownLoaded(object sender, NetEventArgs e)
 		{
-			// Throws NullReferenceException if a download completes before any login has set user.
-			user.GetAllUser();
+			// Skipped if a download completes before any login has set user.
+			if (user != null)
+			{
+				user.GetAllUser();
+			}
 		}
 		/// <summary>
 		/// Keeps user set after logoff, so a later TopoDownLoaded still queries the old device.
