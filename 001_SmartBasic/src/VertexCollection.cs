@@ -548,7 +548,7 @@ namespace Smart.Basic
                     }
                     else
                     {
-                        DspParamDic.Add(cfg.DspName, new List<BaseParam>());
+                        // 同名配置共用已有列表
                     }
 
                     foreach (int index in cfg.CompileIndex)
@@ -646,7 +646,7 @@ namespace Smart.Basic
                     }
                     else
                     {
-                        Dsp1616ParamDic.Add(cfg.DspName, new List<BaseParam>());
+                        // 同名配置共用已有列表
                     }
 
                     foreach (int index in cfg.CompileIndex)
@@ -686,14 +686,16 @@ namespace Smart.Basic
 
         /// <summary>
         /// After a software version change the main configuration is reread and the main parameters
-        /// are rebuilt. The 1616 set is not rebuilt. Handlers added to the old values are not
+        /// are rebuilt. The 1616 set is rebuilt with them. Handlers added to the old values are not
         /// removed from them.
         /// </summary>
         private void ModuleConfig_SoftVersionChanged(object sender, EventArgs e)
         {
             BasicConfig.DspConfigs = ConfigFile.ReadConfig<List<Configuration.DspConfig>>(BasicConfig.DspConfigFileName);
             InitParam();
+            InitParam1616();
             InitNotifyValue();
+            Init1616NotifyValue();
             RegeditFilter();
             BasicConfig.initTopoKey(VertexCollectionManager.DefaultTopoPath);
             Topo_S.topoGraph_t topoObj = Interface.OpenLocalTopomatStruct(BasicConfig.TopoKey, VertexCollectionManager.DefaultTopoPath).TopoFileData;
@@ -857,9 +859,11 @@ namespace Smart.Basic
             else
             {
                 // Values written while a device report is being applied must not be sent straight
-                // back to the device as commands. Sending is turned back on at the end. If a
-                // handler throws, the flag is not restored.
+                // back to the device as commands. Sending is turned back on at the end, also when
+                // a handler throws.
                 IsSendToDevice = false;
+                try
+                {
                 if (CodeData.messageType == Protocal.eInfoType.MSG_LEVEL_REPORT_RES || CodeData.messageType == Protocal.eInfoType.MSG_LEVEL2_REPORT_RES)
                 {
                     MeterLevelProcess.ProcessLevelValue(CodeData);
@@ -900,7 +904,11 @@ namespace Smart.Basic
                         SetCmdDataToParamValue(cmdData);
                     }
                 }
-                IsSendToDevice = true;
+                }
+                finally
+                {
+                    IsSendToDevice = true;
+                }
 
             }
         }
