@@ -168,7 +168,8 @@ namespace ZenriLor
                 {
                     if (Convert.ToBoolean(managementObject["ipEnabled"]))
                     {
-                        return managementObject["IPAddress"] as IPAddress[];
+                        string[] addresses = managementObject["IPAddress"] as string[];
+                        return addresses == null ? null : addresses.Select(a => IPAddress.Parse(a)).ToArray();
                     }
                 }
 
