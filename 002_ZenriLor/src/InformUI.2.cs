@@ -31,6 +31,7 @@ namespace ZenriLor
                     int length1 = 0;
                     byte[] length1buffer;
                     byte[] bufferSer1;
+                    int headerLength = 40;
                     byte[] length2 = System.BitConverter.GetBytes(length);
                     // Example: sourcePort 0 gives 54 and 3 gives 57. Values above 255 make
                     // Convert.ToByte throw, and the method returns false.
@@ -85,6 +86,7 @@ namespace ZenriLor
                         bufferSer1 = Encoding.Default.GetBytes(StringSer1);
 
                         Array.Copy(bufferSer1, 0, PipeBufferg, 8 + length, bufferSer1.Length);
+                        headerLength = 8;
                     
                     }
               
@@ -96,7 +98,7 @@ namespace ZenriLor
                         // Skipped when no pipe server is set. Writing inside the lock keeps frames
                         // from interleaving. Data too large for the 40960-byte buffer throws
                         // earlier and gives false.
-                        pipeServer.Write(PipeBufferg, 0, 40 + length + bufferSer1.Length + 1);
+                        pipeServer.Write(PipeBufferg, 0, headerLength + length + bufferSer1.Length + 1);
                     }
 
                 }
