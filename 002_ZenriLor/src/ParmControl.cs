@@ -851,20 +851,25 @@ namespace ZenriLor
                                 break;
                             case CrossoverFPara.CR_HBypass:
                                 {
-                                    // Unlike the guarded cases, this one adjusts the ratio on
-                                    // every command without comparing against the old value, so
-                                    // repeating the same command moves the estimate each time.
+                                    // Like the guarded cases, this one adjusts the ratio only
+                                    // when the bypass state actually changes.
                                     // Values other than 0 or 1 leave the ratio unchanged.
-                                    crossorctrl.HCorner.Bypass = (byte)cmddata.value[0];
-                                    if (crossorctrl.HCorner.Bypass == 0) ratio += 25;
-                                    else if (crossorctrl.HCorner.Bypass == 1) ratio -= 25;
+                                    if (crossorctrl.HCorner.Bypass != (byte)cmddata.value[0])
+                                    {
+                                        crossorctrl.HCorner.Bypass = (byte)cmddata.value[0];
+                                        if (crossorctrl.HCorner.Bypass == 0) ratio += 25;
+                                        else if (crossorctrl.HCorner.Bypass == 1) ratio -= 25;
+                                    }
                                 }
                                 break;
                             case CrossoverFPara.CR_LBypass:
                                 {
-                                    crossorctrl.LCorner.Bypass = (byte)cmddata.value[0];
-                                    if (crossorctrl.LCorner.Bypass == 0) ratio += 25;
-                                    else if (crossorctrl.LCorner.Bypass == 1) ratio -= 25;
+                                    if (crossorctrl.LCorner.Bypass != (byte)cmddata.value[0])
+                                    {
+                                        crossorctrl.LCorner.Bypass = (byte)cmddata.value[0];
+                                        if (crossorctrl.LCorner.Bypass == 0) ratio += 25;
+                                        else if (crossorctrl.LCorner.Bypass == 1) ratio -= 25;
+                                    }
                                 }
                                 break;
                             case CrossoverFPara.CR_LLevel:
@@ -1466,11 +1471,13 @@ namespace ZenriLor
                         {
                             case DuckerPara.DU_ByPass:
                                 {
-                                    // There is no change check here, so every bypass command
-                                    // shifts the ratio by 20 even when the state is the same.
-                                    duc.ByPass = cmddata.value[0];
-                                    if (duc.ByPass == 0) ratio += 20;
-                                    else ratio -= 20;
+                                    // The ratio shifts by 20 only when the bypass state changes.
+                                    if (duc.ByPass != cmddata.value[0])
+                                    {
+                                        duc.ByPass = cmddata.value[0];
+                                        if (duc.ByPass == 0) ratio += 20;
+                                        else ratio -= 20;
+                                    }
                                 }
                                 break;
                             case DuckerPara.DU_AttackTime:
@@ -1512,11 +1519,13 @@ namespace ZenriLor
                         {
                             case ANCPara.ANC_ByPass:
                                 {
-                                    // There is no change check here, so repeated commands
-                                    // accumulate ±20.
-                                    anc.ByPass = cmddata.value[0];
-                                    if (anc.ByPass == 0) ratio += 20;
-                                    else ratio -= 20;
+                                    // The ratio shifts by 20 only when the bypass state changes.
+                                    if (anc.ByPass != cmddata.value[0])
+                                    {
+                                        anc.ByPass = cmddata.value[0];
+                                        if (anc.ByPass == 0) ratio += 20;
+                                        else ratio -= 20;
+                                    }
                                 }
                                 break;
                             case ANCPara.ANC_Gain_Max:
@@ -1573,11 +1582,13 @@ namespace ZenriLor
                         {
                             case LimiterPara.Limiter_ByPass:
                                 {
-                                    // There is no change check here, so repeated commands
-                                    // accumulate ±80.
-                                    lim.ByPass = (byte)cmddata.value[0];
-                                    if (lim.ByPass == 0) ratio += 80;
-                                    else ratio -= 80;
+                                    // The ratio shifts by 80 only when the bypass state changes.
+                                    if (lim.ByPass != (byte)cmddata.value[0])
+                                    {
+                                        lim.ByPass = (byte)cmddata.value[0];
+                                        if (lim.ByPass == 0) ratio += 80;
+                                        else ratio -= 80;
+                                    }
                                 }
                                 break;
                             case LimiterPara.Limiter_LAttack:
@@ -1619,11 +1630,13 @@ namespace ZenriLor
                         {
                             case ExpandPara.Expand_ByPass:
                                 {
-                                    // There is no change check here, so repeated commands
-                                    // accumulate ±80.
-                                    exp.ByPass = (byte)cmddata.value[0];
-                                    if (exp.ByPass == 0) ratio += 80;
-                                    else ratio -= 80;
+                                    // The ratio shifts by 80 only when the bypass state changes.
+                                    if (exp.ByPass != (byte)cmddata.value[0])
+                                    {
+                                        exp.ByPass = (byte)cmddata.value[0];
+                                        if (exp.ByPass == 0) ratio += 80;
+                                        else ratio -= 80;
+                                    }
                                 }
                                 break;
                             case ExpandPara.Expand_EAttack:
