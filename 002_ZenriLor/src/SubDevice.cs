@@ -932,8 +932,8 @@ namespace ZenriLor
                     // In the old layout, bits 11 and up hold the topology type instead of feature
                     // flags. For example, a value of 0x2000 gives 0x2000 >> 11 = 4, which is then
                     // remapped to 6 below. The cast to byte keeps only the low 8 bits of the
-                    // shifted value.
-                    TopoType = (byte)(value >> 11);
+                    // shifted value, masked to bits 11 to 15.
+                    TopoType = (byte)((value >> 11) & 0x1F);
                    IsHaveDante =false;
                     IsNewEX=false;
                     IsHaveAFCEX = false;
@@ -2727,14 +2727,17 @@ namespace ZenriLor
         static public int GetDeviceIndex(IPAddress targetIP)
         {
             int index = -1;
-            // This loop runs without locking DevList. It also requires at least one network card
+            // This loop runs with DevList locked. It also requires at least one network card
             // before matching on the IP.
-            foreach (object item in DevList)
+            lock (DevList)
             {
-                if (((devinfo)item).MainCtrlInfo.NetCardArray.Length > 0 && ((devinfo)item).MainCtrlInfo.netcfginfo.IP.Equals(targetIP))
+                foreach (object item in DevList)
                 {
-                    index = ((devinfo)item).devindex;
-                    return index;
+                    if (((devinfo)item).MainCtrlInfo.NetCardArray.Length > 0 && ((devinfo)item).MainCtrlInfo.netcfginfo.IP.Equals(targetIP))
+                    {
+                        index = ((devinfo)item).devindex;
+                        return index;
+                    }
                 }
             }
             return index;
