@@ -17,6 +17,7 @@ namespace ZenriLor
         public static TCPMessage TcpCmd = new TCPMessage();
         public static Queue<TCPMessage> MessageList = new Queue<TCPMessage>();
         private static object locker = new object();
+        private static readonly object stopLocker = new object();
         public static bool IsDone = false;
         static TcpListener server;
         static TcpClient tcp;
@@ -93,6 +94,8 @@ namespace ZenriLor
 
         static void Tcp_Stop()
         {
+            lock (stopLocker)
+            {
             if (stream != null)
             {
                 stream.Close();
@@ -107,6 +110,7 @@ namespace ZenriLor
             {
                 server.Stop();
                 server = null;
+            }
             }
         }
 
@@ -172,6 +176,8 @@ namespace ZenriLor
             // and the next Accept follows a disconnect.
             while (IsDone)
             {
+                try
+                {
 
                 if (server == null)
                 {
@@ -199,7 +205,15 @@ namespace ZenriLor
                     Tcp_Stop();
                 }
 
-
+                }
+                catch
+                {
+                    // Stop may close and null the shared objects while this thread uses them.
+                    if (IsDone)
+                    {
+                        throw;
+                    }
+                }
 
             }
 
