@@ -42,8 +42,8 @@ namespace ZenriLor
         public void Start(Form UIThreadForm, TCPMessage TcpCmd)
         {
             form = UIThreadForm;
-            // The dispatcher thread starts before the listener thread. Messages are drained only
-            // after a pulse, and any still queued go out on the next pulse.
+            // The dispatcher thread starts before the listener thread. It waits for a pulse only
+            // while the queue is empty, so messages already queued are drained without one.
             Thread m_UiNotifyThread = new Thread(new ThreadStart(NetDataProc));
             m_UiNotifyThread.Name = "TcpListenProcess";
             this.ThreadEnd = false;
@@ -61,7 +61,10 @@ namespace ZenriLor
             {
                 lock (locker)
                 {
-                    Monitor.Wait(locker);
+                    if (TCPListener.MessageList.Count == 0)
+                    {
+                        Monitor.Wait(locker);
+                    }
                 }
 
                 lock (TCPListener.MessageList)
