@@ -607,6 +607,7 @@ namespace ZenriLor
 				}
                 var newchannel = ASCIIEncoding.ASCII.GetBytes(all);
 				Array.ConstrainedCopy(newchannel, 0, channel, 0, newchannel.Length);
+				Array.Clear(channel, newchannel.Length, channel.Length - newchannel.Length);
 
 				return true;
 			}
