@@ -426,14 +426,24 @@ namespace ZenriLor
                             udp = CreateMulticastUDP(multAddr, MIPDic.ip),
                             sourceIndex = MIPDic.sourceIndex
                         };
+                        if (client.udp == null)
+                        {
+                            continue;
+                        }
                         MulticastClientList.Add(client);
                     }
                     UdpClient udp = client.udp;
-                    udp.BeginSend(SendData, SendData.Length, client.multiEndPoint, (AsyncCallback) =>
+                    udp.BeginSend(SendData, length, client.multiEndPoint, (AsyncCallback) =>
                     {
                       if (AsyncCallback.IsCompleted)
                       {
-                          udp.EndSend(AsyncCallback);
+                          try
+                          {
+                              udp.EndSend(AsyncCallback);
+                          }
+                          catch (Exception)
+                          {
+                          }
                       }
                     }, null);
 
