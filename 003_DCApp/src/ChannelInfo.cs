@@ -497,13 +497,14 @@ namespace DCApp
         /// <param name="routelist"></param>
         public ChannelInfo SetChannelList(ChannelInfo ch, string devicename, string currentname, string channelname, List<RouteList> routelist)
         {
-            // Later matches overwrite earlier ones, so the last matching list entry wins.
+            // A match on the source device ends the search; otherwise the last match on the current device wins.
             foreach (RouteList item in routelist)
             {
                 if (item.RouteDevice == devicename)
                 {
                     ch.ChannelNames = item.RouteChannel;
                     ch.Name = channelname;
+                    return ch;
                 }
                 else if (item.RouteDevice == currentname)
                 {
