@@ -93,15 +93,19 @@ namespace DCApp
             }
             set
             {
-                // After the first selection this is always true, so every assignment rebuilds the
-                // device, even with the same value.
+                // After the first selection every assignment rebuilds the device, even with the
+                // same value, so the form's re-selection shows the data stored since; a cleared
+                // selection leaves it uninitialized.
                 if (currentSelect != null || (CurrentSelect != value))
                 {
                     danteDevice = new DanteDevice();
                     currentSelect = value;
                     // Looks up the device by name; if no device has that name, FirstOrDefault
                     // yields the default value passed to Initialize.
-                    DanteDevice.Initialize(DT_DEV_INFO_LIST.devinfo.FirstOrDefault(item => item.GetName() == currentSelect.Name), 0, DeviceNames, currentSelect.Name, RouteList);
+                    if (currentSelect != null)
+                    {
+                        DanteDevice.Initialize(DT_DEV_INFO_LIST.devinfo.FirstOrDefault(item => item.GetName() == currentSelect.Name), 0, DeviceNames, currentSelect.Name, RouteList);
+                    }
                 }
             }
         }
