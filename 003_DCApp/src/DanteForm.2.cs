@@ -181,9 +181,11 @@ namespace DCApp
             {
                 list[i].MyText = channelNames[i].Name;
                 list[i].OldText = channelNames[i].Name;
-                // The handlers are added on every call and never removed here, so each refresh of
-                // the same box adds another subscription.
+                // Any earlier subscription is removed before adding, so each box holds one handler
+                // of each kind however often it is refreshed.
+                list[i].uKeyUp -= KeyUpEventHandle;
                 list[i].uKeyUp += KeyUpEventHandle;
+                list[i].uLeave -= LeaveEventHandle;
                 list[i].uLeave += LeaveEventHandle;
                 list[i].ReadOnly = false;
                 DInputOrOutputList.Add(list[i]);
@@ -671,18 +673,18 @@ namespace DCApp
             TextBox tb = sender as TextBox;
             if (tb.Text != "")
             {
-                int i = Convert.ToInt32(tb.Text);
-                if (i < 0 || i > 255)
+                int i;
+                if (!int.TryParse(tb.Text, out i) || i < 0 || i > 255)
                 {
                     e.Handled = true;
                     tb.Text = tb.Text.Substring(0, tb.Text.Length - 1);
                     tb.Select(tb.Text.Length, 0);
                     tb.ScrollToCaret();
                 }
-                // Re-checks the masks after every non-empty edit, so Apply tracks whether the
-                // current masks are valid.
-                SetApplyButtonIsEnable();
             }
+            // Re-checks the masks after every edit, so Apply tracks whether the
+            // current masks are valid.
+            SetApplyButtonIsEnable();
         }
 
         /// <summary>
