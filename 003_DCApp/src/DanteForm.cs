@@ -367,10 +367,9 @@ namespace DCApp
                 string newName = (((sender as Control).Parent) as MyTextBox).MyText;
                 string oldName = (((sender as Control).Parent) as MyTextBox).OldText;
 
-                // The bound is taken from the receive channel count even for output boxes, so an
-                // output edit is accepted only when its index is below the input channel count as
-                // well.
-                if (Convert.ToInt32((((sender as Control).Parent) as MyTextBox).Tag) < DanteDevices.Instance.DanteDevice.ChannelNames.RxChannelNames.Count)
+                // The bound is taken from the receive channel count for input boxes and from the
+                // transmit channel count for output boxes.
+                if (Convert.ToInt32((((sender as Control).Parent) as MyTextBox).Tag) < ((((sender as Control).Parent) as MyTextBox).Name.IndexOf("Input") != -1 ? DanteDevices.Instance.DanteDevice.ChannelNames.RxChannelNames.Count : DanteDevices.Instance.DanteDevice.ChannelNames.TxChannelNames.Count))
                 {
                     int type = 0;//input or output
                     int index = 0;
@@ -418,7 +417,7 @@ namespace DCApp
                 string newName = (sender as MyTextBox).MyText;
                 string oldName = (sender as MyTextBox).OldText;
 
-                if (Convert.ToInt32((sender as MyTextBox).Tag) < DanteDevices.Instance.DanteDevice.ChannelNames.RxChannelNames.Count)
+                if (Convert.ToInt32((sender as MyTextBox).Tag) < ((sender as MyTextBox).Name.IndexOf("Input") != -1 ? DanteDevices.Instance.DanteDevice.ChannelNames.RxChannelNames.Count : DanteDevices.Instance.DanteDevice.ChannelNames.TxChannelNames.Count))
                 {
                     int type = 0;//input or output
                     int index = 0;
