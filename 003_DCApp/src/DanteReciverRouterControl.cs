@@ -186,7 +186,7 @@ namespace DCApp
                 }
                 if (comboFormBox_Label.DorpDownSelectItem != null && comboFormBox_Label.DorpDownSelectItem.Value.ToString() != "")
                 {
-                    if ((int)comboFormBox_Label.DorpDownSelectItem.Value < DanteDevices.Instance.RouteList.Count)
+                    if (DanteDevices.Instance.RouteList.Count > 0)
                     {
                         foreach (var item in DanteDevices.Instance.RouteList)
                         {
@@ -301,11 +301,19 @@ namespace DCApp
             }
             catch
             {
-
+                SetControlEnable(this);
             }
         }
         public void UpdateRouteInfoEventArgs(object sender, UpdateRouteInfoEventArgs e)
         {
+            if (this.InvokeRequired)
+            {
+                this.BeginInvoke(new ControlDelegate(delegate()
+                {
+                    this.UpdateRouteInfoEventArgs(sender, e);
+                }));
+                return;
+            }
             if (e.issuccess)
             {
                 // The local route table is updated before the row is refreshed, so a later failed
@@ -405,6 +413,12 @@ namespace DCApp
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                DanteDeviceCommunicate.Instance.UpdateRouteInfo -= new EventHandler<UpdateRouteInfoEventArgs>(this.UpdateRouteInfoEventArgs);
+                DanteManager.GetReciveRouterDevice -= new EventHandler<NetEventArgs>(this.DanteManager_GetReciveRouterDevice);
+                tempcontrolList.RemoveAll(rx => rx.Name == this);
+            }
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
