@@ -38,7 +38,7 @@ namespace CenControl.Common
             try
             {
                 var serializer = new XmlSerializer(typeof(T));
-                using (var fs = new FileStream(filePath, FileMode.Open))
+                using (var fs = new FileStream(filePath, FileMode.Open, FileAccess.Read, FileShare.Read))
                 {
                     return serializer.Deserialize(fs) as T;
                 }
