@@ -90,10 +90,9 @@ namespace CenControl.Lib
                     }
                     if (item.CustomPropertys.Count > 1)
                     {
-                        // Both assignments write meter_start, so only the last meter value
-                        // remains; meter_end is not set here.
+                        // meter_start takes the first meter value and meter_end the last.
                         procTypeIndex.meter_start = Convert.ToInt32(item.CustomPropertys[1].Value[0]);
-                        procTypeIndex.meter_start = Convert.ToInt32(item.CustomPropertys[1].Value[item.CustomPropertys[1].Value.Length - 1]);
+                        procTypeIndex.meter_end = Convert.ToInt32(item.CustomPropertys[1].Value[item.CustomPropertys[1].Value.Length - 1]);
                     }
                     _procTypeIndexDic.Add(item.DspName, procTypeIndex);
                 }
