@@ -604,7 +604,7 @@ namespace Smart.CenterControlCommand
                     }
                     control = this.GetValueControl(lst[loop]);
                     control.Width = ValueWidth;
-                    rowMergeView1.Columns[V0ControlPos + loop].HeaderText = string.IsNullOrEmpty((lst[loop] as OneByteScale).TitleText) ? "V" + loop : (lst[loop] as OneByteScale).TitleText;
+                    rowMergeView1.Columns[V0ControlPos + lst[loop].Offset].HeaderText = string.IsNullOrEmpty((lst[loop] as OneByteScale).TitleText) ? "V" + lst[loop].Offset : (lst[loop] as OneByteScale).TitleText;
                     ComboBox cb= control as ComboBox;
                     if (cb!=null)
                     {
@@ -629,11 +629,11 @@ namespace Smart.CenterControlCommand
                         control.Width = lst[loop].ColumnSpan * ValueWidth;
                         // A multi-byte scale widens its own column and hides the ones it covers:
                         // ColumnSpan 3 makes this column 300 wide and hides the next two.
-                        rowMergeView1.Columns[V0ControlPos + loop].Width = lst[loop].ColumnSpan * ValueWidth;
-                        rowMergeView1.Columns[V0ControlPos + loop].HeaderText = string.IsNullOrEmpty((lst[loop] as MultBytesScale).TitleText) ? "V" + loop : (lst[loop] as MultBytesScale).TitleText;
+                        rowMergeView1.Columns[V0ControlPos + lst[loop].Offset].Width = lst[loop].ColumnSpan * ValueWidth;
+                        rowMergeView1.Columns[V0ControlPos + lst[loop].Offset].HeaderText = string.IsNullOrEmpty((lst[loop] as MultBytesScale).TitleText) ? "V" + lst[loop].Offset : (lst[loop] as MultBytesScale).TitleText;
                         for (int j = 1; j < lst[loop].ColumnSpan; j++)
                         {
-                            rowMergeView1.Columns[V0ControlPos + loop + j].Visible = false;
+                            rowMergeView1.Columns[V0ControlPos + lst[loop].Offset + j].Visible = false;
                         }
 
                         ComboBox cb = control as ComboBox;
@@ -647,11 +647,9 @@ namespace Smart.CenterControlCommand
                     }
                 }
 
-                // The last scale's value is pushed explicitly, which also rebuilds the command.
-                if (loop == lst.Count - 1)
-                {
-                    this.ReceiveValueDataChanged(lst[loop], null);
-                }
+                // Each scale's value is pushed explicitly once its mapping exists, which also
+                // rebuilds the command.
+                this.ReceiveValueDataChanged(lst[loop], null);
             }
             // Slots not covered by the scales' column spans get disabled text boxes showing 0. For
             // example, spans of 2 and 1 leave slot 3 as such a box.
