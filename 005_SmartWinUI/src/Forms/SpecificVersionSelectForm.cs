@@ -346,6 +346,10 @@ namespace Smart.WinUI.Forms
 
         private void button_Submit_Click(object sender, EventArgs e)
         {
+            if (!ModuleRadioButtonList.Any(r => r.Checked))
+            {
+                return;
+            }
             // Cancel is set first so that if saving or reloading throws, the caller does not get
             // OK. OK is set only after both steps finish.
             this.DialogResult = DialogResult.Cancel;
