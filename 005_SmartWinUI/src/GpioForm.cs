@@ -2287,10 +2287,10 @@ namespace Smart.WinUI
                             }
                             else
                             {
-                                // "A1 B2 C" becomes { 0xA1, 0xB2, 0x0C }. A token that fails to
-                                // parse throws; the empty catch below then keeps setCmd as it was,
-                                // while Trigger and ControlType above are already updated.
-                                byte[] b = strToToByte(txtSetCmd.Text);
+                                // The text is regrouped into pairs first, so text left ungrouped by
+                                // overtyping a selection still parses: "A1 B2 C" becomes
+                                // { 0xA1, 0xB2, 0x0C }.
+                                byte[] b = strToToByte(Regex.Replace(txtSetCmd.Text.Replace(" ", ""), "(.{2})(?!$)", "$1 "));
                                 GpioManager.currentGpioInfo.GPIOparamList[gpioIndex].setCmd.Length = b.Length;//要求用户必须填写2仓的十六进制数值，参数缺少设为00
                                 GpioManager.currentGpioInfo.GPIOparamList[gpioIndex].setCmd.Cmd = b;
                             }
