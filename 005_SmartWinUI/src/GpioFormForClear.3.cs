@@ -188,10 +188,13 @@ namespace Smart.WinUI
 		
 		private void textBox_Max_Leave(object sender, EventArgs e)
 		{
-			// Convert.ToInt16 throws on empty text or text out of Int16 range, and these handlers
-			// do not catch it. Max is capped at 12 and is never left below min.
-			int max = Convert.ToInt16(this.textBox_Max.Text.Trim());
-			int min = Convert.ToInt16(this.textBox_Min.Text.Trim());
+			// Empty text or text out of Int16 range is left as typed and nothing is corrected.
+			// Max is capped at 12 and is never left below min.
+			short max, min;
+			if (!short.TryParse(this.textBox_Max.Text.Trim(), out max) || !short.TryParse(this.textBox_Min.Text.Trim(), out min))
+			{
+				return;
+			}
 			if (max > 12)
 			{
 				this.textBox_Max.Text = "12";
@@ -204,8 +207,11 @@ namespace Smart.WinUI
 		
 		private void textBox_Min_Leave(object sender, EventArgs e)
 		{
-			int max = Convert.ToInt16(this.textBox_Max.Text.Trim());
-			int min = Convert.ToInt16(this.textBox_Min.Text.Trim());
+			short max, min;
+			if (!short.TryParse(this.textBox_Max.Text.Trim(), out max) || !short.TryParse(this.textBox_Min.Text.Trim(), out min))
+			{
+				return;
+			}
 			// Min is raised to at least -72 and is never left above max. Both fields are compared
 			// before either is corrected, so the corrected text is not rechecked here.
 			if (min < -72)
