@@ -369,10 +369,11 @@ namespace Smart.WinUI
                         // The last analog output is listed only if record is shown. Otherwise
                         // every later entry sits one index lower than its channel, and
                         // GetOutputChanBySelectIndex and GetSelectIndexByOutputChan undo that
-                        // shift. This branch does not test OutChnnNum > MaxOutChannelCount, while
-                        // the helpers do.
+                        // shift. Like the helpers, this branch also keeps it when OutChnnNum >
+                        // MaxOutChannelCount.
                         if (SmartConfig.SysConfig.IsShowRecord ||
-                            i != BasicConfig.ModuleInfo.OutChnnNum - 1)
+                            i != BasicConfig.ModuleInfo.OutChnnNum - 1 ||
+                            (BasicConfig.ModuleInfo.OutChnnNum > BasicConfig.MaxOutChannelCount))
                             this.cmbSetMixOut.Items.Add(szOutputChn + (i + 1).ToString());
                     }
                 }
