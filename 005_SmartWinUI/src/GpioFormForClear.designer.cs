@@ -23,7 +23,7 @@ namespace Smart.WinUI
 
             if (GpioNumber >= 0 && GpioNumber < 4)
             {
-                if (radioButton_Level.Checked == true)
+                if (!GpioManager.currentGpioInfo.GPIOparamList[GpioNumber].Logic)
                 {
                     ControlType = 3;
                 }
@@ -33,9 +33,9 @@ namespace Smart.WinUI
                 radioButton_Logic.Checked = true;
             }
 
-            cmbEventType_SelectedIndexChanged(null, null);
             radioButton_Level.Checked = !GpioManager.currentGpioInfo.GPIOparamList[GpioNumber].Logic;
             radioButton_Logic.Checked = GpioManager.currentGpioInfo.GPIOparamList[GpioNumber].Logic;
+            cmbEventType_SelectedIndexChanged(null, null);
 
             rdoGpioEnable.Checked = GpioManager.currentGpioInfo.GPIOparamList[GpioNumber].onoff;
             rdoGpioDisable.Checked = !GpioManager.currentGpioInfo.GPIOparamList[GpioNumber].onoff;
@@ -706,15 +706,21 @@ namespace Smart.WinUI
                             }
                             else
                             {
-                                byte[] szCmd = strToToByte(txtSetCmd.Text);
+                                byte[] szCmd = strToToByte(System.Text.RegularExpressions.Regex.Replace(txtSetCmd.Text.Replace(" ", ""), "(.{2})(?!$)", "$1 "));
                                 GpioManager.currentGpioInfo.GPIOparamList[GpioNumber].setCmd.Length = szCmd.Length;
                                 GpioManager.currentGpioInfo.GPIOparamList[GpioNumber].setCmd.Cmd = szCmd;
                             }
                         }
+                        else
+                        {
+                            MsgBoxEx.Error(Properties.Resources.GPIO_MessageBox_CmdError);
+                            return;
+                        }
                     }
                     catch
                     {
-
+                        MsgBoxEx.Error(Properties.Resources.GPIO_MessageBox_CmdError);
+                        return;
                     }
 
                     break;
