@@ -78,9 +78,10 @@ namespace Smart.WinUI.Lib
             string result = ex.Message + Environment.NewLine + "\t Stack Trace:"+Environment.NewLine+"\t";
             string stackTrace = ex.StackTrace.Replace("\n", "\n\t");
             result += stackTrace;
-            // The log is written on a separate thread so the handler does not wait for the write.
+            // The log is written on a separate thread, and the handler waits for the write to finish.
             Thread thread = new Thread(new ParameterizedThreadStart(LogHelper.WriteLog));
             thread.Start(result);
+            thread.Join();
         }
     }
 }
