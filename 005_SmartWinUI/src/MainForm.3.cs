@@ -588,32 +588,39 @@ namespace Smart.WinUI
                 // known. The width query runs again below to choose the x64 or x86 package.
                 if (MsgBoxEx.OK(Resources.MainForm_DCService) == DialogResult.OK && Distinguish64or32System() != string.Empty)
                 {
+                    Process installer;
                     if (Distinguish64or32System() == "64")
                     {
-                        Process.Start(Application.StartupPath + "\\DanteDiscovery-x64.msi");
+                        installer = Process.Start(Application.StartupPath + "\\DanteDiscovery-x64.msi");
                     }
                     else
                     {
-                        Process.Start(Application.StartupPath + "\\DanteDiscovery-x86.msi");
+                        installer = Process.Start(Application.StartupPath + "\\DanteDiscovery-x86.msi");
                     }
                     do
                     {
-                        // Polls once a second until the DanteDiscovery service appears; conmon is
-                        // then checked and, if needed, installed.
+                        // Polls once a second until the DanteDiscovery service appears or the
+                        // installer ends without it; conmon is then checked and, if needed, installed.
                         Thread.Sleep(1000);
+                        bool installerExited = installer == null || installer.HasExited;
                         if (IsExitService("DanteDiscovery"))
                         {
                             flag2 = false;
                             if (!IsExitService("conmon"))
                             {
                                 bool flag3 = true;
-                                Process.Start(Application.StartupPath + "\\Conmon.msi");
+                                Process conmonInstaller = Process.Start(Application.StartupPath + "\\Conmon.msi");
                                 do
                                 {
+                                    bool conmonExited = conmonInstaller == null || conmonInstaller.HasExited;
                                     if (IsExitService("conmon"))
                                     {
                                         flag3 = false;
                                         flag = true;
+                                    }
+                                    else if (conmonExited)
+                                    {
+                                        flag3 = false;
                                     }
                                 }
                                 while (flag3);
@@ -622,6 +629,10 @@ namespace Smart.WinUI
                             {
                                 flag = true;
                             }
+                        }
+                        else if (installerExited)
+                        {
+                            flag2 = false;
                         }
                     }
                     while (flag2);
@@ -634,13 +645,18 @@ namespace Smart.WinUI
                     bool flag4 = true;
                     if (MsgBoxEx.OK(Resources.MainForm_DCService) == DialogResult.OK)
                     {
-                        Process.Start(Application.StartupPath + "\\Conmon.msi");
+                        Process conmonInstaller = Process.Start(Application.StartupPath + "\\Conmon.msi");
                         do
                         {
+                            bool conmonExited = conmonInstaller == null || conmonInstaller.HasExited;
                             if (IsExitService("conmon"))
                             {
                                 flag4 = false;
                                 flag = true;
+                            }
+                            else if (conmonExited)
+                            {
+                                flag4 = false;
                             }
                         }
                         while (flag4);
