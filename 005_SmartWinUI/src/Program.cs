@@ -70,7 +70,14 @@ namespace Smart.WinUI
             // The named mutex is held until Run returns, including the whole message loop.
             using (System.Threading.Mutex mutex = new System.Threading.Mutex(true, Application.ProductName, out isCloseSig))
             {
-                Run();
+                if (isCloseSig)
+                {
+                    Run();
+                }
+                else
+                {
+                    CheckFormIsOpen();
+                }
             }
         }
 
