@@ -219,10 +219,11 @@ namespace Smart.WinUI
                     str_current = scene_number.ToString();
                 String str_name = group_info.PresetInfo[i].PresetHeader.PresetStr;
                 bool defaultSence = Convert.ToBoolean(group_info.PresetInfo[i].DefaultStartUp);
-                // PresetStr is NUL-padded, and the name is cut at the first '\0'. The string must
-                // contain one, since IndexOf returns -1 otherwise and Remove(-1) throws.
+                // PresetStr is NUL-padded, and the name is cut at the first '\0'. A name that
+                // fills the whole buffer has none and is kept whole.
                 int snull = str_name.IndexOf('\0');
-                str_name = str_name.Remove(snull);
+                if (snull >= 0)
+                    str_name = str_name.Remove(snull);
                 
 
                 if (String.IsNullOrEmpty(str_name))
