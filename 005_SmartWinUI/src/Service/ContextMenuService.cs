@@ -626,7 +626,7 @@ namespace Smart.WinUI.Service
         /// <summary>
         /// Builds the channel sub-items for Show or Hide. Plain channels get Tag and Name equal to
         /// the index. Dante entries get a Name offset into the Dante ID range, while their Tag
-        /// stays the list index.
+        /// indexes the full channel list, counting any skipped slots.
         /// </summary>
         private static ToolStripItem[] AddItem(int Count, EventHandler onClick, ViewType view)
         {
@@ -656,7 +656,7 @@ namespace Smart.WinUI.Service
                         item[i] = new uToolStripMenuItem("Dante " + (dante + 1).ToString(),
                             null, onClick)
                         {
-                            Tag = i,
+                            Tag = i + ((int)BasicConfig.ModuleInfo.OutChnnNum - tempCount),
                             Name = (dante + (BasicConfig.ModuleInfo.OutChnnNum <= Smart.Basic.Configuration.BasicConfig.MaxOutChannelCount
                                 ? Smart.Basic.Configuration.BasicConfig.MaxOutChannelCount
                                 : BasicConfig.MaxOutChannelNumCount)).ToString()
