@@ -140,9 +140,11 @@ namespace Smart.WinUI.Service
         {
             if(CurrentView.ContainsKey(groupName))
             {
-                // The previous view is updated before the entry is overwritten, even when it is
-                // the same view as the new one.
-                CurrentView[groupName].IsShowCurrent = true; //立即取消上一个，提升界面响应性能
+                // The previous view is cancelled before the entry is overwritten, and the new one
+                // takes over whether the page shows the current view.
+                bool isShowCurrent = CurrentView[groupName].IsShowCurrent;
+                CurrentView[groupName].IsShowCurrent = false; //立即取消上一个，提升界面响应性能
+                sb.IsShowCurrent = isShowCurrent;
                 CurrentView[groupName] = sb;
             }
             else
