@@ -466,7 +466,7 @@ namespace Smart.WinUI.Service
             Outputter outpParam = dspParamDic["Output"][indexChn] as Outputter;
             // An output beyond the main-board count reads its Outputter 34 entries further on. The
             // index stays unrebased because no meter slot is read here.
-            if (indexChn >= BasicConfig.MaxOutChannelCount)
+            if (indexChn >= (BasicConfig.ModuleInfo.OutChnnNum > (uint)BasicConfig.MaxOutChannelCount ? BasicConfig.MaxOutChannelNumCount : BasicConfig.MaxOutChannelCount))
             {
                 //支持虚拟通道
                 outpParam = dspParamDic["Output"][indexChn + 34] as Outputter;
@@ -856,7 +856,7 @@ namespace Smart.WinUI.Service
             ANS inS = dspParamDic["InANS"][0] as ANS;
             AutoMixer autoMixer = dspParamDic["AutoMixer"][0] as AutoMixer;
             GateAutoMixer gateAuto = dspParamDic["Speech"][0] as GateAutoMixer;
-            ANS inS_S = dspParamDic["InANS"][0] as ANS;
+            ANS inS_S = dspParamDic["InANS"][1] as ANS;
             Mixer inAfcMixer_S = dspParamDic["INAFCMixer"][1] as Mixer;
             AutoMixer autoMixer_S = dspParamDic["AutoMixer"][1] as AutoMixer;
             GateAutoMixer gateAuto_S = dspParamDic["Speech"][1] as GateAutoMixer;
@@ -891,9 +891,9 @@ namespace Smart.WinUI.Service
             retVal.AllMixMatrix = new NotifyValue<bool>[BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount + 5, BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount];
             for (int i = 0; i < BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount; i++)
             {
-                // The ANS view reads row MaxInChannelCount of the master MixerEx here, the same
-                // row the AFC view reads.
-                retVal.AllMixerFromANSValue[i] = masterMixerEx.MixMatrix[BasicConfig.MaxInChannelCount, i];
+                // The ANS view reads row MaxInChannelCount+1 of the master MixerEx here, the row
+                // just after the one the AFC view reads.
+                retVal.AllMixerFromANSValue[i] = masterMixerEx.MixMatrix[BasicConfig.MaxInChannelCount + 1, i];
                 for (int j = 0; j < BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount + 5; j++)
                 {
                     retVal.AllMixMatrix[j, i] = masterMixerEx.MixMatrix[j, i];
@@ -1208,7 +1208,7 @@ namespace Smart.WinUI.Service
             retVal.GateAutoMixerValue = masterMixerEx.MixMatrix[BasicConfig.MaxInChannelCount + 4, outputchanNumber];
             retVal.AutoMixerByPass = autoMixer.ByPass;
             retVal.GateAutoMixerByPass = gateAuto.Bypass;
-            retVal.OutputChanName = (dspParamDic["Output"][outputchanNumber] as Outputter).Alias;
+            retVal.OutputChanName = (dspParamDic["Output"][(BasicConfig.ModuleInfo.OutChnnNum <= (uint)BasicConfig.MaxOutChannelCount && chanNumber >= BasicConfig.MaxOutChannelCount) ? chanNumber + 34 : outputchanNumber] as Outputter).Alias;
             retVal.InputChanName = new NotifyValue<string>[BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount];
             // The INAFC-side arrays hold two more entries than the input count. These cover the
             // auto-mixer and gate-auto-mixer rows of the INAFC mixer, which the second loop fills.
@@ -1595,9 +1595,9 @@ namespace Smart.WinUI.Service
                 retVal.D_RemoteAECMixerValues[i] = inAfcMixer.MixMatrix[i + BasicConfig.MaxInChannelCount + 2, 3];
                 for (int j = 0; j < BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount; j++)
                 {
-                    // Digital rows of the MixerEx are read directly after the analog block,
-                    // without the five-row shift used by the mixer views.
-                    retVal.D_AllMixerValues[i, j] = masterMixerEx.MixMatrix[i + BasicConfig.MaxInChannelCount, j];
+                    // Digital rows of the MixerEx start five rows after the analog block, as in
+                    // the mixer views.
+                    retVal.D_AllMixerValues[i, j] = masterMixerEx.MixMatrix[i + BasicConfig.MaxInChannelCount + 5, j];
                 }
             }
             retVal.Auto_AllMixerValues = new NotifyValue<bool>[BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount];
@@ -1609,9 +1609,9 @@ namespace Smart.WinUI.Service
             retVal.InputChanName = new NotifyValue<string>[BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount];
             for (int i = 0; i < BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount; i++)
             {
-                // Names are taken from the first MaxIn+MaxInDigital entries of InputSource,
-                // without the 34-entry jump the other views use for digital inputs.
-                retVal.InputChanName[i] = (dspParamDic["InputSource"][i] as Inputter).Alias;
+                // Analog names come from the front of InputSource, and digital names from the
+                // block 34 entries further on, as in the other views.
+                retVal.InputChanName[i] = (dspParamDic["InputSource"][i < BasicConfig.MaxInChannelCount ? i : i - BasicConfig.MaxInChannelCount + 34] as Inputter).Alias;
             }
             return retVal;
         }
@@ -1665,20 +1665,19 @@ namespace Smart.WinUI.Service
                 retVal.D_RemoteAECMixerValues[i] = inAfcMixer_S.MixMatrix[i + BasicConfig.MaxInChannelCount + 2, 3];
                 for (int j = 0; j < BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount; j++)
                 {
-                    retVal.D_AllMixerValues[i, j] = slaveMixerEx.MixMatrix[i + BasicConfig.MaxInChannelCount, j];
+                    retVal.D_AllMixerValues[i, j] = slaveMixerEx.MixMatrix[i + BasicConfig.MaxInChannelCount + 5, j];
                 }
             }
             retVal.Auto_AllMixerValues = new NotifyValue<bool>[BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount];
             for (int i = 0; i < BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount; i++)
             {
-                // In the slave version, the auto-mixer row is read at MaxInChannelCount rather
-                // than MaxInChannelCount+3.
-                retVal.Auto_AllMixerValues[i] = slaveMixerEx.MixMatrix[BasicConfig.MaxInChannelCount, i];
+                // In the slave version, the auto-mixer row is also MaxInChannelCount+3.
+                retVal.Auto_AllMixerValues[i] = slaveMixerEx.MixMatrix[BasicConfig.MaxInChannelCount + 3, i];
             }
             retVal.InputChanName = new NotifyValue<string>[BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount];
             for (int i = 0; i < BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount; i++)
             {
-                retVal.InputChanName[i] = (dspParamDic["InputSource"][i] as Inputter).Alias;
+                retVal.InputChanName[i] = (dspParamDic["InputSource"][i < BasicConfig.MaxInChannelCount ? i : i - BasicConfig.MaxInChannelCount + 34] as Inputter).Alias;
             }
             return retVal;
         }
@@ -1741,7 +1740,7 @@ namespace Smart.WinUI.Service
                 retVal.D_RemoteAECMixerValues[i] = inAfcMixer.MixMatrix[i + BasicConfig.MaxInChannelCount + 2, 3];
                 for (int j = 0; j < BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount; j++)
                 {
-                    retVal.D_AllMixerValues[i, j] = masterMixerEx.MixMatrix[i + BasicConfig.MaxInChannelCount, j];
+                    retVal.D_AllMixerValues[i, j] = masterMixerEx.MixMatrix[i + BasicConfig.MaxInChannelCount + 5, j];
                 }
             }
             retVal.Auto_AllMixerValues = new NotifyValue<bool>[BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount];
@@ -1753,7 +1752,7 @@ namespace Smart.WinUI.Service
             retVal.InputChanName = new NotifyValue<string>[BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount];
             for (int i = 0; i < BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount; i++)
             {
-                retVal.InputChanName[i] = (dspParamDic["InputSource"][i] as Inputter).Alias;
+                retVal.InputChanName[i] = (dspParamDic["InputSource"][i < BasicConfig.MaxInChannelCount ? i : i - BasicConfig.MaxInChannelCount + 34] as Inputter).Alias;
             }
             return retVal;
         }
@@ -1768,15 +1767,15 @@ namespace Smart.WinUI.Service
             AutoMixer autoMixer_S = dspParamDic["AutoMixer"][1] as AutoMixer;
             GateAutoMixer gateAuto_S = dspParamDic["Speech"][1] as GateAutoMixer;
             MixerEx slaveMixerEx = dspParamDic["AllMixerSlaveEx"][0] as MixerEx;
-            // The slave gate view reads row MaxInChannelCount of the slave INAFC mixer, and the
-            // slave MixerEx row MaxInChannelCount below.
+            // The slave gate view reads row MaxInChannelCount+1 of the slave INAFC mixer, and the
+            // slave MixerEx row MaxInChannelCount+4 below.
             GateAutoMixerViewSlaveData retVal = new GateAutoMixerViewSlaveData()
             {
                 A_GateAutoMixerParam = gateAuto_S,
-                AfcValue = inAfcMixer_S.MixMatrix[BasicConfig.MaxInChannelCount, 0],
-                AnsValue = inAfcMixer_S.MixMatrix[BasicConfig.MaxInChannelCount, 1],
-                LocalAecValue = inAfcMixer_S.MixMatrix[BasicConfig.MaxInChannelCount, 2],
-                RemoteAecValue = inAfcMixer_S.MixMatrix[BasicConfig.MaxInChannelCount, 3],
+                AfcValue = inAfcMixer_S.MixMatrix[BasicConfig.MaxInChannelCount + 1, 0],
+                AnsValue = inAfcMixer_S.MixMatrix[BasicConfig.MaxInChannelCount + 1, 1],
+                LocalAecValue = inAfcMixer_S.MixMatrix[BasicConfig.MaxInChannelCount + 1, 2],
+                RemoteAecValue = inAfcMixer_S.MixMatrix[BasicConfig.MaxInChannelCount + 1, 3],
                 AutoBypass = autoMixer_S.ByPass
             };
             retVal.A_AFCMixerValues = new NotifyValue<bool>[BasicConfig.MaxInChannelCount];
@@ -1808,18 +1807,18 @@ namespace Smart.WinUI.Service
                 retVal.D_RemoteAECMixerValues[i] = inAfcMixer_S.MixMatrix[i + BasicConfig.MaxInChannelCount + 2, 3];
                 for (int j = 0; j < BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount; j++)
                 {
-                    retVal.D_AllMixerValues[i, j] = slaveMixerEx.MixMatrix[i + BasicConfig.MaxInChannelCount, j];
+                    retVal.D_AllMixerValues[i, j] = slaveMixerEx.MixMatrix[i + BasicConfig.MaxInChannelCount + 5, j];
                 }
             }
             retVal.Auto_AllMixerValues = new NotifyValue<bool>[BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount];
             for (int i = 0; i < BasicConfig.MaxOutChannelCount + BasicConfig.MaxOutDigitalChannelCount; i++)
             {
-                retVal.Auto_AllMixerValues[i] = slaveMixerEx.MixMatrix[BasicConfig.MaxInChannelCount, i];
+                retVal.Auto_AllMixerValues[i] = slaveMixerEx.MixMatrix[BasicConfig.MaxInChannelCount + 4, i];
             }
             retVal.InputChanName = new NotifyValue<string>[BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount];
             for (int i = 0; i < BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount; i++)
             {
-                retVal.InputChanName[i] = (dspParamDic["InputSource"][i] as Inputter).Alias;
+                retVal.InputChanName[i] = (dspParamDic["InputSource"][i < BasicConfig.MaxInChannelCount ? i : i - BasicConfig.MaxInChannelCount + 34] as Inputter).Alias;
             }
             return retVal;
         }
