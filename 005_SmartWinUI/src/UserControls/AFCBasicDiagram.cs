@@ -166,7 +166,7 @@ namespace Smart.WinUI.UserControls
                 {
                     // EQCircularPointList.Length is read before the null check below, so the list
                     // must already exist when this is set.
-                    if (value >= 0 && value < EQCircularPointList.Length)
+                    if (value >= 0 && value < EQCircularPointList.Length / 3 && value < EQFilter.Count)
                     {
                         currentEQIndex = value;
                         if (EQCircularPointList != null)
@@ -329,7 +329,7 @@ namespace Smart.WinUI.UserControls
                 Point[] pointArray = GetCtrlPoints(filterParam);
                 // The last SetMainCtrlPoint/SetSubCtrlPoint argument is the filter index. The one
                 // before marks the role: 0 for centre, -1 for left, 1 for right.
-                EQCircularPointList[i * 3].SetMainCtrlPoint(centerPointRadius * 2, AFCEQColorList[i], i, 0, pointArray[0]);
+                EQCircularPointList[i * 3].SetMainCtrlPoint(centerPointRadius * 2, i == currentEQIndex ? Color.Red : AFCEQColorList[i], i, 0, pointArray[0]);
                 EQCircularPointList[i * 3 + 1].SetSubCtrlPoint(sidePointRadius * 2, Color.Orange, i, -1, pointArray[1]);
                 EQCircularPointList[i * 3 + 2].SetSubCtrlPoint(sidePointRadius * 2, Color.Orange, i, 1, pointArray[2]);
             }
