@@ -125,8 +125,8 @@ namespace Smart.WinUI.UserControls
         {
             if (afcParam != null)
             {
-                // Cleared here and set again by BindToParam. If value is null, it stays null.
-                FilterParamList = null;
+                // Cleared here and set again by BindToParam. If value is null, it stays empty.
+                FilterParamList = new List<AFCFilter>();
                 for (int i = 0; i < AFCParam.howlPoints.Count; i++)
                 {
                     AFCParam.howlPoints[i].Freq.PropertyChanged -= PEQ_PropertyChanged;
@@ -195,7 +195,7 @@ namespace Smart.WinUI.UserControls
                 return false;
 
             // Only notch filters can be edited by dragging.
-            if (isUnDrawProgram(AFCParam.howlPoints[CurrentEQIndex].FilterType.Value))
+            if (CurrentEQIndex != -1 && isUnDrawProgram(AFCParam.howlPoints[CurrentEQIndex].FilterType.Value))
             {
                 return false;
             }
