@@ -45,16 +45,16 @@ namespace Smart.WinUI.UserControls
             Rectangle rec = this.ClientRectangle;
             if (diagramMap == null)
             {
-                // The bitmap always matches the current client size; zero width or height makes
-                // the Bitmap constructor throw.
-                diagramMap = new Bitmap(rec.Width, rec.Height);
+                // The bitmap matches the current client size, at least one pixel each way, since
+                // zero width or height makes the Bitmap constructor throw.
+                diagramMap = new Bitmap(Math.Max(1, rec.Width), Math.Max(1, rec.Height));
             }
             else
             {
                 // The old bitmap is disposed before replacement to release its GDI handle; callers
                 // must not keep the DiagramMap returned earlier.
                 diagramMap.Dispose();
-                diagramMap = new Bitmap(rec.Width, rec.Height);
+                diagramMap = new Bitmap(Math.Max(1, rec.Width), Math.Max(1, rec.Height));
             }
         }
 
