@@ -452,10 +452,11 @@ namespace Smart.WinUI.UserControls
                     DrawCurve(g, ptStart, ptEnd, sStart, sEnd, pointsArray);
                 }
                 int Start = subandcoordinate[length - 1];
-                int End = pointsArray.Count - 1;
+                int End = pointsArray.Count;
                 Point ptSt = new Point((int)((EQLinePoint)pointsArray[Start]).x, (int)((EQLinePoint)pointsArray[Start]).y);
-                Point ptEn = new Point((int)((EQLinePoint)pointsArray[End]).x, (int)((EQLinePoint)pointsArray[End]).y);
-                DrawCurve(g, ptSt, ptEn, Start, End, pointsArray);
+                Point ptEn = new Point((int)((EQLinePoint)pointsArray[End - 1]).x, (int)((EQLinePoint)pointsArray[End - 1]).y);
+                if (End - Start >= 2)
+                    DrawCurve(g, ptSt, ptEn, Start, End, pointsArray);
             }
         }
 
