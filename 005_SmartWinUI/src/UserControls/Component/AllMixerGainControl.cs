@@ -72,7 +72,13 @@ namespace Smart.WinUI.UserControls.Component
             // This has to run before Controls.Clear, because it walks this.Controls. If it ran
             // after the clear, the discarded children would keep their event hooks.
             UnHookEvents();
+            Control[] oldControls = new Control[this.Controls.Count];
+            this.Controls.CopyTo(oldControls, 0);
             this.Controls.Clear();
+            foreach (Control oldControl in oldControls)
+            {
+                oldControl.Dispose();
+            }
             switch (state)
             {
                 case CollapsedChangedEventArgs.State.Normal:
@@ -404,6 +410,10 @@ namespace Smart.WinUI.UserControls.Component
             // Child events are unhooked on every Dispose call, before the base class disposes the
             // children.
             UnHookEvents();
+            if (disposing)
+            {
+                this.UnBindToValue();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
