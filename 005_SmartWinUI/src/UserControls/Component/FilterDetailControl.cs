@@ -127,12 +127,16 @@ namespace Smart.WinUI.UserControls.Component
 
         private void FilterDetailControl_Leave(object sender, EventArgs e)
         {
-            // Leave is wired to every child and to the panel itself. A null ActiveControl means
-            // focus left the panel, not just moved between its own fields.
-            if (this.ActiveControl == null)
+            // Leave is wired to every child and to the panel itself. Focus has not always moved yet
+            // when Leave fires, so the check waits until it has: focus outside the panel means it
+            // left the panel, not just moved between its own fields.
+            this.BeginInvoke(new Action(() =>
             {
-                this.Hide();
-            }
+                if (!this.ContainsFocus)
+                {
+                    this.Hide();
+                }
+            }));
         }
     }
 }
