@@ -85,11 +85,15 @@ namespace Smart.WinUI.UserControls.Component
 
         private void MonoFilterDetailControl_Leave(object sender, EventArgs e)
         {
-            // Hide only once no child holds focus.
-            if (this.ActiveControl == null)
+            // Hide only once no child holds focus. Focus has not always moved yet when Leave
+            // fires, so the check waits until it has.
+            this.BeginInvoke(new Action(() =>
             {
-                this.Hide();
-            }
+                if (!this.ContainsFocus)
+                {
+                    this.Hide();
+                }
+            }));
         }
     }
 }
