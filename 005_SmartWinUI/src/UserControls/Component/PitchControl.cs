@@ -43,11 +43,15 @@ namespace Smart.WinUI.UserControls.Component
         /// <param name="e"></param>
         private void MixerGainControl_Leave(object sender, EventArgs e)
         {
-            // Hides only when no child of this panel holds focus.
-            if (this.ActiveControl == null)
+            // Hides only when no child of this panel holds focus. Focus has not always moved yet
+            // when Leave fires, so the check waits until it has.
+            this.BeginInvoke(new Action(() =>
             {
-                this.Hide();
-            }
+                if (!this.ContainsFocus)
+                {
+                    this.Hide();
+                }
+            }));
         }
         protected override void OnPaint(PaintEventArgs e)
         {
