@@ -98,7 +98,7 @@ namespace Smart.WinUI.UserControls.Diagram
             else
             {
                 // Unchecking before any band was ever opened reaches this with no editor created.
-                if (obj != null)
+                if (fdc != null)
                 {
                     fdc.Hide();
                     // Detaching the editor from the band leaves no link to the closed band.
