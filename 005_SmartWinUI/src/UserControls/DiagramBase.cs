@@ -374,7 +374,7 @@ namespace Smart.WinUI.UserControls
         private float[] GetArrayByMaxMinStep(float min, float max, float step)
         {
             //属性错误
-            if ((min < max && step <= 0) || (min > max && step > 0))
+            if ((min < max && step <= 0) || (min > max && step >= 0))
             {
                 throw new Exception(string.Format("参数错误. 最小值: {0}, 最大值{1}, 步长{2}.", min, max, step));
             }
