@@ -37,7 +37,7 @@ namespace Smart.WinUI.UserControls
         #region 绘图 Plot
         /// <summary>
         /// Inserts pt in X order and skips it if its X is already present. When pt.X is larger than
-        /// every X, the loop reads pointList[Count] on its last pass.
+        /// every X, pt is appended.
         /// </summary>
         protected void PointInsertToList(List<Point> pointList, Point pt)
         {
@@ -50,7 +50,7 @@ namespace Smart.WinUI.UserControls
                     break;
                 }
 
-                if (pt.X > pointList[i].X)
+                if (i < pointList.Count && pt.X > pointList[i].X)
                 {
                     if (pt.X < pointList[i - 1].X)
                     {
@@ -59,7 +59,7 @@ namespace Smart.WinUI.UserControls
                     }
                 }
 
-                if (pt.X == pointList[i].X)
+                if (i < pointList.Count && pt.X == pointList[i].X)
                 {
                     return;
                 }
@@ -104,7 +104,7 @@ namespace Smart.WinUI.UserControls
                     Point sideRight = new Point(center.X + (int)(qValue * 10), centerH);
 
                     double h = Math.Abs(zero.Y - center.Y);
-                    double l = qValue * 10.0;
+                    double l = Math.Abs(qValue * 10.0);
 
                     // A zero width would make k divide by zero, so it is floored at 1 pixel.
                     if (l == 0)
