@@ -20,6 +20,7 @@ namespace Smart.WinUI.UserControls
         /// </summary>
         public XoverPeqDiagram()
         {
+            this.InitializeComponent();
             this.qValueDecimalOffset = 0;
             this.IsHaveLowXover = true;
             this.IsHaveHighXover = true;
