@@ -198,8 +198,8 @@ namespace Smart.WinUI
                     {
                         if (userInfos[i].Name == UserInfoManager.CurrentUser.Name)
                         {
-                            ListView_User.Items[i].Selected = true;
-                            ListView_User.Items[i].Focused = true;
+                            ListView_User.Items[j].Selected = true;
+                            ListView_User.Items[j].Focused = true;
                             comboBox_UserType.SelectedValue = userInfos[i].UserType;
                             // The handler ignores its arguments, so it is invoked directly with
                             // nulls.
@@ -210,7 +210,7 @@ namespace Smart.WinUI
                 }
                 else
                 {
-                    if (ListView_User.FocusedItem.Index == i)
+                    if (!string.IsNullOrEmpty(userInfos[i].Name) && ListView_User.FocusedItem.Index == j)
                     {
                         SetButtonState(userType, userInfos[i].Name, userInfos[i].pwd);
                     }
@@ -389,6 +389,11 @@ namespace Smart.WinUI
                     // Sends no request when name, password and role are all unchanged.
                     if (oldUser.Name == newUser.Name && oldUser.pwd == newUser.pwd && oldUser.UserType == newUser.UserType)
                     {
+                        return;
+                    }
+                    if (oldUser.Name != newUser.Name && CheckRepeatUser(newUser.Name))
+                    {
+                        MsgBoxEx.Error(Resources.MainForm_AddRepeatUserFailed);
                         return;
                     }
                     NewUserName = newUser.Name;
