@@ -27,7 +27,9 @@ namespace Smart.WinUI.View
 
         public override object Clone()
         {
-            return new AECViewData();
+            AECViewData clone = new AECViewData();
+            clone.AgcParam.SetParamValue(AgcParam);
+            return clone;
         }
     }
 }
