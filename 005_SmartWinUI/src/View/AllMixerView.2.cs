@@ -81,7 +81,7 @@ namespace Smart.WinUI.View
                                 if (allMixerData.InGateAutoMixerValues[chan].Value)
                                     allMixerData.MixerValues[chan].Value = false;
                             }
-                            if (!allMixerData.InAutoMixerValues.All(v => !v.Value))
+                            if (!allMixerData.InGateAutoMixerValues.All(v => !v.Value))
                                 allMixerData.GateAutoMixerValue.Value = false;
                         }
                     }
@@ -609,9 +609,13 @@ namespace Smart.WinUI.View
         {
             if (allMixerData != null)
             {
-                // This handler does not move the popup or set its label, so the popup keeps the
-                // position and text from its last use.
+                // The popup is placed under the clicked button and labelled for AEC.
+                NormalButton nb = sender as NormalButton;
+                if (nb != null)
+                    MixerGain.Location = new Point(nb.Parent.Location.X + nb.Location.X - MixerGain.Width,
+                        nb.Parent.Location.Y + nb.Location.Y + nb.Height);
                 MixerGain.MixerGain = allMixerData.MixerGain[20];
+                MixerGain.SetChanIndex("AEC");
                 MixerGain.BringToFront();
                 MixerGain.Show();
                 MixerGain.Focus();
