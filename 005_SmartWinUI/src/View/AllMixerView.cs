@@ -245,9 +245,8 @@ namespace Smart.WinUI.View
             }
             set
             {
-                // This setter skips the rebinding done by AllMixerData, so handlers stay attached
-                // to whatever data was bound before.
-                allMixerData = (AllMixerViewData)value;
+                // This setter goes through AllMixerData, so handlers are moved to the new data.
+                AllMixerData = (AllMixerViewData)value;
             }
         }
         
@@ -443,6 +442,10 @@ namespace Smart.WinUI.View
 
         private void AllMixerView_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
+            if (allMixerData == null)
+            {
+                return;
+            }
             for (int i = 0; i < Smart.Basic.Configuration.BasicConfig.MaxInChannelCount; i++)
             {
                 toolTip.SetToolTip(checkButtonAPList[i], Smart.WinUI.Properties.Resources.InputChanAlias + allMixerData.InputChanName[i].Value);
