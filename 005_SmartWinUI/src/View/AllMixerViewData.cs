@@ -67,11 +67,11 @@ namespace Smart.WinUI.View
             this.AfcParam.SetParamValue(vdata.AfcParam);
             this.AnsParam.SetParamValue(vdata.AnsParam);
 
-            // Bounded by MixerGain; MixerValues is copied only for indices it also has, so it may
-            // be shorter than MixerGain.
-            for (int i = 0; i < MixerGain.Length; i++)
+            // Bounded by both MixerGain arrays; MixerValues is copied only for indices both also
+            // have, so it may be shorter than MixerGain.
+            for (int i = 0; i < MixerGain.Length && i < vdata.MixerGain.Length; i++)
             {
-                if (i < MixerValues.Length)
+                if (i < MixerValues.Length && i < vdata.MixerValues.Length)
                 {
                     MixerValues[i].Value = vdata.MixerValues[i].Value;
                 }
