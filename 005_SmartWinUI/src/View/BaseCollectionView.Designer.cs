@@ -236,8 +236,9 @@ namespace Smart.WinUI.View
 
         public void RemoveView(int groupID)
         {
-            foreach (Control control in pageFlowLayoutPanel.Controls)
+            for (int i = pageFlowLayoutPanel.Controls.Count - 1; i >= 0; i--)
             {
+                Control control = pageFlowLayoutPanel.Controls[i];
                 if (control is BaseView && (control as BaseView).GroupID == groupID)
                 {
                     RemoveView(control as BaseView);
@@ -247,8 +248,9 @@ namespace Smart.WinUI.View
 
         public void SetViewHide(int groupID)
         {
-            foreach (Control control in pageFlowLayoutPanel.Controls)
+            for (int i = pageFlowLayoutPanel.Controls.Count - 1; i >= 0; i--)
             {
+                Control control = pageFlowLayoutPanel.Controls[i];
                 if (control is BaseView && (control as BaseView).GroupID == groupID)
                 {
                     if((control as BaseView).AllowDrop)
