@@ -341,9 +341,8 @@ namespace Smart.WinUI.View
         {
             set
             {
-                // Unlike AllMixerData, this setter neither rebinds handlers nor refreshes the
-                // controls.
-                allMixerData = (AllMixerViewData)value;
+                // This setter goes through AllMixerData, so handlers are moved to the new data.
+                AllMixerData = (AllMixerViewData)value;
             }
             get
             {
@@ -448,7 +447,7 @@ namespace Smart.WinUI.View
                         allMixerData.ANSValue.Value = (!allMixerGainControl_ANS.MixEnbled || !allMixerGainControl_ANS.Visible) && allMixerData.ANSValue.Value;
                         for (int i = 0; i < allMixerGainControlAPList.Count; i++)
                         {
-                            if (i < BasicConfig.MaxInDigitalChannelCount)
+                            if (i < BasicConfig.MaxInChannelCount)
                             {
                                 allMixerData.MixerValues[i].Value = !allMixerGainControlAPList[i].Enabled && allMixerData.MixerValues[i].Value;//数字使能控制
                             }
@@ -922,7 +921,7 @@ namespace Smart.WinUI.View
                                 allMixerData.MixerValues[index1].Value = false;
                             }
                         }
-                        if (!allMixerData.InAutoMixerValues.All(v => !v.Value))
+                        if (!allMixerData.InGateAutoMixerValues.All(v => !v.Value))
                         {
                             allMixerData.GateAutoMixerValue.Value = false;
                         }
@@ -1080,7 +1079,7 @@ namespace Smart.WinUI.View
                                 }
                             }
 
-                            if (!allMixerData.InAutoMixerValues.All(v => !v.Value))
+                            if (!allMixerData.InGateAutoMixerValues.All(v => !v.Value))
                             {
                                 allMixerData.GateAutoMixerValue.Value = false;
                             }
