@@ -159,12 +159,12 @@ namespace Smart.WinUI.View
                 MixerValues[i].Value = oMixerViewData.MixerValues[i].Value;
             }
           
-            // These four fields are given the source's NotifyValue objects rather than having
-            // their values copied, so after Paste both objects share the same instances.
-            AFCValue = oMixerViewData.AFCValue;
-            ANSValue = oMixerViewData.ANSValue;
-            AutoMixerValue = oMixerViewData.AutoMixerValue;
-            GateAutoMixerValue = oMixerViewData.GateAutoMixerValue;
+            // These four fields have their values copied, so each object keeps its own
+            // NotifyValue instances after Paste.
+            AFCValue.Value = oMixerViewData.AFCValue.Value;
+            ANSValue.Value = oMixerViewData.ANSValue.Value;
+            AutoMixerValue.Value = oMixerViewData.AutoMixerValue.Value;
+            GateAutoMixerValue.Value = oMixerViewData.GateAutoMixerValue.Value;
             OutputRouterValue.Value = oMixerViewData.OutputRouterValue.Value;
             MeterRouterValue.Value = oMixerViewData.MeterRouterValue.Value;
         }
