@@ -1481,7 +1481,7 @@ namespace Smart.WinUI.View
             this.Font = new System.Drawing.Font("微软雅黑", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.IsShowTitle = true;
             this.Name = "DAllMixerView";
-            this.Size = new System.Drawing.Size(205, 365);
+            this.Size = new System.Drawing.Size(258, 365);
             this.Title = "输出扩展或Cobranet信号来源";
             this.Load += new System.EventHandler(this.DAllMixerView_Load);
             this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.DAllMixerView_MouseDown);
