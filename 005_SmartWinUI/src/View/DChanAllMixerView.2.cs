@@ -18,6 +18,11 @@ namespace Smart.WinUI.View
 
         private void AllMixerView_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
+            if (dallMixerData == null)
+            {
+                return;
+            }
+
             // Tooltips cover two fewer entries than MaxInChannelCount and show each input's
             // current name alias. Digital inputs are labelled by their 1-based number.
             for (int i = 0; i < BasicConfig.MaxInChannelCount - 2; i++)
@@ -143,6 +148,22 @@ namespace Smart.WinUI.View
                     if (!dallMixerData.InAutoMixerValues.All(v => !v.Value))
                     {
                         dallMixerData.AutoMixerValue.Value = false;
+                    }
+                }
+
+                if (dallMixerData.InANSMixerValues[19].Value && BasicConfig.ModuleInfo.IsHaveAutoMixer)
+                {
+                    for (int i = 0; i < (long)BasicConfig.ModuleInfo.InChnnNum; i++)
+                    {
+                        if (dallMixerData.InGateAutoMixerValues[i].Value)
+                        {
+                            dallMixerData.MixerValues[i].Value = false;
+                        }
+                    }
+
+                    if (!dallMixerData.InGateAutoMixerValues.All(v => !v.Value))
+                    {
+                        dallMixerData.GateAutoMixerValue.Value = false;
                     }
                 }
 
