@@ -187,9 +187,8 @@ namespace Smart.WinUI.View
 
             set
             {
-                // Unlike DAllMixerData, this assigns the field without unbinding, rebinding or
-                // refreshing the buttons.
-                dallMixerData = (DAllMixerViewData)value;
+                // This setter goes through DAllMixerData, so handlers are moved to the new data.
+                DAllMixerData = (DAllMixerViewData)value;
             }
         }
 
@@ -211,7 +210,7 @@ namespace Smart.WinUI.View
                         dallMixerData.AutoMixerValue.Value = (checkedButton_AutoMixer.Enabled & true) | (dallMixerData.AutoMixerValue.Value);
                         dallMixerData.GateAutoMixerValue.Value = (checkedButton_GateAutoMixer.Enabled & true) | (dallMixerData.GateAutoMixerValue.Value);
                         dallMixerData.AFCValue.Value = (checkedButton_AFC.Enabled & true) | (dallMixerData.AFCValue.Value);
-                        dallMixerData.AECValue.Value = (checkedButton_AFC.Enabled & true & checkedButton_AFC.Visible) | (dallMixerData.AECValue.Value);
+                        dallMixerData.AECValue.Value = (checkedButton_AEC.Enabled & true & checkedButton_AEC.Visible) | (dallMixerData.AECValue.Value);
                         dallMixerData.ANSValue.Value = (checkedButton_ANS.Enabled & true & checkedButton_ANS.Visible) | (dallMixerData.ANSValue.Value);
                         // 输出Mixer
                         for (int i = 0; i < checkButtonAPList.Count; i++)
@@ -238,7 +237,7 @@ namespace Smart.WinUI.View
                     }
                     else if (index == 21)
                     {
-                        dallMixerData.AECValue.Value = (checkedButton_AFC.Enabled & true & checkedButton_AFC.Visible) | (dallMixerData.AECValue.Value);
+                        dallMixerData.AECValue.Value = (checkedButton_AEC.Enabled & true & checkedButton_AEC.Visible) | (dallMixerData.AECValue.Value);
                         dallMixerData.ANSValue.Value = (checkedButton_ANS.Enabled & true & checkedButton_ANS.Visible) | (dallMixerData.ANSValue.Value);
                     }
                     else if (index < BasicConfig.MaxInChannelCount)
@@ -273,11 +272,11 @@ namespace Smart.WinUI.View
                         dallMixerData.AutoMixerValue.Value = (!checkedButton_AutoMixer.Enabled & dallMixerData.AutoMixerValue.Value);
                         dallMixerData.GateAutoMixerValue.Value = (!checkedButton_GateAutoMixer.Enabled & dallMixerData.GateAutoMixerValue.Value);
                         dallMixerData.AFCValue.Value = (!checkedButton_AFC.Enabled & dallMixerData.AFCValue.Value);
-                        dallMixerData.AECValue.Value = !(checkedButton_AFC.Enabled & true & checkedButton_AFC.Visible) & dallMixerData.AECValue.Value;
+                        dallMixerData.AECValue.Value = !(checkedButton_AEC.Enabled & true & checkedButton_AEC.Visible) & dallMixerData.AECValue.Value;
                         dallMixerData.ANSValue.Value = !(checkedButton_ANS.Enabled & true & checkedButton_ANS.Visible) & dallMixerData.ANSValue.Value;
                         for (int i = 0; i < checkButtonAPList.Count; i++)
                         {
-                            if (i < BasicConfig.MaxInDigitalChannelCount)
+                            if (i < BasicConfig.MaxInChannelCount)
                             {
                                 dallMixerData.MixerValues[i].Value = (!checkButtonAPList[i].Enabled & dallMixerData.MixerValues[i].Value);
                             }
@@ -297,7 +296,7 @@ namespace Smart.WinUI.View
                     }
                     else if (index == 21)
                     {
-                        dallMixerData.AECValue.Value = !(checkedButton_AFC.Enabled & true & checkedButton_AFC.Visible) & dallMixerData.AECValue.Value;
+                        dallMixerData.AECValue.Value = !(checkedButton_AEC.Enabled & true & checkedButton_AEC.Visible) & dallMixerData.AECValue.Value;
                         dallMixerData.ANSValue.Value = !(checkedButton_ANS.Enabled & true & checkedButton_ANS.Visible) & dallMixerData.ANSValue.Value;
                     }
                     else if (index < BasicConfig.MaxInChannelCount)
@@ -332,7 +331,7 @@ namespace Smart.WinUI.View
                         dallMixerData.AutoMixerValue.Value = checkedButton_AutoMixer.Enabled ? (!dallMixerData.AutoMixerValue.Value) : dallMixerData.AutoMixerValue.Value;
                         dallMixerData.GateAutoMixerValue.Value = checkedButton_AutoMixer.Enabled ? (!dallMixerData.GateAutoMixerValue.Value) : dallMixerData.GateAutoMixerValue.Value;
                         dallMixerData.AFCValue.Value = checkedButton_AFC.Enabled ? (!dallMixerData.AFCValue.Value) : dallMixerData.AFCValue.Value;
-                        dallMixerData.AECValue.Value = (checkedButton_AFC.Enabled & true & checkedButton_AFC.Visible) ? (!dallMixerData.AECValue.Value) : dallMixerData.AECValue.Value;
+                        dallMixerData.AECValue.Value = (checkedButton_AEC.Enabled & true & checkedButton_AEC.Visible) ? (!dallMixerData.AECValue.Value) : dallMixerData.AECValue.Value;
                         dallMixerData.ANSValue.Value = (checkedButton_ANS.Enabled & true & checkedButton_ANS.Visible) ? (!dallMixerData.ANSValue.Value) : dallMixerData.ANSValue.Value;
                         for (int i = 0; i < checkButtonAPList.Count; i++)
                         {
@@ -356,7 +355,7 @@ namespace Smart.WinUI.View
                     }
                     else if (index == 21)
                     {
-                        dallMixerData.AECValue.Value = (checkedButton_AFC.Enabled & true & checkedButton_AFC.Visible) ? (!dallMixerData.AECValue.Value) : dallMixerData.AECValue.Value;
+                        dallMixerData.AECValue.Value = (checkedButton_AEC.Enabled & true & checkedButton_AEC.Visible) ? (!dallMixerData.AECValue.Value) : dallMixerData.AECValue.Value;
                         dallMixerData.ANSValue.Value = (checkedButton_ANS.Enabled & true & checkedButton_ANS.Visible) ? (!dallMixerData.ANSValue.Value) : dallMixerData.ANSValue.Value;
                     }
                     else if (index < BasicConfig.MaxInChannelCount)
