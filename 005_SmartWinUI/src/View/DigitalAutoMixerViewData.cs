@@ -30,7 +30,11 @@ namespace Smart.WinUI.View
 
         public override object Clone()
         {
-            AutoMixerViewData item = new AutoMixerViewData();            
+            DigitalAutoMixerViewData item = new DigitalAutoMixerViewData()
+            {
+                D_AutoMixerParam = (AutoMixer)D_AutoMixerParam.Clone(),
+                AutoMixerDuckerRouter = (Router)AutoMixerDuckerRouter.Clone(),
+            };
             item.Paste(this);
 
             return item;
