@@ -66,15 +66,14 @@ namespace Smart.WinUI.View
 
         public override object Clone()
         {
-            // The clone gets new mixer and gain arrays but shares this OutputMixerValues array. A
-            // change through either object shows in both.
+            // The clone gets new mixer, gain and output mixer arrays.
             DuckerViewData clone = new DuckerViewData()
             {
                 DuckerParam = (Ducker)DuckerParam.Clone(),
                 AutoMixerDuckerRouter = (Router)AutoMixerDuckerRouter.Clone(),
                 MixerValues = InitCloneData(MixerValues),
                 MixerGains = InitCloneData(MixerGains),
-                OutputMixerValues = OutputMixerValues,
+                OutputMixerValues = InitCloneData(OutputMixerValues),
             };
 
             // Paste fills the new arrays from InitCloneData with this object's values.
