@@ -358,7 +358,7 @@ namespace Smart.WinUI.View
                 this.uFlowLayoutPanel_AMList.BeginShowIndex = 0;
                 this.uFlowLayoutPanel_AMList.UpdatePanelStatus();
 
-                this.uFlowLayoutPanel_Dante.BeginShowIndex = 1;
+                this.uFlowLayoutPanel_Dante.BeginShowIndex = 0;
                 this.uFlowLayoutPanel_Dante.UpdatePanelStatus();
 
                 // The alias refresh and the Auto rule are run once by hand with null arguments.
