@@ -302,6 +302,7 @@ namespace Smart.WinUI.View
                 // nothing.
                 if (afcMixerData != value)
                 {
+                    this.UnBindValue();
                     afcMixerData = value;
                     this.UpdateParam();
                 }
