@@ -264,6 +264,7 @@ namespace Smart.WinUI.View
                 // the same object again does nothing.
                 if (afcMixerData != value)
                 {
+                    UnBindValue();
                     afcMixerData = value;
                     UpdateParam();
                 }
