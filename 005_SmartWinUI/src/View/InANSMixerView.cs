@@ -157,6 +157,7 @@ namespace Smart.WinUI.View
                 // the same instance again does not rebind.
                 if (ansMixerViewData != value)
                 {
+                    UnBindValue();
                     ansMixerViewData = value;
                     UpdateParam();
                 }
@@ -193,10 +194,10 @@ namespace Smart.WinUI.View
             label_D.Visible = uPanel4.Visible;
             SetLabelD();
 
-            agcDiagram.AGCParam = ansMixerViewData.AgcParam;
-
             if (ansMixerViewData != null)
             {
+                agcDiagram.AGCParam = ansMixerViewData.AgcParam;
+
                 for (int i = 0; i < CheckedButtonList.Count; i++)
                 {
                     SetButtonVisible(i);
@@ -442,11 +443,14 @@ namespace Smart.WinUI.View
 
         private void ansMixerView_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
-            for (int i = 0; i < CheckedButtonList.Count; i++)
+            if (ansMixerViewData != null)
             {
-                // The tooltip reads the input's current alias. It is refreshed whenever a name
-                // changes and again on a language switch, so the prefix text follows the language.
-                toolTip.SetToolTip(CheckedButtonList[i], Properties.Resources.InputChanAlias + ansMixerViewData.InputChanName[i].Value);
+                for (int i = 0; i < CheckedButtonList.Count; i++)
+                {
+                    // The tooltip reads the input's current alias. It is refreshed whenever a name
+                    // changes and again on a language switch, so the prefix text follows the language.
+                    toolTip.SetToolTip(CheckedButtonList[i], Properties.Resources.InputChanAlias + ansMixerViewData.InputChanName[i].Value);
+                }
             }
 
             for (int i = 0; i < checkButtonDAPList.Count; i++)
