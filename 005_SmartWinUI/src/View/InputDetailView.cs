@@ -93,6 +93,7 @@ namespace Smart.WinUI.View
             {
                 GEQView eqView = Service.ViewCollection.GetView<GEQView>();
                 eqView.IsChangeAll = true;
+                eqView.GroupID = 2;
                 eqView.GEQData = Service.ViewDataService.GetViewData<GEQViewData>(this.ChanNumber);
             }
             else
