@@ -550,21 +550,25 @@ namespace Smart.WinUI.View
 				else
 				{
 					bool enabled = InputSViewData.GenParam.Avail.Value && !inputSViewData.InpParam.Tel.Value; //通道可用且Tel输入信号,不使能
-					// Outside topology 20 the 6 dB grid is shown and the 10 dB grid hidden,
-					// undoing any earlier layout for a different channel.
-					radioCheckButton_6db.Visible = true;
-					radioCheckButton_12db.Visible = true;
-					radioCheckButton_18db.Visible = true;
-					radioCheckButton_24db.Visible = true;
-					radioCheckButton_36db.Visible = true;
-					radioCheckButton_42db.Visible = true;
-					radioCheckButton_48db.Visible = true;
-					radioCheckButton_54db.Visible = true;
-					radioCheckButton_10db.Visible = false;
-					radioCheckButton_20db.Visible = false;
-					radioCheckButton_40db.Visible = false;
-					// Moves 30 dB back to its place in the 6 dB row.
-					radioCheckButton_30db.Left = 153;
+					// Outside topologies 20 and 14 the 6 dB grid is shown and the 10 dB grid hidden;
+					// topology 14 shows the 10 dB grid instead. This undoes any earlier layout for a
+					// different channel.
+					bool grid6 = 14 != BasicConfig.ModuleInfo.TopoType;
+					radioCheckButton_0db.Visible = true;
+					radioCheckButton_30db.Visible = true;
+					radioCheckButton_6db.Visible = grid6;
+					radioCheckButton_12db.Visible = grid6;
+					radioCheckButton_18db.Visible = grid6;
+					radioCheckButton_24db.Visible = grid6;
+					radioCheckButton_36db.Visible = grid6;
+					radioCheckButton_42db.Visible = grid6;
+					radioCheckButton_48db.Visible = grid6;
+					radioCheckButton_54db.Visible = grid6;
+					radioCheckButton_10db.Visible = !grid6;
+					radioCheckButton_20db.Visible = !grid6;
+					radioCheckButton_40db.Visible = !grid6;
+					// Moves 30 dB back to its place in the 6 dB row, or in the 10 dB row on topology 14.
+					radioCheckButton_30db.Left = grid6 ? 153 : 107;
 					if (6 == BasicConfig.ModuleInfo.TopoType)
 					{
 						if (BasicConfig.ModuleConfig.ModuleInfo.InChnnNum == 10 && BasicConfig.ModuleConfig.ModuleInfo.OutChnnNum == 12)
