@@ -117,6 +117,7 @@ namespace Smart.WinUI.View
         {
             if (InpViewData != null)
             {
+                inpViewData.ChanName.PropertyChanged -= ChanName_PropertyChanged;
                 inpViewData.ChanGain.PropertyChanged -= ChanGain_PropertyChanged;
                 inpViewData.GenParam.Avail.PropertyChanged -= Mute_PropertyChanged;
                 inpViewData.InpParam.Voice.PropertyChanged -= Mute_PropertyChanged;
@@ -222,9 +223,10 @@ namespace Smart.WinUI.View
             //移除绑定的事件
             for (int i = 0; i < InputGroupViewList.Count; i++)
             {
-                // Removing before adding keeps a single ChanGain_PropertyChanged per group or DCA
-                // gain when this runs again.
+                // Removing before adding keeps a single ChanGain_PropertyChanged (and
+                // Gain_PropertyChanged) per group or DCA gain when this runs again.
                 InputGroupViewList[i].GrouperViewData.GrouperParam.Gain.PropertyChanged -= ChanGain_PropertyChanged;
+                InputGroupViewList[i].GrouperViewData.GrouperParam.Gain.PropertyChanged -= Gain_PropertyChanged;
             }
             for (int i = 0; i < InputDCAViewList.Count; i++)
             {
@@ -317,9 +319,18 @@ namespace Smart.WinUI.View
         public override void ViewDispose()
         {
             base.ViewDispose();
-            // Unbind after the base teardown but before Dispose, so the data objects stop calling
-            // into a disposed control.
+            // Unbind from the view data and the group and DCA gains after the base teardown but
+            // before Dispose, so they stop calling into a disposed control.
             UnBindEvent();
+            for (int i = 0; i < InputGroupViewList.Count; i++)
+            {
+                InputGroupViewList[i].GrouperViewData.GrouperParam.Gain.PropertyChanged -= ChanGain_PropertyChanged;
+                InputGroupViewList[i].GrouperViewData.GrouperParam.Gain.PropertyChanged -= Gain_PropertyChanged;
+            }
+            for (int i = 0; i < InputDCAViewList.Count; i++)
+            {
+                InputDCAViewList[i].DCAerViewData.DCAerParam.Gain.PropertyChanged -= ChanGain_PropertyChanged;
+            }
             this.Dispose();
         }
         /// <summary>
