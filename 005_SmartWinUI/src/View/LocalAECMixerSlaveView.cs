@@ -83,6 +83,7 @@ namespace Smart.WinUI.View
             {
                 if (localAECMixerData != value)
                 {
+                    UnBindValue();
                     localAECMixerData = value;
                     UpdateParam();
                 }
@@ -293,11 +294,15 @@ namespace Smart.WinUI.View
 
         /// <summary>
         /// Tooltips are rebuilt from the current alias names. This runs on any alias change and on
-        /// a language switch. It assumes localAECMixerData is set and that MaxInChannelCount and
-        /// MaxInDigitalChannelCount do not exceed the two button lists.
+        /// a language switch. It does nothing while localAECMixerData is not set, and assumes that
+        /// MaxInChannelCount and MaxInDigitalChannelCount do not exceed the two button lists.
         /// </summary>
         private void LocalAECMixerSlaveView_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
+            if (localAECMixerData == null)
+            {
+                return;
+            }
             for (int i = 0; i < BasicConfig.MaxInChannelCount; i++)
             {
                 toolTip.SetToolTip(this.CheckedButtonList[i], Resources.InputChanAlias + localAECMixerData.InputChanName[i].Value);
