@@ -103,6 +103,7 @@ namespace Smart.WinUI.View
                 // controls.
                 if (localAECMixerData != value)
                 {
+                    UnBindValue();
                     localAECMixerData = value;
                     UpdateParam();
                 }
