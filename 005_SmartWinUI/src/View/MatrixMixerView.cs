@@ -64,7 +64,10 @@ namespace Smart.WinUI.View
                 this.rcbList.Clear();
             }
             
-            this.Init();
+            if (!this.IsDisposed)
+            {
+                this.Init();
+            }
         }
 
         /// <summary>
