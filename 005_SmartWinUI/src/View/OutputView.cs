@@ -378,10 +378,18 @@ namespace Smart.WinUI.View
 
         public override void ViewDispose()
         {
-            // The base view is released first, then handlers are detached from the view data, then
-            // the control is disposed.
+            // The base view is released first, then handlers are detached from the view data and
+            // the group and DCA gains, then the control is disposed.
             base.ViewDispose();
             UnBindEvent();
+            for (int i = 0; i < OutputGroupViewList.Count; i++)
+            {
+                OutputGroupViewList[i].GrouperViewData.GrouperParam.Gain.PropertyChanged -= ChanGain_PropertyChanged;
+            }
+            for (int i = 0; i < OutputDCAViewList.Count; i++)
+            {
+                OutputDCAViewList[i].DCAerViewData.DCAerParam.Gain.PropertyChanged -= ChanGain_PropertyChanged;
+            }
             Dispose();
         }
 
