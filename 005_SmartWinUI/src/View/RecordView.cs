@@ -264,6 +264,8 @@ namespace Smart.WinUI.View
             g.RotateTransform(angle);
             g.TranslateTransform(-point.X, -point.Y);
             g.DrawImage(oImage, rectangle);
+            g.Dispose();
+            oImage.Dispose();
         }
 
         /// <summary>
