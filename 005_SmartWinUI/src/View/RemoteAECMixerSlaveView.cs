@@ -66,8 +66,9 @@ namespace Smart.WinUI.View {
 			get { return this.remoteAECMixerData; }
 			set {
 				// Assigning the same instance does nothing, so the panel is not rebuilt. The
-				// ViewData setter below skips UpdateParam entirely.
+				// ViewData setter below always rebuilds it.
 				if(this.remoteAECMixerData != value) {
+					this.UnBindValue();
 					this.remoteAECMixerData = value;
 					this.UpdateParam();
 				}
@@ -76,7 +77,11 @@ namespace Smart.WinUI.View {
 
 		public override IViewData ViewData {
 			get { return this.remoteAECMixerData; }
-			set { this.remoteAECMixerData = (RemoteAECMixerViewSlaveData)value; }
+			set {
+				this.UnBindValue();
+				this.remoteAECMixerData = (RemoteAECMixerViewSlaveData)value;
+				this.UpdateParam();
+			}
 		}
 
 		/// <summary>
