@@ -75,7 +75,7 @@ namespace Smart.Common.Lib
                     {
                         LabelDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, LabelDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, LabelDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is ToolStrip)
                 {
@@ -83,7 +83,7 @@ namespace Smart.Common.Lib
                     {
                         ToolStripDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ToolStripDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, ToolStripDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is Button)
                 {
@@ -91,7 +91,7 @@ namespace Smart.Common.Lib
                     {
                         ButtonDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ButtonDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, ButtonDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is CheckBox)
                 {
@@ -99,7 +99,7 @@ namespace Smart.Common.Lib
                     {
                         CheckBoxDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, CheckBoxDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, CheckBoxDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
 
                 }
                 else if (control is ComboBox)
@@ -108,7 +108,7 @@ namespace Smart.Common.Lib
                     {
                         ComboBoxDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ComboBoxDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, ComboBoxDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is RadioButton)
                 {
@@ -116,7 +116,7 @@ namespace Smart.Common.Lib
                     {
                         RadioButtonDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, RadioButtonDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, RadioButtonDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is ListView)
                 {
@@ -124,7 +124,7 @@ namespace Smart.Common.Lib
                     {
                         ListViewDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, ListViewDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, ListViewDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 else if (control is TreeView)
                 {
@@ -132,7 +132,7 @@ namespace Smart.Common.Lib
                     {
                         TreeViewDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, TreeViewDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, TreeViewDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
 
                 //容器控件递归调用ChangeDpi方法
@@ -152,7 +152,7 @@ namespace Smart.Common.Lib
                     {
                         GroupBoxDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, GroupBoxDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, GroupBoxDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
                 if (control is UserControl)
                 {
@@ -160,7 +160,7 @@ namespace Smart.Common.Lib
                     {
                         UserControlDictionary.Add(control.Name, control.Font.Size);
                     }
-                    control.Font = new Font(control.Font.FontFamily, UserControlDictionary[control.Name] * defaultDpi / CurrentDpi);
+                    control.Font = new Font(control.Font.FontFamily, UserControlDictionary[control.Name] * defaultDpi / CurrentDpi, control.Font.Style);
                 }
             }
         }
