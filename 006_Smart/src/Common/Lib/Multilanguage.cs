@@ -148,8 +148,7 @@ namespace Smart.Common.Lib
                 }
             }
 
-            // ToolStrip items are not in Controls, so a ToolStrip with no child controls walks its
-            // Items instead.
+            // ToolStrip items are not in Controls, so a ToolStrip also walks its Items.
             if (control.Controls.Count > 0)
             {
                 foreach (Control item in control.Controls)
@@ -157,7 +156,7 @@ namespace Smart.Common.Lib
                     ChangeLanguage(resources, prefixText, item);
                 }
             }
-            else if (control is ToolStrip)
+            if (control is ToolStrip)
             {
                 foreach (var item2 in (control as ToolStrip).Items)
                 {
