@@ -37,6 +37,7 @@ namespace Smart.Common.UserControls
         public LoopKnob()
         {
             InitializeComponent();
+            this.markAngle = ((float)360) / this.markCount;
             this.UpdateRealImage();
         }
 
@@ -174,6 +175,10 @@ namespace Smart.Common.UserControls
 
             }
             e.Graphics.DrawImage(backImage, rectangle);
+            if (backImage != this.realLoopKnobImage)
+            {
+                backImage.Dispose();
+            }
         }
         /// <summary>
         /// 鼠标移动一格标记的角度
