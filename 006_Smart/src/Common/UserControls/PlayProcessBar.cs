@@ -775,10 +775,6 @@ namespace Smart.Common.UserControls
                     {
                         CurrentValue -= StepValueByOffset.GetPostStepByOffset(this.ValueDecimalOffset);
                     }
-                    if (this.ValueChanged != null)
-                    {
-                        this.ValueChanged(this, EventArgs.Empty);
-                    }
                     return true;
 
             }
@@ -916,7 +912,7 @@ namespace Smart.Common.UserControls
             // run before this draw. The fill is cut to its first n source pixels and drawn 1:1 up
             // to the thumb. Draw order sets the stacking: the fill first, the track over it, the
             // thumb on top.
-            e.Graphics.DrawImage(this.foreImage, foreRectangle, new Rectangle(new Point(0, 0), new Size(n, 43)), GraphicsUnit.Pixel);
+            e.Graphics.DrawImage(this.foreImage, foreRectangle, new Rectangle(new Point(0, 0), new Size(this.Orientation == Orientation.Vertical ? this.foreImage.Width : n, 43)), GraphicsUnit.Pixel);
             e.Graphics.DrawImage(this.backImage, backRectangle, new Rectangle(new Point(), this.backImage.Size),
                 GraphicsUnit.Pixel);
             e.Graphics.DrawImage(this.buttonImage, buttonRectangle, new Rectangle(new Point(), this.buttonImage.Size),
@@ -974,8 +970,7 @@ namespace Smart.Common.UserControls
             Rectangle rectangle = this.GetMarkRect();
             if (this.IsExternalPaint)
             {
-                Point point = rectangle.Location;
-                point.Offset(e.ClipRectangle.Location);
+                rectangle.Offset(e.ClipRectangle.Location);
             }
             DrawHelper.DrawMark(e.Graphics, rectangle, marks, this.markAlign, this.Font, ForeColor);
         }
