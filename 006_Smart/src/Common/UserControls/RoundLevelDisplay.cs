@@ -130,9 +130,19 @@ namespace Smart.Common.UserControls
 				if (value != null)
 				{
 					// Max is applied before Min so that a range lying above the current one passes
-					// both setter checks.
-					this.MaxValue = Convert.ToInt32(value.Max);
-					this.MinValue = Convert.ToInt32(value.Min);
+					// both setter checks; a range lying below the current one is applied Min first.
+					int newMax = Convert.ToInt32(value.Max);
+					int newMin = Convert.ToInt32(value.Min);
+					if (newMax <= this.MinValue)
+					{
+						this.MinValue = newMin;
+						this.MaxValue = newMax;
+					}
+					else
+					{
+						this.MaxValue = newMax;
+						this.MinValue = newMin;
+					}
 				}
 				base.Value = value;
 			}
@@ -191,6 +201,7 @@ namespace Smart.Common.UserControls
 			int num = this.CurrentAngle();
 			Image pieImage = DrawHelper.GetPieImage((Bitmap)this.LevelDisplayImage, this.offsetAngle, num);
 			e.Graphics.DrawImage(pieImage, clientRectangle);
+			pieImage.Dispose();
 		}
 
 		public int CurrentAngle()
