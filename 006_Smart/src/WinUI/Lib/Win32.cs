@@ -19,7 +19,7 @@ namespace Smart.WinUI.Lib
         public const int WM_MOUSELEAVE = 0x02A3;
         public const int WM_PAINT = 0x0F;
         public const int WM_ERASEBKGND = 0x14;
-        public const int WM_PRINT = 0x311;
+        public const int WM_PRINT = 0x0317;
         private const int WM_PRINTCLIENT = 0x0318;
         private const long PRF_CHECKVISIBLE = 0x00000001L; // Draws the window only if it is visible.
         private const long PRF_NONCLIENT = 0x00000002L; // Draws the nonclient area of the window.
