@@ -273,17 +273,24 @@ namespace Smart.WinUI.UserControls
             Image img=null;
 
 
-            // The greyed image is generated from the current state image on every paint. The state
+            bool disposeImg = false;
+            // Without UnEnablePic, the greyed image is generated from the current state image on every paint. The state
             // images must be Bitmaps for this cast.
             if (!this.Enabled)
             {
-                if (Checked)
+                if (unEnablePic != null)
+                {
+                    img = unEnablePic;
+                }
+                else if (Checked)
                 {
                     img = DrawHelper.GetUnEnableImage((Bitmap)realCheckedPic);
+                    disposeImg = true;
                 }
                 else
                 {
                     img = DrawHelper.GetUnEnableImage((Bitmap)realUnCheckedPic);
+                    disposeImg = true;
                 }
             }
             else
@@ -302,6 +309,10 @@ namespace Smart.WinUI.UserControls
             if (img != null)
             {
                 e.Graphics.DrawImage(img, rectBack);
+                if (disposeImg)
+                {
+                    img.Dispose();
+                }
             }
         }
 
