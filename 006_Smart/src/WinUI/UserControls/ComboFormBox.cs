@@ -165,6 +165,7 @@ namespace Smart.WinUI.UserControls
         /// </summary>
         protected override void OnEnabledChanged(EventArgs e)
         {
+            base.OnEnabledChanged(e);
             Invalidate();
         }
 
@@ -270,8 +271,9 @@ namespace Smart.WinUI.UserControls
                 {
                     // UnCheckedBackPic must be a Bitmap or the cast throws. The greyed conversion
                     // is applied twice to the result.
-                    im = DrawHelper.GetUnEnableImage((Bitmap)UnCheckedBackPic);
-                    im = DrawHelper.GetUnEnableImage((Bitmap)im);
+                    Image grey = DrawHelper.GetUnEnableImage((Bitmap)UnCheckedBackPic);
+                    im = DrawHelper.GetUnEnableImage((Bitmap)grey);
+                    grey.Dispose();
                 }
             }
             else
@@ -281,6 +283,10 @@ namespace Smart.WinUI.UserControls
                 im = UnCheckedBackPic;
             }
             e.Graphics.DrawImage(im, rect);
+            if (im != UnEnablePic && im != UnCheckedBackPic)
+            {
+                im.Dispose();
+            }
         }
 
         private System.ComponentModel.IContainer components = null;
@@ -477,15 +483,17 @@ namespace Smart.WinUI.UserControls
             Graphics g = ListBox_DataSource.CreateGraphics();
             for (int i = 0; i < DropDownListItemRecs.Count; i++)
             {
-                if (DropDownListItemRecs[i].Contains(e.Location))
+                Rectangle itemRec = DropDownListItemRecs[i];
+                itemRec.Offset(0, -ListBox_DataSource.TopIndex * ListBox_DataSource.ItemHeight);
+                if (itemRec.Contains(e.Location))
                 {
-                    g.FillRectangle(new SolidBrush(Color.FromArgb(38, 98, 223)), DropDownListItemRecs[i]);
-                    g.DrawString((ListBox_DataSource.Items[i] as DorpDownPair<string, object>).Name, this.Font, new SolidBrush(this.BackColor), DropDownListItemRecs[i]);
+                    g.FillRectangle(new SolidBrush(Color.FromArgb(38, 98, 223)), itemRec);
+                    g.DrawString((ListBox_DataSource.Items[i] as DorpDownPair<string, object>).Name, this.Font, new SolidBrush(this.BackColor), itemRec);
                 }
                 else
                 {
-                    g.FillRectangle(new SolidBrush(this.ListBackColor), DropDownListItemRecs[i]);
-                    g.DrawString((ListBox_DataSource.Items[i] as DorpDownPair<string, object>).Name, this.Font, new SolidBrush(this.ForeColor), DropDownListItemRecs[i]);
+                    g.FillRectangle(new SolidBrush(this.ListBackColor), itemRec);
+                    g.DrawString((ListBox_DataSource.Items[i] as DorpDownPair<string, object>).Name, this.Font, new SolidBrush(this.ForeColor), itemRec);
                 }
 
             }
