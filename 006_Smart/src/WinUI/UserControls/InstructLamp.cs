@@ -56,7 +56,7 @@ namespace Smart.WinUI.UserControls
                 // Setting true while Indeterminate is a no-op, so the state stays Indeterminate.
                 if (value != this.Checked)
                 {
-                    this.CheckState = value ? CheckState.Checked : CheckState.Unchecked;
+                    this.checkState = value ? CheckState.Checked : CheckState.Unchecked;
                     if (CheckedChanged != null)
                     {
                         CheckedChanged(this, EventArgs.Empty);
@@ -89,9 +89,9 @@ namespace Smart.WinUI.UserControls
                         }
                     }
 
-                    // This raises CheckedChanged on every state change, including Checked to
-                    // Indeterminate, where Checked stays true.
-                    if (CheckedChanged != null)
+                    // Together with the check above, this raises CheckedChanged once on every state
+                    // change, including Checked to Indeterminate, where Checked stays true.
+                    if (changed == this.Checked && CheckedChanged != null)
                     {
                         CheckedChanged(this, EventArgs.Empty);
                     }
