@@ -607,7 +607,7 @@ namespace Smart.WinUI.UserControls
             else
             {
                 newLocation.X += DrawHelper.GetValueLocationOnMark(displayRect.Width - this.buttonImage.Width, this.CurrentValidValue, ddp);
-                newLocation.Y = displayRect.Y + displayRect.X + displayRect.Height / 2 - 3;
+                newLocation.Y = displayRect.Y + displayRect.Height / 2 - 3;
             }
             gph.AddEllipse(newLocation.X, newLocation.Y, 8, 8);
             return gph;
@@ -735,14 +735,6 @@ namespace Smart.WinUI.UserControls
                     else
                     {
                         this.CurrentValue -= StepValueByOffset.GetPostStepByOffset(this.ValueDecimalOffset);
-                    }
-
-                    // Raised on every accepted arrow press, in addition to any raise from the
-                    // CurrentValue setter, so handlers can receive it twice or with the value
-                    // unchanged.
-                    if (this.ValueChanged != null)
-                    {
-                        this.ValueChanged(this, EventArgs.Empty);
                     }
 
                     return true;
@@ -926,6 +918,7 @@ namespace Smart.WinUI.UserControls
             {
                 Point newLocation = markRect.Location;
                 newLocation.Offset(e.ClipRectangle.Location);
+                markRect.Location = newLocation;
             }
 
             DrawHelper.DrawMark(e.Graphics, markRect, markValues, this.markAlign, this.Font, this.ForeColor);
