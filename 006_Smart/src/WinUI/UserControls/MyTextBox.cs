@@ -242,7 +242,7 @@ namespace Smart.WinUI.UserControls
                     if (float.TryParse(uText.text, out ftemp))
                     {
                         // 根据偏移量进行四舍五入处理
-                        iTemp = Convert.ToInt32(ftemp * GetMultiple(decimalOffset));
+                        iTemp = Convert.ToInt32(Math.Max(int.MinValue, Math.Min(int.MaxValue, (double)(ftemp * GetMultiple(decimalOffset)))));
                         // Out-of-range input is clamped to Value.Min or Value.Max rather than
                         // rejected; with no Value bound there is no limit.
                         if (Value != null && (iTemp < Convert.ToInt32(Value.Min) || iTemp > Convert.ToInt32(Value.Max)))
