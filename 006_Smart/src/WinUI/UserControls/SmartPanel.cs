@@ -88,11 +88,11 @@ namespace Smart.WinUI.UserControls
             {
                 if (slideOrient == EnumSlideOrient.Horizontal && _startPoint.X != _endPoint.X)
                 {
-                    this.SlideMoveDistance(ULayoutPanel, _startPoint.X - _endPoint.X - scrollPointX, ULayoutPanel.AutoScrollPosition.Y, quickSlideCount, bsetSingal);
+                    this.SlideMoveDistance(ULayoutPanel, _startPoint.X - _endPoint.X - scrollPointX, -ULayoutPanel.AutoScrollPosition.Y, quickSlideCount, bsetSingal);
                 }
                 else if (slideOrient == EnumSlideOrient.Vertical && _startPoint.Y != _endPoint.Y && ULayoutPanel.IsVerticalSlide)
                 {
-                    this.SlideMoveDistance(ULayoutPanel, ULayoutPanel.AutoScrollPosition.X, _startPoint.Y - _endPoint.Y - scrollPointY, quickSlideCount, bsetSingal);
+                    this.SlideMoveDistance(ULayoutPanel, -ULayoutPanel.AutoScrollPosition.X, _startPoint.Y - _endPoint.Y - scrollPointY, quickSlideCount, bsetSingal);
                 }
             }
         }
@@ -109,9 +109,9 @@ namespace Smart.WinUI.UserControls
 
                 if (ULayoutPanel.OtherUFlowLayoutPanel != null)
                 {
-                    // X is negated because the getter returns the offset as a negative number
-                    // while the setter takes it positive.
-                    ULayoutPanel.OtherUFlowLayoutPanel.AutoScrollPosition = new Point(-ULayoutPanel.AutoScrollPosition.X, ULayoutPanel.AutoScrollPosition.Y);
+                    // X and Y are negated because the getter returns the offset as a negative
+                    // number while the setter takes it positive.
+                    ULayoutPanel.OtherUFlowLayoutPanel.AutoScrollPosition = new Point(-ULayoutPanel.AutoScrollPosition.X, -ULayoutPanel.AutoScrollPosition.Y);
                     ULayoutPanel.OtherUFlowLayoutPanel.GetBeginIndex();
                 }
 
@@ -127,7 +127,7 @@ namespace Smart.WinUI.UserControls
                     }
                     else if (ULayoutPanel.OrientationHV == Orientation.Vertical) //用户所在控件是竖滑结构
                     { 
-                        SmartScrollQickSlideData data = new SmartScrollQickSlideData(new System.Drawing.Point(ULayoutPanel.hSmartScroll.ScrollBlockPosition.X, ULayoutPanel.AutoScrollPosition.Y * ULayoutPanel.ScrollDenominator / ULayoutPanel.ScrollMolecular), quickSlideCount, bsetSingal);
+                        SmartScrollQickSlideData data = new SmartScrollQickSlideData(new System.Drawing.Point(ULayoutPanel.hSmartScroll.ScrollBlockPosition.X, (-ULayoutPanel.AutoScrollPosition.Y) * ULayoutPanel.ScrollDenominator / ULayoutPanel.ScrollMolecular), quickSlideCount, bsetSingal);
                         ULayoutPanel.hSmartScroll.ScrollSlide(data);  //设置滚动条内置滚动滑块位置
                     }
                 }
@@ -266,6 +266,10 @@ namespace Smart.WinUI.UserControls
         /// <param name="e"></param>
         public void SmartPanel_MouseMove(object sender, MouseEventArgs e)
         {
+            if (e.Button == MouseButtons.None)
+            {
+                return;
+            }
             endPoint = Cursor.Position;
             EnumSlideOrient slideOrient = GetSlideOrient(endPoint, startPoint);
             tick_count_end = Win32.GetTickCount();
@@ -320,7 +324,7 @@ namespace Smart.WinUI.UserControls
                 // checks give; at or past an end the thumb is just restored.
                 if (
                         (ULayoutPanel.OrientationHV == Orientation.Horizontal && (ULayoutPanel.AutoScrollPosition.X < 0 && ULayoutPanel.AutoScrollPosition.X > -(ULayoutPanel.ControlsWidthSum - ULayoutPanel.Width))) ||
-                        (ULayoutPanel.OrientationHV == Orientation.Vertical && (ULayoutPanel.AutoScrollPosition.Y > 0 && ULayoutPanel.AutoScrollPosition.Y < (ULayoutPanel.ControlsHeightSum - ULayoutPanel.Height)))   //满足滑块在滚动条中可移动范围内
+                        (ULayoutPanel.OrientationHV == Orientation.Vertical && (ULayoutPanel.AutoScrollPosition.Y < 0 && ULayoutPanel.AutoScrollPosition.Y > -(ULayoutPanel.ControlsHeightSum - ULayoutPanel.Height)))   //满足滑块在滚动条中可移动范围内
                     )
                 {
                     ThreadPool.QueueUserWorkItem(new WaitCallback(this.smoothSlide), new SmoothSlideData(preTickPointXY, postTickPointXY, tick_count_end - tick_count_begin, sildeSpeed, endPoint, startPoint, (GetSlideOrient(endPoint, startPoint))));  //缓冲判断处理方法
