@@ -263,6 +263,7 @@ namespace Smart.WinUI.UserControls
                     picBox.Location = new Point(0, 0);
                 }
             }
+            scrollBlockPosition = picBox.Location;
         }
 
         //鼠标按下事件
