@@ -267,6 +267,10 @@ namespace Smart.WinUI.UserControls
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                UnBinding();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
