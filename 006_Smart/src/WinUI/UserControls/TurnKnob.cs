@@ -114,10 +114,10 @@ namespace Smart.WinUI.UserControls
                     MinValue = Convert.ToInt32(value.Min);
                     
                     // Integer division: Min 0, Max 600 and StepCount 60 give 10, and a range
-                    // narrower than StepCount gives 0. Step knobs skip this and keep the step
+                    // narrower than StepCount gives 1. Step knobs skip this and keep the step
                     // passed to InitTurnKnob.
                     if (!isStepChangeValue)
-                        StepValue = (MaxValue - MinValue) / StepCount;
+                        StepValue = Math.Max(1, (MaxValue - MinValue) / StepCount);
                 }
                 base.Value = value;
             }
@@ -138,8 +138,7 @@ namespace Smart.WinUI.UserControls
                 {
                     m_Value = value;
                     CurrentValue_Changed();
-                    // Fires on every accepted change, and the drag and key paths may raise it once
-                    // more.
+                    // Fires on every accepted change, and the drag path may raise it once more.
                     if (ValueChanged != null)
                     {
                         ValueChanged(this, EventArgs.Empty);
@@ -253,7 +252,12 @@ namespace Smart.WinUI.UserControls
                 turnTransKnobImage = DrawHelper.GetEllipseImage((Bitmap)TurnKnobImage, 0, 1);
                 realTurnKnobImage = turnTransKnobImage;
             }
+            Image oldImage = realTurnKnobImage;
             realTurnKnobImage = DrawHelper.RotateImage(turnTransKnobImage, ResetDeg);
+            if (oldImage != null && oldImage != turnTransKnobImage && oldImage != realTurnKnobImage)
+            {
+                oldImage.Dispose();
+            }
             this.Invalidate();
         }
 
@@ -289,17 +293,17 @@ namespace Smart.WinUI.UserControls
                     int Post = DividedPoint[0];
                     // The step is rebuilt for the span holding the current value; on a shared
                     // boundary the later span wins because the loop does not stop. Points
-                    // {0,10,100} with StepCount 60 give 60/3 = 20 steps per span, so 90/20 = 4 in
-                    // the upper span and 10/20 = 0 in the lower one. StepCount must be at least
-                    // the number of points. This overwrites StepValue, which the arrow keys use in
-                    // step mode.
+                    // {0,10,100} with StepCount 60 give 60/2 = 30 steps per span, so 90/30 = 3 in
+                    // the upper span and 10/30 = 0, raised to 1, in the lower one. StepCount must
+                    // be at least the number of spans. This overwrites StepValue, which the arrow
+                    // keys use in step mode.
                     for (int i = 0; i < DividedPoint.Length - 1; i++)
                     {
                         Post = DividedPoint[i];
                         Pre = DividedPoint[i + 1];
                         if (CurrentValue >= Post && CurrentValue <= Pre)
                         {
-                            StepValue = (Pre - Post) / (StepCount / DividedPoint.Length);
+                            StepValue = Math.Max(1, (Pre - Post) / (StepCount / (DividedPoint.Length - 1)));
                         }
                     }
 
@@ -379,11 +383,6 @@ namespace Smart.WinUI.UserControls
                 CurrentValue = CurrentValue -
                                 (isStepChangeValue ? StepValue : Common.Lib.StepValueByOffset.GetPostStepByOffset(this.DecimalOffset)); 
             }
-            if (ValueChanged != null && Win32.GetTickCount() - LastTime1 > 30)
-            {
-                ValueChanged(this, EventArgs.Empty);
-                LastTime1 = (uint)Win32.GetTickCount();
-            }
             // Returning true marks the arrow key as handled, so it does not move focus to another
             // control.
             return true;
@@ -428,6 +427,10 @@ namespace Smart.WinUI.UserControls
                 e.Graphics.DrawImage(turnKnobBackGroundImage, tClientRectangle, new Rectangle(default(Point), realTurnKnobImage.Size), GraphicsUnit.Pixel);
             }
             e.Graphics.DrawImage(tBitmap, tClientRectangle, new Rectangle(default(Point), tBitmap.Size), GraphicsUnit.Pixel);
+            if (tBitmap != realTurnKnobImage)
+            {
+                tBitmap.Dispose();
+            }
         }
         #endregion
 
