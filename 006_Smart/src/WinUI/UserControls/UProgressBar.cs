@@ -103,7 +103,7 @@ namespace Smart.WinUI.UserControls
             // The fill is measured against the foreground image's width, not the control's. With
             // Value 50, range 0..100 and a 200 px image, 100 px are drawn. MaxValue must differ
             // from MinValue.
-            float width = this.Value * this.ProcessImage.Width / (this.MaxValue - this.MinValue);
+            float width = (this.Value - this.MinValue) * this.ProcessImage.Width / (this.MaxValue - this.MinValue);
 
             // Source and destination have equal widths, so the fill is cropped rather than scaled
             // horizontally. Only the height is stretched to the control.
