@@ -120,7 +120,7 @@ namespace Smart.WinUI.UserControls
             e.Graphics.DrawImage(BackImage, backGroundRect);
 
             //绘制前景rect
-            float foreWidth = this.Value * ProcessImage.Width / (this.MaxValue - MinValue);
+            float foreWidth = (this.Value - MinValue) * ProcessImage.Width / (this.MaxValue - MinValue);
             e.Graphics.DrawImage(ProcessImage, new Rectangle(backGroundRect.X, backGroundRect.Y, (int)foreWidth, backGroundRect.Height),
                 new Rectangle(0, 0, (int)foreWidth, ProcessImage.Height), GraphicsUnit.Pixel);
         }
