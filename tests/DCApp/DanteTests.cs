@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -164,6 +166,22 @@ namespace Smart.Tests.DCApp
             Assert.Equal("DEV-01", routes[3].Current);
             Assert.Equal("02", routes[3].ChannelInfo.Name);
             Assert.Equal("", routes[4].Current);
+        }
+
+        [Fact]
+        public void RouteRowListsTheChannelsOfItsSourceDevice()
+        {
+            // DEV-02's receive channel 1 listens to DEV-01's "Mic"; DEV-02 itself comes later in the list.
+            var source = new RouteList { RouteDevice = "DEV-01" };
+            source.RouteChannel.NameList.Add(new DorpDownPair<string, object>("Mic", 1));
+            var current = new RouteList { RouteDevice = "DEV-02" };
+            current.RouteChannel.NameList.Add(new DorpDownPair<string, object>("Out", 1));
+            byte[] rxsub = new byte[16 * 36];
+            Encoding.Default.GetBytes("Mic@DEV-01").CopyTo(rxsub, 0);
+            var routes = new ChannelRouts();
+            routes.Initialize(rxsub, new Names(), "DEV-02", new List<RouteList> { source, current });
+            Assert.Equal("DEV-01", routes.Routs[0].Current);
+            Assert.Equal("Mic", routes.Routs[0].ChannelInfo.ChannelNames.NameList.Single().Name);
         }
 
         [Fact]
