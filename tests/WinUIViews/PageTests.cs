@@ -189,6 +189,53 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
+        public void AnsPageInputRoutedIntoAnsLeavesTheOutputThatAnsFeeds()
+        {
+            Assert.Equal("INAFCMixer0/3/0/1/0|False", Run(() =>
+            {
+                // Output 1 fed by the ANS block (the row after the AFC row) and by input 1 directly.
+                MixerEx matrix = (MixerEx)Params("AllMixerMasterEx")[0];
+                matrix.MixMatrix[Smart.Basic.Configuration.BasicConfig.MaxInChannelCount + 1, 0].Value = true;
+                matrix.MixMatrix[0, 0].Value = true;
+                NotifyValue<bool> intoAns = ((Mixer)Params("INAFCMixer")[0]).MixMatrix[0, 1];
+                try
+                {
+                    return Flip(Open(DetailViewType.ANSMixerDetailView), intoAns) + "|" + matrix.MixMatrix[0, 0].Value;
+                }
+                finally
+                {
+                    intoAns.Value = false;
+                    matrix.MixMatrix[Smart.Basic.Configuration.BasicConfig.MaxInChannelCount + 1, 0].Value = false;
+                }
+            }));
+        }
+
+        [Fact]
+        public void SlaveAutoMixerPageKeepsTheSlaveAfcRouteToAnOutput()
+        {
+            Assert.Equal("|True|False", Run(() =>
+            {
+                string error = Smart.Tests.WinUI.WinUITests.Runner.SelectModel("DAMX 8x8 Dante") + "|";
+                // Slave output 1 fed by the slave AFC block and by the slave auto mixer (three rows on).
+                NotifyValue<bool>[,] matrix = ((MixerEx)Params("AllMixerSlaveEx")[0]).MixMatrix;
+                int afc = Smart.Basic.Configuration.BasicConfig.MaxInChannelCount;
+                matrix[afc, 0].Value = true;
+                matrix[afc + 3, 0].Value = true;
+                try
+                {
+                    // With no channel in auto mix, the page takes the auto mixer off the outputs.
+                    Open(DetailViewType.AutoMixerDetailSlaveView);
+                    return error + matrix[afc, 0].Value + "|" + matrix[afc + 3, 0].Value;
+                }
+                finally
+                {
+                    matrix[afc, 0].Value = false;
+                    Smart.Tests.WinUI.WinUITests.Runner.SelectModel("DAMX 8x8");
+                }
+            }));
+        }
+
+        [Fact]
         public void DuckerAndAncPagesShowAndSendTheirBypass()
         {
             Assert.Equal("InDucker0/1/0|True|InANC0/1/1", Run(() =>
