@@ -83,11 +83,15 @@ namespace Smart.WinUI.UserControls.Component
 
         private void MixerGainControl_Leave(object sender, EventArgs e)
         {
-            // Hide only when focus has left every child, not when it moves between them.
-            if (this.ActiveControl == null)
+            // Hide only when focus has left every child, not when it moves between them. Focus has
+            // not always moved yet when Leave fires, so the check waits until it has.
+            this.BeginInvoke(new Action(() =>
             {
-                this.Hide();
-            }
+                if (!this.ContainsFocus)
+                {
+                    this.Hide();
+                }
+            }));
         }
 
         protected override void OnPaint(PaintEventArgs e)
