@@ -237,7 +237,7 @@ namespace Smart.WinUI.UserControls
                 // Reads EQCircularPointList.Length before the null check below, so this throws if
                 // the point list has not been initialised. Out-of-range or unchanged values are
                 // ignored.
-                if (currentEQIndex != value && value >= 0 && value < EQCircularPointList.Length)
+                if (currentEQIndex != value && value >= 0 && value < EQCircularPointList.Length / 3 && value < EQFilter.Count)
                 {
                     currentEQIndex = value;
                     if (EQCircularPointList != null)
@@ -430,7 +430,7 @@ namespace Smart.WinUI.UserControls
                 // Band i owns entries 3i, 3i+1 and 3i+2, so EQCircularPointList must hold 3 ×
                 // FilterParamList.Count entries, as InitEQCircularPointList creates. The side
                 // handles get sub-value -1 and +1 to mark left and right.
-                EQCircularPointList[i * 3].SetMainCtrlPoint(centerPointRadius * 2, EQColorList[i], i, 0, points[0]); EQCircularPointList[i * 3 + 1].SetSubCtrlPoint(sidePointRadius * 2, Color.Orange, i, -1, points[1]); EQCircularPointList[i * 3 + 2].SetSubCtrlPoint(sidePointRadius * 2, Color.Orange, i, 1, points[2]);
+                EQCircularPointList[i * 3].SetMainCtrlPoint(centerPointRadius * 2, i == currentEQIndex ? Color.Red : EQColorList[i], i, 0, points[0]); EQCircularPointList[i * 3 + 1].SetSubCtrlPoint(sidePointRadius * 2, Color.Orange, i, -1, points[1]); EQCircularPointList[i * 3 + 2].SetSubCtrlPoint(sidePointRadius * 2, Color.Orange, i, 1, points[2]);
             }
         }
         /// <summary>
@@ -440,8 +440,8 @@ namespace Smart.WinUI.UserControls
         protected void ResetCurrentMidEQ(Filter filterParam, int index)
         {
             Point[] points = GetCtrlPoints(filterParam);
-            // Colours the selected band's centre red. UpdateCtrlPoints restores its list colour on
-            // the next pass.
+            // Colours the selected band's centre red. UpdateCtrlPoints keeps it red on the next
+            // pass.
             EQCircularPointList[index * 3].SetMainCtrlPoint(centerPointRadius * 2, Color.Red, index, 0, points[0]);
             UpdateCurrentMidEQAndMouseEQ(new Point(points[0].X, points[0].Y), true);
         }
