@@ -52,8 +52,8 @@ namespace Smart.WinUI.View
         }
 
         /// <summary>
-        /// The source must be a DAllMixerViewData whose MixerValues and MixerGain arrays are at
-        /// least as long as this instance's, or indexing throws.
+        /// The source must be a DAllMixerViewData. MixerValues and MixerGain are copied only for
+        /// indices both objects have.
         /// </summary>
         public override void Paste(IViewData viewData)
         {
@@ -61,16 +61,16 @@ namespace Smart.WinUI.View
             AecParam.SetParamValue(item.AecParam);
             AfcParam.SetParamValue(item.AfcParam);
             AnsParam.SetParamValue(item.AnsParam);
-            for (int i = 0; i < MixerValues.Length; i++)
+            for (int i = 0; i < MixerValues.Length && i < item.MixerValues.Length; i++)
             {
                 MixerValues[i].Value = item.MixerValues[i].Value;
             }
 
             // Gain limits are set before the value, so the copied value is checked against the
             // range -7200..1200 and not against whatever range the slot had before.
-            for (int i = 0; i < MixerGain.Length; i++)
+            for (int i = 0; i < MixerGain.Length && i < item.MixerGain.Length; i++)
             {
-                if (i < MixerValues.Length)
+                if (i < MixerValues.Length && i < item.MixerValues.Length)
                 {
                     MixerValues[i].Value = item.MixerValues[i].Value;
                 }
