@@ -236,6 +236,28 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
+        public void DuckerCopyKeepsItsOutputRoutesWhenTheDuckerChangesAfter()
+        {
+            Assert.Equal("True", Run(() =>
+            {
+                Open(DetailViewType.DuckerDetailView);
+                DuckerViewData data = ViewCollection.GetView<DuckerView>().DuckViewData;
+                bool routed = data.OutputMixerValues[0].Value;
+                // Copy keeps a clone of the page's data (ClipboardOperate.Copy); the ducker's first output route changes after.
+                var copy = (DuckerViewData)data.Clone();
+                data.OutputMixerValues[0].Value = !routed;
+                try
+                {
+                    return (copy.OutputMixerValues[0].Value == routed).ToString();
+                }
+                finally
+                {
+                    data.OutputMixerValues[0].Value = routed;
+                }
+            }));
+        }
+
+        [Fact]
         public void DuckerAndAncPagesShowAndSendTheirBypass()
         {
             Assert.Equal("InDucker0/1/0|True|InANC0/1/1", Run(() =>
