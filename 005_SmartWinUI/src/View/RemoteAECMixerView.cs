@@ -90,6 +90,7 @@ namespace Smart.WinUI.View
                 // refresh the view.
                 if (remoteAECMixerData != value)
                 {
+                    UnBindValue();
                     remoteAECMixerData = value;
                     UpdateParam();
                 }
