@@ -337,8 +337,7 @@ namespace Smart.WinUI.View
                 InputSourceValue.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(InputSourceValue_PropertyChanged);
                 myFlowLayoutPanel.BeginShowIndex = 0;
                 myFlowLayoutPanel.UpdatePanelStatus();
-                // The network panel starts its paging at 1, while the local panel starts at 0.
-                uFlowLayoutPanel_Remote.BeginShowIndex = 1;
+                uFlowLayoutPanel_Remote.BeginShowIndex = 0;
                 uFlowLayoutPanel_Remote.UpdatePanelStatus();
                 // These refresh titles, panel visibility and the processing switches once from the
                 // new data, because handlers only fire on later changes.
