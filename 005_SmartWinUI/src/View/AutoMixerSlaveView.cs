@@ -332,7 +332,7 @@ namespace Smart.WinUI.View
                 this.myFlowLayoutPanel.BeginShowIndex = 0;
                 this.myFlowLayoutPanel.UpdatePanelStatus();
 
-                this.uFlowLayoutPanel_Remote.BeginShowIndex = 1;
+                this.uFlowLayoutPanel_Remote.BeginShowIndex = 0;
                 this.uFlowLayoutPanel_Remote.UpdatePanelStatus();
 
                 this.AutoMixerView_PropertyChanged(null, null);
