@@ -327,7 +327,7 @@ namespace Smart.WinUI.View
                 InputSourceValue.PropertyChanged += new PropertyChangedEventHandler(InputSourceValue_PropertyChanged);
                 uFlowLayoutPanel_AMList.BeginShowIndex = 0;
                 uFlowLayoutPanel_AMList.UpdatePanelStatus();
-                uFlowLayoutPanel_Dante.BeginShowIndex = 1;
+                uFlowLayoutPanel_Dante.BeginShowIndex = 0;
                 uFlowLayoutPanel_Dante.UpdatePanelStatus();
                 // Both handlers are called directly because no change event fires for the values
                 // that are already present when the data is bound.
