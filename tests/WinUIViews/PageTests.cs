@@ -182,6 +182,21 @@ namespace Smart.Tests.WinUIViews
             Assert.Equal("Speech0/12/0/0/1", Run(() => Flip(Open(DetailViewType.GateAutoMixerDetailView), ((GateAutoMixer)Params("Speech")[0]).ChanList[0].Auto)));
         }
 
+        /// <summary>The page's source switched to Dante as its radio button does; whether the Dante panel's first strip (digital channel 1) shows.</summary>
+        static string FirstDanteStripShown(BaseView page)
+        {
+            All(page).OfType<RadioCheckButton>().Single(b => b.Name == "radioCheckButton_RemoteRaido").Checked = true;
+            Application.DoEvents();
+            return All(page).OfType<UFlowLayoutPanel>().Single(p => p.Name == "uFlowLayoutPanel_Dante" || p.Name == "uFlowLayoutPanel_Remote").Controls[0].Visible.ToString();
+        }
+
+        [Fact]
+        public void GateAutoMixerAndAutoMixerDantePanelsStartAtTheFirstDigitalChannel()
+        {
+            Assert.Equal("True|True|True|True", Run(() => OnModel("DAMX 8x8 Dante", DetailViewType.GateAutoMixerDetailView, FirstDanteStripShown)
+                + "|" + OnModel("DAMX 8x8 Dante", DetailViewType.AutoMixerDetailView, FirstDanteStripShown)));
+        }
+
         [Fact]
         public void AfcPageInputRouteIsTheInAfcMixerCell()
         {
