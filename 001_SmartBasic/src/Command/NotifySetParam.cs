@@ -56,6 +56,9 @@ namespace Smart.Basic.Command
             this.PrefixName = param.PrefixName;
 
             this.Algo = param.Algo;
+            this.Min = param.Min;
+            this.Max = param.Max;
+            this.Step = param.Step;
         }
 
         /// <summary>转换为命令中参数部分
