@@ -23,6 +23,9 @@ namespace Smart.Basic.Command
             : this(param.Device, param.PresetIndex)
         {
             this.PrefixName = param.PrefixName;
+            this.Min = param.Min;
+            this.Max = param.Max;
+            this.Step = param.Step;
         }
 
         public LogicDevice Device
