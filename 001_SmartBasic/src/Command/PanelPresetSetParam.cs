@@ -34,6 +34,9 @@ namespace Smart.Basic.Command
             : this(param.TargetPanel, param.SceneName, param.SceneIndex, param.Reload)
         {
             this.PrefixName = param.PrefixName;
+            this.Min = param.Min;
+            this.Max = param.Max;
+            this.Step = param.Step;
         }
 
         public override ValueType[] ToParamStruct()
