@@ -27,6 +27,9 @@ namespace Smart.Basic.Command
             : this(param.MicObj.Clone() as MicFuncObj)
         {
             this.PrefixName = param.PrefixName;
+            this.Min = param.Min;
+            this.Max = param.Max;
+            this.Step = param.Step;
         }
 
         public override System.ValueType[] ToParamStruct()
