@@ -43,6 +43,7 @@ namespace Smart.Basic.Command
         {
             this.PrefixName = param.PrefixName;
             this.Algo = param.Algo;
+            this.Step = param.Step;
         }
 
         /// <summary>转换为命令中参数部分
