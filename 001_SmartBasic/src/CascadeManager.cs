@@ -65,8 +65,11 @@ namespace Smart.Basic
 
         private static void PresetManager_TopoDownLoaded(object sender, NetEventArgs e)
         {
-            // Needs a prior login, since cascadeParam is null before that.
-            cascadeParam.Get();
+            // Skipped if a download completes before any login has set cascadeParam.
+            if (cascadeParam != null)
+            {
+                cascadeParam.Get();
+            }
             Console.WriteLine("下载场景发送旧级联请求");
         }
 
