@@ -1537,7 +1537,17 @@ namespace ZenriLor
             {
                 lock (locker1)
                 {
-                    Monitor.Wait(locker1);
+                    // A pulse sent while this thread is not waiting is lost, so the queue is
+                    // checked first and the wait is skipped when items are already queued.
+                    bool empty;
+                    lock (NetDataList1)
+                    {
+                        empty = NetDataList1.Count == 0;
+                    }
+                    if (empty)
+                    {
+                        Monitor.Wait(locker1);
+                    }
                 }
                 lock (NetDataList1)
                 {
