@@ -120,5 +120,13 @@ namespace Smart.Tests.SmartBasic
             Assert.Equal(1u, BitConverter.ToUInt32(wire, 8));
             Assert.Equal(-300, BitConverter.ToInt32(wire, 12));
         }
+
+        [Fact]
+        public void EditsAreSentAgainAfterAReportThatIsNotCommandData()
+        {
+            var vertex = VertexCollectionManager.CurrentVertex;
+            Record.Exception(() => vertex.Process(Reply(Protocal.eInfoType.MSG_GET_SERIAL_RES, Protocal.strCode.Success, new Protocal.SerialInfo[1])));
+            Assert.True(vertex.IsSendToDevice);
+        }
     }
 }
