@@ -128,5 +128,16 @@ namespace Smart.Tests.SmartBasic
             Record.Exception(() => vertex.Process(Reply(Protocal.eInfoType.MSG_GET_SERIAL_RES, Protocal.strCode.Success, new Protocal.SerialInfo[1])));
             Assert.True(vertex.IsSendToDevice);
         }
+
+        [Fact]
+        public void SignalGeneratorLevelReadFromTheDeviceIsWrittenBackUnchanged()
+        {
+            var gen = new GEN();
+            var read = new Topo_S.SignalGen_t(0);
+            read.SignalGenAttr.Freq = 1000;
+            read.SignalGenAttr.Level = -2600;
+            gen.FillParams(read);
+            Assert.Equal(-2600, ((Topo_S.SignalGen_t)gen.FillAudioStruct()).SignalGenAttr.Level);
+        }
     }
 }
