@@ -87,6 +87,12 @@ namespace Smart.Tests.WinUI
         }
 
         [Fact]
+        public void GainTypedPastItsRangeIsClampedToTheMaximum()
+        {
+            Assert.Equal("1200", runner.Value.Run(Runner.TypeGainPastItsRange));
+        }
+
+        [Fact]
         public void PageButtonsWrappedToMoreRowsAreAllShown()
         {
             Assert.Equal("True|True", runner.Value.Run(Runner.PageButtons));
@@ -188,6 +194,18 @@ namespace Smart.Tests.WinUI
                 strip.Focus();
                 Application.DoEvents();
                 return strip.InpViewData.ChanGain.Value + "|" + box.MyText;
+            }
+
+            public static string TypeGainPastItsRange()
+            {
+                var strip = InputCollectionView.InputViewAllList.OfType<InputView>().Skip(6).First();
+                TextBox editor = (TextBox)strip.Controls.OfType<MyTextBox>().First(b => b.Value == strip.InpViewData.ChanGain).Controls[0];
+                editor.Focus();
+                editor.SelectAll();
+                Type(editor, "12345678901".Select(c => System.Windows.Forms.Keys.D0 + (c - '0')).ToArray());
+                strip.Focus();
+                Application.DoEvents();
+                return strip.InpViewData.ChanGain.Value.ToString();
             }
 
             public static string GroupConfig()
