@@ -182,10 +182,94 @@ namespace Smart.Tests.WinUIViews
             Assert.Equal("Speech0/12/0/0/1", Run(() => Flip(Open(DetailViewType.GateAutoMixerDetailView), ((GateAutoMixer)Params("Speech")[0]).ChanList[0].Auto)));
         }
 
+        /// <summary>The page's source switched to Dante as its radio button does; whether the Dante panel's first strip (digital channel 1) shows.</summary>
+        static string FirstDanteStripShown(BaseView page)
+        {
+            All(page).OfType<RadioCheckButton>().Single(b => b.Name == "radioCheckButton_RemoteRaido").Checked = true;
+            Application.DoEvents();
+            return All(page).OfType<UFlowLayoutPanel>().Single(p => p.Name == "uFlowLayoutPanel_Dante" || p.Name == "uFlowLayoutPanel_Remote").Controls[0].Visible.ToString();
+        }
+
+        [Fact]
+        public void GateAutoMixerAndAutoMixerDantePanelsStartAtTheFirstDigitalChannel()
+        {
+            Assert.Equal("True|True|True|True", Run(() => OnModel("DAMX 8x8 Dante", DetailViewType.GateAutoMixerDetailView, FirstDanteStripShown)
+                + "|" + OnModel("DAMX 8x8 Dante", DetailViewType.AutoMixerDetailView, FirstDanteStripShown)));
+        }
+
         [Fact]
         public void AfcPageInputRouteIsTheInAfcMixerCell()
         {
             Assert.Equal("INAFCMixer0/3/0/0/0", Run(() => Flip(Open(DetailViewType.AFCMixerDetailView), ((Mixer)Params("INAFCMixer")[0]).MixMatrix[0, 0])));
+        }
+
+        [Fact]
+        public void AnsPageInputRoutedIntoAnsLeavesTheOutputThatAnsFeeds()
+        {
+            Assert.Equal("INAFCMixer0/3/0/1/0|False", Run(() =>
+            {
+                // Output 1 fed by the ANS block (the row after the AFC row) and by input 1 directly.
+                MixerEx matrix = (MixerEx)Params("AllMixerMasterEx")[0];
+                matrix.MixMatrix[Smart.Basic.Configuration.BasicConfig.MaxInChannelCount + 1, 0].Value = true;
+                matrix.MixMatrix[0, 0].Value = true;
+                NotifyValue<bool> intoAns = ((Mixer)Params("INAFCMixer")[0]).MixMatrix[0, 1];
+                try
+                {
+                    return Flip(Open(DetailViewType.ANSMixerDetailView), intoAns) + "|" + matrix.MixMatrix[0, 0].Value;
+                }
+                finally
+                {
+                    intoAns.Value = false;
+                    matrix.MixMatrix[Smart.Basic.Configuration.BasicConfig.MaxInChannelCount + 1, 0].Value = false;
+                }
+            }));
+        }
+
+        [Fact]
+        public void SlaveAutoMixerPageKeepsTheSlaveAfcRouteToAnOutput()
+        {
+            Assert.Equal("|True|False", Run(() =>
+            {
+                string error = Smart.Tests.WinUI.WinUITests.Runner.SelectModel("DAMX 8x8 Dante") + "|";
+                // Slave output 1 fed by the slave AFC block and by the slave auto mixer (three rows on).
+                NotifyValue<bool>[,] matrix = ((MixerEx)Params("AllMixerSlaveEx")[0]).MixMatrix;
+                int afc = Smart.Basic.Configuration.BasicConfig.MaxInChannelCount;
+                matrix[afc, 0].Value = true;
+                matrix[afc + 3, 0].Value = true;
+                try
+                {
+                    // With no channel in auto mix, the page takes the auto mixer off the outputs.
+                    Open(DetailViewType.AutoMixerDetailSlaveView);
+                    return error + matrix[afc, 0].Value + "|" + matrix[afc + 3, 0].Value;
+                }
+                finally
+                {
+                    matrix[afc, 0].Value = false;
+                    Smart.Tests.WinUI.WinUITests.Runner.SelectModel("DAMX 8x8");
+                }
+            }));
+        }
+
+        [Fact]
+        public void DuckerCopyKeepsItsOutputRoutesWhenTheDuckerChangesAfter()
+        {
+            Assert.Equal("True", Run(() =>
+            {
+                Open(DetailViewType.DuckerDetailView);
+                DuckerViewData data = ViewCollection.GetView<DuckerView>().DuckViewData;
+                bool routed = data.OutputMixerValues[0].Value;
+                // Copy keeps a clone of the page's data (ClipboardOperate.Copy); the ducker's first output route changes after.
+                var copy = (DuckerViewData)data.Clone();
+                data.OutputMixerValues[0].Value = !routed;
+                try
+                {
+                    return (copy.OutputMixerValues[0].Value == routed).ToString();
+                }
+                finally
+                {
+                    data.OutputMixerValues[0].Value = routed;
+                }
+            }));
         }
 
         [Fact]
