@@ -299,13 +299,13 @@ namespace Smart.WinUI
                 showDspStatus(label_DSPStatus, ((float)dspR.DspRatio1) * 100 / 10000, DspName);
             }
 
-            showDspStatus0(label_DSPStatus2, ((float)dspR.DspRatio2) * 100 / 10000, Dsp2Name); 
+            showDsp2Status(label_DSPStatus2, ((float)dspR.DspRatio2) * 100 / 10000, Dsp2Name); 
         }
         /// <summary>
         /// Colours for the second DSP: yellow from 85% up to 90%, red from 90%. The value is capped
         /// at 100 before display.
         /// </summary>
-        private void showDspStatus0(ToolStripStatusLabel dspLabel, float ratio, string dspName)
+        private void showDsp2Status(ToolStripStatusLabel dspLabel, float ratio, string dspName)
         {
             ratio = Math.Min(100, ratio);
             if (ratio >= 85.0 && ratio < 90.0)
