@@ -223,14 +223,14 @@ namespace Smart.Basic
             int offset2 = Math.Max(startIndex2, 0);
             byte c1 = buffer1[offset1];
             byte c2 = buffer2[offset2];
-            int ecx = 0;
+            int index = 0;
             // The loop stops at the first differing byte or at the last byte of count. The result
             // is the difference of that pair, e.g. 0x41 against 0x43 gives -2.
-            while (c1 == c2 && ecx < count - 1)
+            while (c1 == c2 && index < count - 1)
             {
-                ecx++;
-                c1 = buffer1[offset1 + ecx];
-                c2 = buffer2[offset2 + ecx];
+                index++;
+                c1 = buffer1[offset1 + index];
+                c2 = buffer2[offset2 + index];
             }
             return (c1 - c2);
         }
