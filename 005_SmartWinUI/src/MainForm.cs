@@ -246,7 +246,7 @@ namespace Smart.WinUI
             }
 
             //界面显示隐藏DCA的控件
-            IsVisibleGroup();
+            SetGroupVisible();
 
             //第一个分割 1：panelapp分割 2 ：Danteapp分割 显示与否
             IsVisibleStripSeparator6();
@@ -257,7 +257,7 @@ namespace Smart.WinUI
         /// One switch, IsShowGroup, governs all four group controls, so the group toggle buttons
         /// and the group/DCA panels are always shown or hidden together.
         /// </summary>
-        private void IsVisibleGroup()
+        private void SetGroupVisible()
         {
             checkedButton_GroupInput.Visible = SmartConfig.SysConfig.IsShowGroup;
             checkedButton_GroupOutput.Visible = SmartConfig.SysConfig.IsShowGroup;
