@@ -459,7 +459,7 @@ namespace Smart.WinUI
             set
             {
                 this.isIPlink = value;
-                IsIplink(this.isIPlink);
+                SetIpLinking(this.isIPlink);
             }
         }
         private void button_IP_Click(object sender, EventArgs e)
@@ -510,7 +510,7 @@ namespace Smart.WinUI
             }
 
         }
-        private void IsIplink(bool isIplinking)
+        private void SetIpLinking(bool isIplinking)
         {
             button_IP.Enabled = !isIplinking;
             ByPassRet.ControlAction.SetControlEnabled(SearchBt, !isIplinking);
