@@ -2140,7 +2140,7 @@ namespace Smart.WinUI
             dialog.Filter = Resources.MainForm_SceneFile + "(*.xml)|*.xml";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                ZenriLor.Protocal.VoiceTracCustomCmd obj2 = (ZenriLor.Protocal.VoiceTracCustomCmd) e.obj;
+                ZenriLor.Protocal.VoiceTracCustomCmd customCmd = (ZenriLor.Protocal.VoiceTracCustomCmd) e.obj;
                 ushort num = 1;
                 List<MicAndcmdConfig> micAndCmdList = new List<MicAndcmdConfig>();
                 // With 13 or 5 inputs, only the channels in the gapped device layout are exported:
@@ -2151,40 +2151,40 @@ namespace Smart.WinUI
                     {
                         MicAndcmdConfig item = new MicAndcmdConfig();
                         item.ChanNum = i;
-                        item.BindType = obj2.MicInfos[i - 1].BindType;
+                        item.BindType = customCmd.MicInfos[i - 1].BindType;
                         // Priority is written one-based. btn_Inport_Click subtracts the same 1.
-                        item.Priority = (ushort) (num + obj2.MicInfos[i - 1].Priority);
+                        item.Priority = (ushort) (num + customCmd.MicInfos[i - 1].Priority);
                         item.SerialCommand = "";
-                        for (int k = 0; k < obj2.UartCmd[i - 1].Length; k++)
+                        for (int k = 0; k < customCmd.UartCmd[i - 1].Length; k++)
                         {
                             // Bytes are joined as hex with no separators. For example, 0x41 and
                             // 0x0D become "410D", which is the form btn_Inport_Click splits back
                             // into pairs.
-                            item.SerialCommand = item.SerialCommand + obj2.UartCmd[i - 1].buffer[k].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[i - 1].buffer[k].ToString("X02");
                         }
-                        item.PtzAddr = obj2.ptzCtlInfo[i - 1].PtzAddr;
-                        item.PtzPreset = obj2.ptzCtlInfo[i - 1].PtzPreset;
-                        item.PtzProtocol = obj2.ptzCtlInfo[i - 1].PtzProtocol;
-                        item.PTZSerialNum = obj2.ptzCtlInfo[i - 1].SerialNum;
-                        item.SerialNo = obj2.UartCmd[i - 1].SerialNum;
+                        item.PtzAddr = customCmd.ptzCtlInfo[i - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[i - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[i - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[i - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[i - 1].SerialNum;
                         micAndCmdList.Add(item);
                     }
                     for (int j = 12; j <= 20; j++)
                     {
                         MicAndcmdConfig config2 = new MicAndcmdConfig();
                         config2.ChanNum = j;
-                        config2.BindType = obj2.MicInfos[j - 1].BindType;
-                        config2.Priority = (ushort) (num + obj2.MicInfos[j - 1].Priority);
+                        config2.BindType = customCmd.MicInfos[j - 1].BindType;
+                        config2.Priority = (ushort) (num + customCmd.MicInfos[j - 1].Priority);
                         config2.SerialCommand = "";
-                        for (int m = 0; m < obj2.UartCmd[j - 1].Length; m++)
+                        for (int m = 0; m < customCmd.UartCmd[j - 1].Length; m++)
                         {
-                            config2.SerialCommand = config2.SerialCommand + obj2.UartCmd[j - 1].buffer[m].ToString("X02");
+                            config2.SerialCommand = config2.SerialCommand + customCmd.UartCmd[j - 1].buffer[m].ToString("X02");
                         }
-                        config2.PtzAddr = obj2.ptzCtlInfo[j - 1].PtzAddr;
-                        config2.PtzPreset = obj2.ptzCtlInfo[j - 1].PtzPreset;
-                        config2.PtzProtocol = obj2.ptzCtlInfo[j - 1].PtzProtocol;
-                        config2.PTZSerialNum = obj2.ptzCtlInfo[j - 1].SerialNum;
-                        config2.SerialNo = obj2.UartCmd[j - 1].SerialNum;
+                        config2.PtzAddr = customCmd.ptzCtlInfo[j - 1].PtzAddr;
+                        config2.PtzPreset = customCmd.ptzCtlInfo[j - 1].PtzPreset;
+                        config2.PtzProtocol = customCmd.ptzCtlInfo[j - 1].PtzProtocol;
+                        config2.PTZSerialNum = customCmd.ptzCtlInfo[j - 1].SerialNum;
+                        config2.SerialNo = customCmd.UartCmd[j - 1].SerialNum;
                         micAndCmdList.Add(config2);
                     }
                 }
@@ -2194,36 +2194,36 @@ namespace Smart.WinUI
                     {
                         MicAndcmdConfig config3 = new MicAndcmdConfig();
                         config3.ChanNum = n;
-                        config3.BindType = obj2.MicInfos[n - 1].BindType;
-                        config3.Priority = (ushort) (num + obj2.MicInfos[n - 1].Priority);
+                        config3.BindType = customCmd.MicInfos[n - 1].BindType;
+                        config3.Priority = (ushort) (num + customCmd.MicInfos[n - 1].Priority);
                         config3.SerialCommand = "";
-                        for (int num5 = 0; num5 < obj2.UartCmd[n - 1].Length; num5++)
+                        for (int num5 = 0; num5 < customCmd.UartCmd[n - 1].Length; num5++)
                         {
-                            config3.SerialCommand = config3.SerialCommand + obj2.UartCmd[n - 1].buffer[num5].ToString("X02");
+                            config3.SerialCommand = config3.SerialCommand + customCmd.UartCmd[n - 1].buffer[num5].ToString("X02");
                         }
-                        config3.PtzAddr = obj2.ptzCtlInfo[n - 1].PtzAddr;
-                        config3.PtzPreset = obj2.ptzCtlInfo[n - 1].PtzPreset;
-                        config3.PtzProtocol = obj2.ptzCtlInfo[n - 1].PtzProtocol;
-                        config3.PTZSerialNum = obj2.ptzCtlInfo[n - 1].SerialNum;
-                        config3.SerialNo = obj2.UartCmd[n - 1].SerialNum;
+                        config3.PtzAddr = customCmd.ptzCtlInfo[n - 1].PtzAddr;
+                        config3.PtzPreset = customCmd.ptzCtlInfo[n - 1].PtzPreset;
+                        config3.PtzProtocol = customCmd.ptzCtlInfo[n - 1].PtzProtocol;
+                        config3.PTZSerialNum = customCmd.ptzCtlInfo[n - 1].SerialNum;
+                        config3.SerialNo = customCmd.UartCmd[n - 1].SerialNum;
                         micAndCmdList.Add(config3);
                     }
                     for (int num6 = 12; num6 <= 20; num6++)
                     {
                         MicAndcmdConfig item = new MicAndcmdConfig();
                         item.ChanNum = num6;
-                        item.BindType = obj2.MicInfos[num6 - 1].BindType;
-                        item.Priority = (ushort) (num + obj2.MicInfos[num6 - 1].Priority);
+                        item.BindType = customCmd.MicInfos[num6 - 1].BindType;
+                        item.Priority = (ushort) (num + customCmd.MicInfos[num6 - 1].Priority);
                         item.SerialCommand = "";
-                        for (int num7 = 0; num7 < obj2.UartCmd[num6 - 1].Length; num7++)
+                        for (int num7 = 0; num7 < customCmd.UartCmd[num6 - 1].Length; num7++)
                         {
-                            item.SerialCommand = item.SerialCommand + obj2.UartCmd[num6 - 1].buffer[num7].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[num6 - 1].buffer[num7].ToString("X02");
                         }
-                        item.PtzAddr = obj2.ptzCtlInfo[num6 - 1].PtzAddr;
-                        item.PtzPreset = obj2.ptzCtlInfo[num6 - 1].PtzPreset;
-                        item.PtzProtocol = obj2.ptzCtlInfo[num6 - 1].PtzProtocol;
-                        item.PTZSerialNum = obj2.ptzCtlInfo[num6 - 1].SerialNum;
-                        item.SerialNo = obj2.UartCmd[num6 - 1].SerialNum;
+                        item.PtzAddr = customCmd.ptzCtlInfo[num6 - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[num6 - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[num6 - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[num6 - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[num6 - 1].SerialNum;
                         micAndCmdList.Add(item);
                     }
                 }
@@ -2233,22 +2233,22 @@ namespace Smart.WinUI
                     {
                         MicAndcmdConfig item = new MicAndcmdConfig();
                         item.ChanNum = k;
-                        item.BindType = obj2.MicInfos[k - 1].BindType;
-                        item.Priority = (ushort) (num + obj2.MicInfos[k - 1].Priority);
+                        item.BindType = customCmd.MicInfos[k - 1].BindType;
+                        item.Priority = (ushort) (num + customCmd.MicInfos[k - 1].Priority);
                         item.SerialCommand = "";
-                        for (int num10 = 0; num10 < obj2.UartCmd[k - 1].Length; num10++)
+                        for (int num10 = 0; num10 < customCmd.UartCmd[k - 1].Length; num10++)
                         {
-                            item.SerialCommand = item.SerialCommand + obj2.UartCmd[k - 1].buffer[num10].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[k - 1].buffer[num10].ToString("X02");
                         }
-                        item.PtzAddr = obj2.ptzCtlInfo[k - 1].PtzAddr;
-                        item.PtzPreset = obj2.ptzCtlInfo[k - 1].PtzPreset;
-                        item.PtzProtocol = obj2.ptzCtlInfo[k - 1].PtzProtocol;
-                        item.PTZSerialNum = obj2.ptzCtlInfo[k - 1].SerialNum;
-                        item.SerialNo = obj2.UartCmd[k - 1].SerialNum;
+                        item.PtzAddr = customCmd.ptzCtlInfo[k - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[k - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[k - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[k - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[k - 1].SerialNum;
                         micAndCmdList.Add(item);
                     }
                 }
-                ConfigFile.SaveConfig(new CmdConfigs { AutoTrace = obj2.autoTrace, DefaultChan = obj2.defaultChan, Delaytime = obj2.delaytime, IsIndependent = Convert.ToBoolean(obj2.reserved), Name = BasicConfig.ModuleInfo.VersionName, Retrytime = obj2.retrytime, Threshold = obj2.threshold, TurnDefaultMicTime = obj2.TurnDefaultMicTime, MicAndCmdList = micAndCmdList }, dialog.FileName);
+                ConfigFile.SaveConfig(new CmdConfigs { AutoTrace = customCmd.autoTrace, DefaultChan = customCmd.defaultChan, Delaytime = customCmd.delaytime, IsIndependent = Convert.ToBoolean(customCmd.reserved), Name = BasicConfig.ModuleInfo.VersionName, Retrytime = customCmd.retrytime, Threshold = customCmd.threshold, TurnDefaultMicTime = customCmd.TurnDefaultMicTime, MicAndCmdList = micAndCmdList }, dialog.FileName);
             }
         }
 
