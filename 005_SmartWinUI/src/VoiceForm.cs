@@ -2141,7 +2141,7 @@ namespace Smart.WinUI
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 ZenriLor.Protocal.VoiceTracCustomCmd customCmd = (ZenriLor.Protocal.VoiceTracCustomCmd) e.obj;
-                ushort num = 1;
+                ushort priorityBase = 1;
                 List<MicAndcmdConfig> micAndCmdList = new List<MicAndcmdConfig>();
                 // With 13 or 5 inputs, only the channels in the gapped device layout are exported:
                 // 1..10 or 1..2, then 12..20. Channel 11 is never written. ChanNum is one-based.
@@ -2153,7 +2153,7 @@ namespace Smart.WinUI
                         item.ChanNum = i;
                         item.BindType = customCmd.MicInfos[i - 1].BindType;
                         // Priority is written one-based. btn_Inport_Click subtracts the same 1.
-                        item.Priority = (ushort) (num + customCmd.MicInfos[i - 1].Priority);
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[i - 1].Priority);
                         item.SerialCommand = "";
                         for (int k = 0; k < customCmd.UartCmd[i - 1].Length; k++)
                         {
@@ -2174,7 +2174,7 @@ namespace Smart.WinUI
                         MicAndcmdConfig config2 = new MicAndcmdConfig();
                         config2.ChanNum = j;
                         config2.BindType = customCmd.MicInfos[j - 1].BindType;
-                        config2.Priority = (ushort) (num + customCmd.MicInfos[j - 1].Priority);
+                        config2.Priority = (ushort) (priorityBase + customCmd.MicInfos[j - 1].Priority);
                         config2.SerialCommand = "";
                         for (int m = 0; m < customCmd.UartCmd[j - 1].Length; m++)
                         {
@@ -2195,7 +2195,7 @@ namespace Smart.WinUI
                         MicAndcmdConfig config3 = new MicAndcmdConfig();
                         config3.ChanNum = n;
                         config3.BindType = customCmd.MicInfos[n - 1].BindType;
-                        config3.Priority = (ushort) (num + customCmd.MicInfos[n - 1].Priority);
+                        config3.Priority = (ushort) (priorityBase + customCmd.MicInfos[n - 1].Priority);
                         config3.SerialCommand = "";
                         for (int num5 = 0; num5 < customCmd.UartCmd[n - 1].Length; num5++)
                         {
@@ -2213,7 +2213,7 @@ namespace Smart.WinUI
                         MicAndcmdConfig item = new MicAndcmdConfig();
                         item.ChanNum = num6;
                         item.BindType = customCmd.MicInfos[num6 - 1].BindType;
-                        item.Priority = (ushort) (num + customCmd.MicInfos[num6 - 1].Priority);
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[num6 - 1].Priority);
                         item.SerialCommand = "";
                         for (int num7 = 0; num7 < customCmd.UartCmd[num6 - 1].Length; num7++)
                         {
@@ -2234,7 +2234,7 @@ namespace Smart.WinUI
                         MicAndcmdConfig item = new MicAndcmdConfig();
                         item.ChanNum = k;
                         item.BindType = customCmd.MicInfos[k - 1].BindType;
-                        item.Priority = (ushort) (num + customCmd.MicInfos[k - 1].Priority);
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[k - 1].Priority);
                         item.SerialCommand = "";
                         for (int num10 = 0; num10 < customCmd.UartCmd[k - 1].Length; num10++)
                         {
