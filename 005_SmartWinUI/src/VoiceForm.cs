@@ -2171,42 +2171,42 @@ namespace Smart.WinUI
                     }
                     for (int j = 12; j <= 20; j++)
                     {
-                        MicAndcmdConfig config2 = new MicAndcmdConfig();
-                        config2.ChanNum = j;
-                        config2.BindType = customCmd.MicInfos[j - 1].BindType;
-                        config2.Priority = (ushort) (priorityBase + customCmd.MicInfos[j - 1].Priority);
-                        config2.SerialCommand = "";
+                        MicAndcmdConfig item = new MicAndcmdConfig();
+                        item.ChanNum = j;
+                        item.BindType = customCmd.MicInfos[j - 1].BindType;
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[j - 1].Priority);
+                        item.SerialCommand = "";
                         for (int m = 0; m < customCmd.UartCmd[j - 1].Length; m++)
                         {
-                            config2.SerialCommand = config2.SerialCommand + customCmd.UartCmd[j - 1].buffer[m].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[j - 1].buffer[m].ToString("X02");
                         }
-                        config2.PtzAddr = customCmd.ptzCtlInfo[j - 1].PtzAddr;
-                        config2.PtzPreset = customCmd.ptzCtlInfo[j - 1].PtzPreset;
-                        config2.PtzProtocol = customCmd.ptzCtlInfo[j - 1].PtzProtocol;
-                        config2.PTZSerialNum = customCmd.ptzCtlInfo[j - 1].SerialNum;
-                        config2.SerialNo = customCmd.UartCmd[j - 1].SerialNum;
-                        micAndCmdList.Add(config2);
+                        item.PtzAddr = customCmd.ptzCtlInfo[j - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[j - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[j - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[j - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[j - 1].SerialNum;
+                        micAndCmdList.Add(item);
                     }
                 }
                 else if (BasicConfig.ModuleInfo.InChnnNum == 5L)
                 {
                     for (int n = 1; n <= 2; n++)
                     {
-                        MicAndcmdConfig config3 = new MicAndcmdConfig();
-                        config3.ChanNum = n;
-                        config3.BindType = customCmd.MicInfos[n - 1].BindType;
-                        config3.Priority = (ushort) (priorityBase + customCmd.MicInfos[n - 1].Priority);
-                        config3.SerialCommand = "";
+                        MicAndcmdConfig item = new MicAndcmdConfig();
+                        item.ChanNum = n;
+                        item.BindType = customCmd.MicInfos[n - 1].BindType;
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[n - 1].Priority);
+                        item.SerialCommand = "";
                         for (int num5 = 0; num5 < customCmd.UartCmd[n - 1].Length; num5++)
                         {
-                            config3.SerialCommand = config3.SerialCommand + customCmd.UartCmd[n - 1].buffer[num5].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[n - 1].buffer[num5].ToString("X02");
                         }
-                        config3.PtzAddr = customCmd.ptzCtlInfo[n - 1].PtzAddr;
-                        config3.PtzPreset = customCmd.ptzCtlInfo[n - 1].PtzPreset;
-                        config3.PtzProtocol = customCmd.ptzCtlInfo[n - 1].PtzProtocol;
-                        config3.PTZSerialNum = customCmd.ptzCtlInfo[n - 1].SerialNum;
-                        config3.SerialNo = customCmd.UartCmd[n - 1].SerialNum;
-                        micAndCmdList.Add(config3);
+                        item.PtzAddr = customCmd.ptzCtlInfo[n - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[n - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[n - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[n - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[n - 1].SerialNum;
+                        micAndCmdList.Add(item);
                     }
                     for (int num6 = 12; num6 <= 20; num6++)
                     {
