@@ -666,27 +666,27 @@ namespace Smart.WinUI
             // By default the last two regular inputs are left out of the mic lists. They are
             // included when there are more outputs than MaxOutChannelCount, or when IsShowPlay is
             // set.
-            int num2 = 2;
+            int skippedInputs = 2;
             if ((BasicConfig.ModuleInfo.OutChnnNum > BasicConfig.MaxOutChannelCount) || SmartConfig.SysConfig.IsShowPlay)
             {
-                num2 = 0;
+                skippedInputs = 0;
             }
             // Both mic combos get the same items in the same order: regular inputs, then Dante
             // inputs if present, then the four "#" entries. cmbDefaultMic also has "None" first,
             // which is the one-item shift used when saving and showing.
             if (BasicConfig.ModuleInfo.IsDante)
             {
-                for (int j = 1; j <= ((BasicConfig.ModuleInfo.InChnnNum + BasicConfig.MaxInDigitalChannelCount) + 4L) - num2; j++)
+                for (int j = 1; j <= ((BasicConfig.ModuleInfo.InChnnNum + BasicConfig.MaxInDigitalChannelCount) + 4L) - skippedInputs; j++)
                 {
-                    if (j > ((BasicConfig.ModuleInfo.InChnnNum + BasicConfig.MaxInDigitalChannelCount) - num2))
+                    if (j > ((BasicConfig.ModuleInfo.InChnnNum + BasicConfig.MaxInDigitalChannelCount) - skippedInputs))
                     {
                         this.cmbDefaultMic.Items.Add(((inputChan + j) + 1 - BasicConfig.ModuleInfo.InChnnNum) + "#");
                         this.ChnnNumComboBox.Items.Add(((inputChan + j) + 1 - BasicConfig.ModuleInfo.InChnnNum) + "#");
                     }
-                    else if (j > (BasicConfig.ModuleInfo.InChnnNum - num2))
+                    else if (j > (BasicConfig.ModuleInfo.InChnnNum - skippedInputs))
                     {
-                        this.cmbDefaultMic.Items.Add("Dante " + (j - (BasicConfig.ModuleInfo.InChnnNum - num2)));
-                        this.ChnnNumComboBox.Items.Add("Dante " + (j - (BasicConfig.ModuleInfo.InChnnNum - num2)));
+                        this.cmbDefaultMic.Items.Add("Dante " + (j - (BasicConfig.ModuleInfo.InChnnNum - skippedInputs)));
+                        this.ChnnNumComboBox.Items.Add("Dante " + (j - (BasicConfig.ModuleInfo.InChnnNum - skippedInputs)));
                     }
                     else
                     {
@@ -697,9 +697,9 @@ namespace Smart.WinUI
             }
             else
             {
-                for (int k = 1; k <= ((BasicConfig.ModuleInfo.InChnnNum + 4) - num2); k++)
+                for (int k = 1; k <= ((BasicConfig.ModuleInfo.InChnnNum + 4) - skippedInputs); k++)
                 {
-                    if (k > (BasicConfig.ModuleInfo.InChnnNum - num2))
+                    if (k > (BasicConfig.ModuleInfo.InChnnNum - skippedInputs))
                     {
                         this.cmbDefaultMic.Items.Add(((inputChan + k) + 1 - BasicConfig.ModuleInfo.InChnnNum) + "#");
                         this.ChnnNumComboBox.Items.Add(((inputChan + k) + 1 - BasicConfig.ModuleInfo.InChnnNum) + "#");
