@@ -179,11 +179,11 @@ namespace Smart.WinUI
                             // The stored command is hex with no spaces, so it is cut into
                             // two-digit groups. An odd last digit forms its own byte: "A1B" gives
                             // 0xA1, 0x0B. An empty string gives zero bytes and Length 0.
-                            int num3 = (str.Length / 2) + (str.Length % 2);
-                            string[] strArray = new string[num3];
-                            for (int j = 0; j < num3; j++)
+                            int byteCount = (str.Length / 2) + (str.Length % 2);
+                            string[] strArray = new string[byteCount];
+                            for (int j = 0; j < byteCount; j++)
                             {
-                                if (j < (num3 - 1))
+                                if (j < (byteCount - 1))
                                 {
                                     strArray[j] = strArray[j] + str.Substring(j * 2, 2);
                                 }
