@@ -732,16 +732,16 @@ namespace Smart.WinUI
             this.cbActTime.SelectedIndex = 0;
             if ((BasicConfig.ModuleInfo.TopoType == 6) || (BasicConfig.ModuleInfo.TopoType == 0x12) || (BasicConfig.ModuleInfo.TopoType == 0x13))
             {
-                for (int num5 = 0; num5 <= 60; num5++)
+                for (int i = 0; i <= 60; i++)
                 {
-                    this.cbTime.Items.Add(num5);
+                    this.cbTime.Items.Add(i);
                 }
             }
             else
             {
-                for (int num6 = 3; num6 <= 15; num6++)
+                for (int i = 3; i <= 15; i++)
                 {
-                    this.cbTime.Items.Add(num6);
+                    this.cbTime.Items.Add(i);
                 }
             }
             this.cbTime.SelectedIndex = 0;
@@ -749,42 +749,42 @@ namespace Smart.WinUI
             // The save and show code clamp to these same bounds.
             if ((BasicConfig.ModuleInfo.TopoType == 6) || (BasicConfig.ModuleInfo.TopoType == 0x12) || (BasicConfig.ModuleInfo.TopoType == 0x13))
             {
-                for (int num7 = 0; num7 < 6; num7++)
+                for (int i = 0; i < 6; i++)
                 {
-                    this.comboBox_retryCount.Items.Add(num7);
+                    this.comboBox_retryCount.Items.Add(i);
                 }
             }
             else
             {
-                for (int num8 = 0; num8 < 0x10; num8++)
+                for (int i = 0; i < 0x10; i++)
                 {
-                    this.comboBox_retryCount.Items.Add(num8);
+                    this.comboBox_retryCount.Items.Add(i);
                 }
             }
             this.comboBox_retryCount.SelectedIndex = 0;
             int[] numArray = new int[] { 
                 100, 150, 200, 250, 300, 400, 500, 800, 0x3e8, 0x4b0, 0x5dc, 0x7d0, 0xbb8, 0x1388, 0x1f40
              };
-            for (int num9 = 0; num9 < numArray.Length; num9++)
+            for (int i = 0; i < numArray.Length; i++)
             {
-                this.cbInter.Items.Add(numArray[num9]);
+                this.cbInter.Items.Add(numArray[i]);
             }
             this.cbInter.SelectedIndex = 0;
-            for (int num10 = 0; num10 < 7; num10++)
+            for (int i = 0; i < 7; i++)
             {
-                this.cmbPriority.Items.Add(num10 + 1);
+                this.cmbPriority.Items.Add(i + 1);
             }
             this.cmbPriority.SelectedIndex = 0;
-            for (int num11 = 0; num11 < 0x20; num11++)
+            for (int i = 0; i < 0x20; i++)
             {
-                this.cmbVidiconAddMic.Items.Add(num11 + 1);
-                this.cmbPresetMic.Items.Add(num11 + 1);
-                this.CamAddrComboBox.Items.Add(num11 + 1);
-                this.PreNumComboBox.Items.Add(num11 + 1);
+                this.cmbVidiconAddMic.Items.Add(i + 1);
+                this.cmbPresetMic.Items.Add(i + 1);
+                this.CamAddrComboBox.Items.Add(i + 1);
+                this.PreNumComboBox.Items.Add(i + 1);
             }
-            for (int num12 = 1; num12 <= 12; num12++)
+            for (int i = 1; i <= 12; i++)
             {
-                this.SpeedcomboBox.Items.Add(num12 * 10);
+                this.SpeedcomboBox.Items.Add(i * 10);
             }
             this.SpeedcomboBox.SelectedIndex = 4;
             this.cmbVidiconAddMic.SelectedIndex = 0;
@@ -2197,9 +2197,9 @@ namespace Smart.WinUI
                         item.BindType = customCmd.MicInfos[n - 1].BindType;
                         item.Priority = (ushort) (priorityBase + customCmd.MicInfos[n - 1].Priority);
                         item.SerialCommand = "";
-                        for (int num5 = 0; num5 < customCmd.UartCmd[n - 1].Length; num5++)
+                        for (int k = 0; k < customCmd.UartCmd[n - 1].Length; k++)
                         {
-                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[n - 1].buffer[num5].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[n - 1].buffer[k].ToString("X02");
                         }
                         item.PtzAddr = customCmd.ptzCtlInfo[n - 1].PtzAddr;
                         item.PtzPreset = customCmd.ptzCtlInfo[n - 1].PtzPreset;
@@ -2208,22 +2208,22 @@ namespace Smart.WinUI
                         item.SerialNo = customCmd.UartCmd[n - 1].SerialNum;
                         micAndCmdList.Add(item);
                     }
-                    for (int num6 = 12; num6 <= 20; num6++)
+                    for (int j = 12; j <= 20; j++)
                     {
                         MicAndcmdConfig item = new MicAndcmdConfig();
-                        item.ChanNum = num6;
-                        item.BindType = customCmd.MicInfos[num6 - 1].BindType;
-                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[num6 - 1].Priority);
+                        item.ChanNum = j;
+                        item.BindType = customCmd.MicInfos[j - 1].BindType;
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[j - 1].Priority);
                         item.SerialCommand = "";
-                        for (int num7 = 0; num7 < customCmd.UartCmd[num6 - 1].Length; num7++)
+                        for (int k = 0; k < customCmd.UartCmd[j - 1].Length; k++)
                         {
-                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[num6 - 1].buffer[num7].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[j - 1].buffer[k].ToString("X02");
                         }
-                        item.PtzAddr = customCmd.ptzCtlInfo[num6 - 1].PtzAddr;
-                        item.PtzPreset = customCmd.ptzCtlInfo[num6 - 1].PtzPreset;
-                        item.PtzProtocol = customCmd.ptzCtlInfo[num6 - 1].PtzProtocol;
-                        item.PTZSerialNum = customCmd.ptzCtlInfo[num6 - 1].SerialNum;
-                        item.SerialNo = customCmd.UartCmd[num6 - 1].SerialNum;
+                        item.PtzAddr = customCmd.ptzCtlInfo[j - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[j - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[j - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[j - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[j - 1].SerialNum;
                         micAndCmdList.Add(item);
                     }
                 }
@@ -2236,9 +2236,9 @@ namespace Smart.WinUI
                         item.BindType = customCmd.MicInfos[k - 1].BindType;
                         item.Priority = (ushort) (priorityBase + customCmd.MicInfos[k - 1].Priority);
                         item.SerialCommand = "";
-                        for (int num10 = 0; num10 < customCmd.UartCmd[k - 1].Length; num10++)
+                        for (int m = 0; m < customCmd.UartCmd[k - 1].Length; m++)
                         {
-                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[k - 1].buffer[num10].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[k - 1].buffer[m].ToString("X02");
                         }
                         item.PtzAddr = customCmd.ptzCtlInfo[k - 1].PtzAddr;
                         item.PtzPreset = customCmd.ptzCtlInfo[k - 1].PtzPreset;
