@@ -35,8 +35,8 @@ namespace Smart.WinUI
             ToolStripMenuItem_Upgrade.Visible = UserInfoManager.CurrentUser.UserType <= eUserType.USER_DESIGNER;
 
             //Cobra3030136(KT120-18)系列隐藏了通用IO设置
-            ToolStripMenuItem_GPIO.Visible = (BasicConfig.ModuleInfo.TopoType!= 14) && (BasicConfig.ModuleInfo.TopoType != 15)  && ((BasicConfig.ModuleInfo.TopoType != 6) || (!(BasicConfig.ModuleInfo.InChnnNum == 10 && BasicConfig.ModuleInfo.OutChnnNum == 12)));
-            ToolStripMenuItem_Voice.Visible = (BasicConfig.ModuleInfo.TopoType != 15);
+            ToolStripMenuItem_GPIO.Visible = (BasicConfig.ModuleInfo.TopoType!= (int)TopoType.G_Timon) && (BasicConfig.ModuleInfo.TopoType != (int)TopoType.G_LangTao)  && ((BasicConfig.ModuleInfo.TopoType != (int)TopoType.S_HX) || (!(BasicConfig.ModuleInfo.InChnnNum == 10 && BasicConfig.ModuleInfo.OutChnnNum == 12)));
+            ToolStripMenuItem_Voice.Visible = (BasicConfig.ModuleInfo.TopoType != (int)TopoType.G_LangTao);
         }
 
         private void DevManager_DeviceLogining(object sender, NetEventArgs e)
@@ -132,9 +132,9 @@ namespace Smart.WinUI
             toolStripSeparator4.Visible = true;
             ToolStripMenuItem_Upgrade.Visible = true;
             ToolStripMenuItem_TCPClientSetting.Visible = false;
-            ToolStripMenuItem_Voice.Visible = ((BasicConfig.ModuleInfo.TopoType != 15));
+            ToolStripMenuItem_Voice.Visible = ((BasicConfig.ModuleInfo.TopoType != (int)TopoType.G_LangTao));
             // Cobra3030136(KT120-18)系列隐藏了通用IO设置
-            ToolStripMenuItem_GPIO.Visible = (BasicConfig.ModuleInfo.TopoType != 14 ) && (BasicConfig.ModuleInfo.TopoType != 15)  &&  ((BasicConfig.ModuleInfo.TopoType != 6) || (!(BasicConfig.ModuleInfo.InChnnNum == 10 && BasicConfig.ModuleInfo.OutChnnNum == 12)));
+            ToolStripMenuItem_GPIO.Visible = (BasicConfig.ModuleInfo.TopoType != (int)TopoType.G_Timon ) && (BasicConfig.ModuleInfo.TopoType != (int)TopoType.G_LangTao)  &&  ((BasicConfig.ModuleInfo.TopoType != (int)TopoType.S_HX) || (!(BasicConfig.ModuleInfo.InChnnNum == 10 && BasicConfig.ModuleInfo.OutChnnNum == 12)));
         }
 
         /// <summary>
@@ -749,7 +749,7 @@ namespace Smart.WinUI
                         {
                             // Topo types 18 and 19 take the else branch, where the prompt also
                             // requires a live connection and at least the administrator role.
-                            if (BasicConfig.ModuleConfig.ModuleInfo.TopoType != 18 && BasicConfig.ModuleConfig.ModuleInfo.TopoType != 19)
+                            if (BasicConfig.ModuleConfig.ModuleInfo.TopoType != (int)TopoType.S_AV && BasicConfig.ModuleConfig.ModuleInfo.TopoType != (int)TopoType.S_AV_M)
                             {
 
                                 if (MsgBoxEx.OKCancel(Properties.Resources.MainForm_NeedDspUpgrade) == DialogResult.OK)
@@ -979,7 +979,7 @@ namespace Smart.WinUI
         private void AboutSubMenuItem_Click(object sender, EventArgs e)
         {
             // 拓扑类型为2时显示专用的关于界面
-            if (BasicConfig.ModuleConfig.ModuleInfo.TopoType == 2)
+            if (BasicConfig.ModuleConfig.ModuleInfo.TopoType == (int)TopoType.S_AVA)
             {
                 AVAForm_About aboutForm = new AVAForm_About();
                 IsCenControlOpen = false;
