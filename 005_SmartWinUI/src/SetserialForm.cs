@@ -54,7 +54,7 @@ namespace Smart.WinUI
         {
             // e.obj must be an array whose every element is a SerialInfo, or the cast throws. Each
             // reply replaces the whole cache.
-            serial_info = ((Array)(object)e.obj).Cast<SerialInfo>().ToArray();
+            serial_info = ((Array)e.obj).Cast<SerialInfo>().ToArray();
             ShowSerialInfo(GetIndex());
         }
 
