@@ -662,7 +662,7 @@ namespace Smart.WinUI
             this.btn_Inport.Text = Resources.VoiceForm_Inport;
             this.cmbDefaultMic.Items.Add("None");
             // Used to number the "#" items that follow the regular inputs in both mic lists.
-            int inputChan = ViewDataService.GetInputChan(Convert.ToInt32((int) (BasicConfig.ModuleInfo.InChnnNum - 1)));
+            int inputChan = ViewDataService.GetInputChan((int) (BasicConfig.ModuleInfo.InChnnNum - 1));
             // By default the last two regular inputs are left out of the mic lists. They are
             // included when there are more outputs than MaxOutChannelCount, or when IsShowPlay is
             // set.
