@@ -580,10 +580,10 @@ namespace Smart.WinUI
         /// </summary>
         public static bool IsInstallDanteService()
         {
-            bool flag = false;
+            bool installed = false;
             if (!IsExitService("DanteDiscovery"))
             {
-                bool flag2 = true;
+                bool waitForDiscovery = true;
                 // The installer starts only after the user clicks OK and the address width is
                 // known. The width query runs again below to choose the x64 or x86 package.
                 if (MsgBoxEx.OK(Resources.MainForm_DCService) == DialogResult.OK && Distinguish64or32System() != string.Empty)
@@ -605,44 +605,44 @@ namespace Smart.WinUI
                         bool installerExited = installer == null || installer.HasExited;
                         if (IsExitService("DanteDiscovery"))
                         {
-                            flag2 = false;
+                            waitForDiscovery = false;
                             if (!IsExitService("conmon"))
                             {
-                                bool flag3 = true;
+                                bool waitForConmon = true;
                                 Process conmonInstaller = Process.Start(Application.StartupPath + "\\Conmon.msi");
                                 do
                                 {
                                     bool conmonExited = conmonInstaller == null || conmonInstaller.HasExited;
                                     if (IsExitService("conmon"))
                                     {
-                                        flag3 = false;
-                                        flag = true;
+                                        waitForConmon = false;
+                                        installed = true;
                                     }
                                     else if (conmonExited)
                                     {
-                                        flag3 = false;
+                                        waitForConmon = false;
                                     }
                                 }
-                                while (flag3);
+                                while (waitForConmon);
                             }
                             else
                             {
-                                flag = true;
+                                installed = true;
                             }
                         }
                         else if (installerExited)
                         {
-                            flag2 = false;
+                            waitForDiscovery = false;
                         }
                     }
-                    while (flag2);
+                    while (waitForDiscovery);
                 }
             }
             else if (IsExitService("DanteDiscovery"))
             {
                 if (!IsExitService("conmon"))
                 {
-                    bool flag4 = true;
+                    bool waitForConmon = true;
                     if (MsgBoxEx.OK(Resources.MainForm_DCService) == DialogResult.OK)
                     {
                         Process conmonInstaller = Process.Start(Application.StartupPath + "\\Conmon.msi");
@@ -651,24 +651,24 @@ namespace Smart.WinUI
                             bool conmonExited = conmonInstaller == null || conmonInstaller.HasExited;
                             if (IsExitService("conmon"))
                             {
-                                flag4 = false;
-                                flag = true;
+                                waitForConmon = false;
+                                installed = true;
                             }
                             else if (conmonExited)
                             {
-                                flag4 = false;
+                                waitForConmon = false;
                             }
                         }
-                        while (flag4);
+                        while (waitForConmon);
                     }
 
                 }
                 else
                 {
-                    flag = true;
+                    installed = true;
                 }
             }
-            return flag;
+            return installed;
         }
 
         /// <summary>
