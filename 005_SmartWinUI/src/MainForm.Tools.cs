@@ -581,7 +581,7 @@ namespace Smart.WinUI
         public static bool IsInstallDanteService()
         {
             bool installed = false;
-            if (!IsExitService("DanteDiscovery"))
+            if (!IsServiceInstalled("DanteDiscovery"))
             {
                 bool waitForDiscovery = true;
                 // The installer starts only after the user clicks OK and the address width is
@@ -603,17 +603,17 @@ namespace Smart.WinUI
                         // installer ends without it; conmon is then checked and, if needed, installed.
                         Thread.Sleep(1000);
                         bool installerExited = installer == null || installer.HasExited;
-                        if (IsExitService("DanteDiscovery"))
+                        if (IsServiceInstalled("DanteDiscovery"))
                         {
                             waitForDiscovery = false;
-                            if (!IsExitService("conmon"))
+                            if (!IsServiceInstalled("conmon"))
                             {
                                 bool waitForConmon = true;
                                 Process conmonInstaller = Process.Start(Application.StartupPath + "\\Conmon.msi");
                                 do
                                 {
                                     bool conmonExited = conmonInstaller == null || conmonInstaller.HasExited;
-                                    if (IsExitService("conmon"))
+                                    if (IsServiceInstalled("conmon"))
                                     {
                                         waitForConmon = false;
                                         installed = true;
@@ -638,9 +638,9 @@ namespace Smart.WinUI
                     while (waitForDiscovery);
                 }
             }
-            else if (IsExitService("DanteDiscovery"))
+            else if (IsServiceInstalled("DanteDiscovery"))
             {
-                if (!IsExitService("conmon"))
+                if (!IsServiceInstalled("conmon"))
                 {
                     bool waitForConmon = true;
                     if (MsgBoxEx.OK(Resources.MainForm_DCService) == DialogResult.OK)
@@ -649,7 +649,7 @@ namespace Smart.WinUI
                         do
                         {
                             bool conmonExited = conmonInstaller == null || conmonInstaller.HasExited;
-                            if (IsExitService("conmon"))
+                            if (IsServiceInstalled("conmon"))
                             {
                                 waitForConmon = false;
                                 installed = true;
@@ -675,7 +675,7 @@ namespace Smart.WinUI
         /// Compares exact service names over all installed services; a new list is fetched on every
         /// call.
         /// </summary>
-        private static bool IsExitService(string serviceName)
+        private static bool IsServiceInstalled(string serviceName)
         {
             ServiceController[] services = ServiceController.GetServices();
             foreach (ServiceController srv in services)
