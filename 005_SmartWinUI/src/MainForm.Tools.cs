@@ -315,12 +315,12 @@ namespace Smart.WinUI
                 if (BasicConfig.ModuleInfo.IsDante)
                 {
                     toolStripMenuItem_DanteController.Visible = true;
-                    IsVisibleStripSeparator6();
+                    SetStripSeparator6Visible();
                 }
                 else
                 {
                     toolStripMenuItem_DanteController.Visible = false;
-                    IsVisibleStripSeparator6();
+                    SetStripSeparator6Visible();
                 }
             }
             ChangeLanguage();

@@ -204,7 +204,7 @@ namespace Smart.WinUI
 
         /// <summary>
         /// Full path of the companion panel program; Load hides its menu item when the file is
-        /// absent, and IsVisibleStripSeparator6 checks it again to decide on the separator.
+        /// absent, and SetStripSeparator6Visible checks it again to decide on the separator.
         /// </summary>
         string panelApp = Application.StartupPath + "\\PanelApp.exe";
         /// <summary>
@@ -249,7 +249,7 @@ namespace Smart.WinUI
             SetGroupVisible();
 
             //第一个分割 1：panelapp分割 2 ：Danteapp分割 显示与否
-            IsVisibleStripSeparator6();
+            SetStripSeparator6Visible();
 
         }
 
@@ -271,7 +271,7 @@ namespace Smart.WinUI
         /// controller present it follows IsDante, the same flag that decides whether the controller
         /// item is visible.
         /// </summary>
-        private void IsVisibleStripSeparator6()
+        private void SetStripSeparator6Visible()
         {
             if (!System.IO.File.Exists(panelApp))
             {
