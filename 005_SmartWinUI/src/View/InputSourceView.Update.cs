@@ -333,7 +333,7 @@ namespace Smart.WinUI.View
         //根据IsPitch决定是否使能Timbre控件（辅助【类别2】输入通道UI界面控件的动态显示或者隐藏）
         void IsPitch_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            isShowTimbre();
+            ShowTimbre();
         }
         //根据TimbreMode改变Timbre控件值
         void TimbreMode_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -349,7 +349,7 @@ namespace Smart.WinUI.View
                 { inputSViewData.InpParam.PitchParam.Value = (ushort)85; }
             }
         }
-        private void isShowTimbre()
+        private void ShowTimbre()
         {
             // Pitch controls and generator controls swap places: exactly one of the two groups is
             // visible.

@@ -499,7 +499,7 @@ namespace Smart.WinUI.View
             radioCheckButton_White.Enabled = !TestSignalValue.Value;
             SetSensitivityEnabled();
             SetMuteEnable();
-            isShowTimbre();
+            ShowTimbre();
 
             // User types above 2 get rights applied again after the test signal changes.
             if (DevManager.ConnState && (int)UserInfoManager.CurrentUser.UserType > 2)
