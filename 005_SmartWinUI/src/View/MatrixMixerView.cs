@@ -400,7 +400,7 @@ namespace Smart.WinUI.View
             }
             
 
-            this.IsCheckedButtonVisible(BasicConfig.ModuleInfo.IsDante);
+            this.SetCheckedButtonVisible(BasicConfig.ModuleInfo.IsDante);
             // 绑定
             NotifyValueBinding.BindingRadio(OutMark, 0, rcbList.ToArray());
             OutMark.PropertyChanged += new PropertyChangedEventHandler(OutMark_PropertyChanged);
@@ -410,7 +410,7 @@ namespace Smart.WinUI.View
             SetContextMenuStrip();
         }
 
-        private void IsDanteOrDigital(bool isDanteOrDigital)
+        private void SetDanteOrDigital(bool isDanteOrDigital)
         {
             foreach (ChanMixerView item in ChanMixerViewList)
             {
@@ -423,7 +423,7 @@ namespace Smart.WinUI.View
         /// The analog and Dante switch buttons are only useful on Dante modules, so they are shown
         /// only there.
         /// </summary>
-        private void IsCheckedButtonVisible(bool isVisible)
+        private void SetCheckedButtonVisible(bool isVisible)
         {
             this.checkedButton_AnalogInput.Visible = isVisible;
             this.checkedButton_DanteInput.Visible = isVisible;
@@ -673,7 +673,7 @@ namespace Smart.WinUI.View
             this.checkedButton_ANS.Visible = true;
             this.checkedButton_AEC.Visible = true;
 
-            IsDanteOrDigital(true);
+            SetDanteOrDigital(true);
             this.ChangeLocationIN((int)BasicConfig.ModuleInfo.InChnnNum);
         }
         private void checkedButton_DanteInput_Click(object sender, EventArgs e)
@@ -686,7 +686,7 @@ namespace Smart.WinUI.View
             this.checkedButton_ANS.Visible = false;
             this.checkedButton_AEC.Visible = false;
 
-            IsDanteOrDigital(false);
+            SetDanteOrDigital(false);
             this.ChangeDanteLocationIN();
         }
         /// <summary>
@@ -721,7 +721,7 @@ namespace Smart.WinUI.View
             }
 
             // Panels keep following the selected input type after the output view changes.
-            IsDanteOrDigital(this.checkedButton_AnalogInput.Checked);
+            SetDanteOrDigital(this.checkedButton_AnalogInput.Checked);
             this.UpdateSimulationData();
         }
         private void checkedButton_DanteOutput_Click(object sender, EventArgs e)
@@ -744,7 +744,7 @@ namespace Smart.WinUI.View
                 }
             }
 
-            IsDanteOrDigital(this.checkedButton_AnalogInput.Checked);
+            SetDanteOrDigital(this.checkedButton_AnalogInput.Checked);
             this.UpdateDanteData();
         }
         #endregion
