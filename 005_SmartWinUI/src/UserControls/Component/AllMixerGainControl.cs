@@ -277,11 +277,11 @@ namespace Smart.WinUI.UserControls.Component
                 if (mixerGain != value)
                 {
                     mixerGain = value;
-                    IsControlGain();
+                    SetControlGain();
                 }
             }
         }
-        private void IsControlGain()
+        private void SetControlGain()
         {
             foreach (object o in this.Controls)
             {
@@ -313,7 +313,7 @@ namespace Smart.WinUI.UserControls.Component
                 {
                     this.UnBindToValue();
                     _newValue = value;
-                    IsControlValue();
+                    SetControlValue();
                     this.BindToValue();
                 }
             }
@@ -321,7 +321,7 @@ namespace Smart.WinUI.UserControls.Component
         /// <summary>
         /// 发送数值绑定
         /// </summary>
-        private void IsControlValue()
+        private void SetControlValue()
         {
             // Only the button takes NewValue. The text box and slider ignore it.
             foreach (object o in this.Controls)
@@ -348,11 +348,11 @@ namespace Smart.WinUI.UserControls.Component
                 if (_enbled != value)
                 {
                     _enbled = value;
-                    IsControlEnble();
+                    SetControlEnabled();
                 }
             }
         }
-        private void IsControlEnble()
+        private void SetControlEnabled()
         {
             foreach (object o in this.Controls)
             {
