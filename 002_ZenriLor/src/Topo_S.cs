@@ -107,8 +107,8 @@ namespace ZenriLor
                     buffer[index++] = Convert.ToByte(str, 0x10);
                 }
                 // Copies at most six bytes, so a longer input cannot overrun the destination.
-                int num2 = (buffer.Length < 6) ? buffer.Length : 6;
-                Array.ConstrainedCopy(buffer, 0, data, 0, num2);
+                int count = (buffer.Length < 6) ? buffer.Length : 6;
+                Array.ConstrainedCopy(buffer, 0, data, 0, count);
 			}
 			catch(Exception)
             {
