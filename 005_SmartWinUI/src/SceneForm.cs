@@ -319,7 +319,7 @@ namespace Smart.WinUI
             
             // Slot 2 holds the retry counter that scenetimer_Elapsed reads back. It must start as
             // a boxed int, since the handler unboxes it with (int).
-            scenetimer.SetParamObject(2, (object)0);
+            scenetimer.SetParamObject(2, 0);
             //设置定时任务循环
             scenetimer.Enabled = true;
 
@@ -340,7 +340,7 @@ namespace Smart.WinUI
                     PresetManager.currentPresetInfo.GetPresetList();
                 }
                 alarmCounter++;
-                timer.SetParamObject(2, (object)alarmCounter);
+                timer.SetParamObject(2, alarmCounter);
                 Console.WriteLine("scenetimer  " + alarmCounter);
             }
             else

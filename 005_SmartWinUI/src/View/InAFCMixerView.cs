@@ -115,15 +115,15 @@ namespace Smart.WinUI.View
         private Equalizer_AFC pParam_12 = new Equalizer_AFC();
         private List<DorpDownPair<string, object>> OctList = new List<DorpDownPair<string, object>>()
         {
-            new DorpDownPair<string,object>("会议1",(object)0),
-            new DorpDownPair<string,object>("会议2",(object)1),
-            new DorpDownPair<string,object>("音乐会1",(object)2),
-            new DorpDownPair<string,object>("音乐会2",(object)3)
+            new DorpDownPair<string,object>("会议1",0),
+            new DorpDownPair<string,object>("会议2",1),
+            new DorpDownPair<string,object>("音乐会1",2),
+            new DorpDownPair<string,object>("音乐会2",3)
         };
         private List<DorpDownPair<string, object>> FilterNumList = new List<DorpDownPair<string, object>>()
         {
-            new DorpDownPair<string,object>("12",(object)0),
-            new DorpDownPair<string,object>("16",(object)1)
+            new DorpDownPair<string,object>("12",0),
+            new DorpDownPair<string,object>("16",1)
 
         };
 

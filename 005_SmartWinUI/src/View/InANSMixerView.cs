@@ -382,10 +382,10 @@ namespace Smart.WinUI.View
             // with level 1, dynamics 3 and a starting value of 0: 0 & 0x7FFFFFF0 = 0, then +3
             // gives 3, and after the flag bit is added the result is 3 + 0x10 = 0x13, assuming the
             // fixed mask keeps bits 0 and 1.
-            value = value & ans2_kt_dyn_clear[Convert.ToInt32(((DorpDownPair<string, object>)comboFormBox_Level.DorpDownSelectItem).Value) - 1];
-            value += ansDynamic.Value << ans2_kt_dyn_ind[Convert.ToInt32(((DorpDownPair<string, object>)comboFormBox_Level.DorpDownSelectItem).Value) - 1];
-            value = value & (int)1593294319;
-            value += ans2_kt_addBit[Convert.ToInt32(((DorpDownPair<string, object>)comboFormBox_Level.DorpDownSelectItem).Value) - 1];
+            value = value & ans2_kt_dyn_clear[Convert.ToInt32(comboFormBox_Level.DorpDownSelectItem.Value) - 1];
+            value += ansDynamic.Value << ans2_kt_dyn_ind[Convert.ToInt32(comboFormBox_Level.DorpDownSelectItem.Value) - 1];
+            value = value & 1593294319;
+            value += ans2_kt_addBit[Convert.ToInt32(comboFormBox_Level.DorpDownSelectItem.Value) - 1];
             
             ansMixerViewData.ANSLevel.Value = value;
         }
@@ -395,15 +395,15 @@ namespace Smart.WinUI.View
             
             // The dynamics value stored for the newly chosen level is loaded before repacking.
             // dynamicArry needs one entry per level; with fewer, this index throws.
-            ansDynamic.Value = Convert.ToInt32(dynamicArry[Convert.ToInt32(((DorpDownPair<string, object>)comboFormBox_Level.DorpDownSelectItem).Value) - 1]);
+            ansDynamic.Value = Convert.ToInt32(dynamicArry[Convert.ToInt32(comboFormBox_Level.DorpDownSelectItem.Value) - 1]);
 
             // This is the same packing as dynamic_PropertyChanged. Both must keep the same step
             // order, because the flag bit is added after masking.
             int value = ansMixerViewData.ANSLevel.Value;
-            value = value & ans2_kt_dyn_clear[Convert.ToInt32(((DorpDownPair<string, object>)comboFormBox_Level.DorpDownSelectItem).Value) - 1];
-            value += ansDynamic.Value << ans2_kt_dyn_ind[Convert.ToInt32(((DorpDownPair<string, object>)comboFormBox_Level.DorpDownSelectItem).Value) - 1];
-            value = value & (int)1593294319;
-            value += ans2_kt_addBit[Convert.ToInt32(((DorpDownPair<string, object>)comboFormBox_Level.DorpDownSelectItem).Value) - 1];
+            value = value & ans2_kt_dyn_clear[Convert.ToInt32(comboFormBox_Level.DorpDownSelectItem.Value) - 1];
+            value += ansDynamic.Value << ans2_kt_dyn_ind[Convert.ToInt32(comboFormBox_Level.DorpDownSelectItem.Value) - 1];
+            value = value & 1593294319;
+            value += ans2_kt_addBit[Convert.ToInt32(comboFormBox_Level.DorpDownSelectItem.Value) - 1];
 
             ansMixerViewData.ANSLevel.Value = value;
         }
