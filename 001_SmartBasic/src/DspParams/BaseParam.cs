@@ -48,8 +48,7 @@ namespace Smart.Basic.DspParams
 
         public override object FillAudioStruct()
         {
-            int temp = 0;
-            return temp;
+            return 0;
         }
 
         public override void FillParams(object Aud_struct)

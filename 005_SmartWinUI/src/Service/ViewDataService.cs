@@ -451,8 +451,7 @@ namespace Smart.WinUI.Service
         public static int GetOutputChan(int chanNumber)
         {
             // Currently the identity mapping. It plays the same role as GetInputChan for outputs.
-            int tempChnNo = chanNumber;
-            return tempChnNo;
+            return chanNumber;
         }
         /// <summary>
         /// 获取灵敏度和静音参数
