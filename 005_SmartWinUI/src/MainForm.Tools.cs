@@ -332,10 +332,10 @@ namespace Smart.WinUI
             ToolStripMenuItem_Register.Visible = BasicConfig.ModuleInfo.I2SEx;
             // GPIO is hidden for topology types 14 and 15, and for topology 6 with 10 inputs and
             // 12 outputs.
-            ToolStripMenuItem_GPIO.Visible = ((BasicConfig.ModuleInfo.TopoType != 14)
-                && (BasicConfig.ModuleInfo.TopoType != 15)
-                && (BasicConfig.ModuleInfo.TopoType != 6 || BasicConfig.ModuleInfo.InChnnNum != 10 || BasicConfig.ModuleInfo.OutChnnNum != 12));
-            ToolStripMenuItem_Voice.Visible = !(BasicConfig.ModuleInfo.TopoType == 15);
+            ToolStripMenuItem_GPIO.Visible = ((BasicConfig.ModuleInfo.TopoType != (int)TopoType.G_Timon)
+                && (BasicConfig.ModuleInfo.TopoType != (int)TopoType.G_LangTao)
+                && (BasicConfig.ModuleInfo.TopoType != (int)TopoType.S_HX || BasicConfig.ModuleInfo.InChnnNum != 10 || BasicConfig.ModuleInfo.OutChnnNum != 12));
+            ToolStripMenuItem_Voice.Visible = !(BasicConfig.ModuleInfo.TopoType == (int)TopoType.G_LangTao);
 
             // Data is reloaded after the views are rebuilt and before the menu view and groups are
             // updated.
