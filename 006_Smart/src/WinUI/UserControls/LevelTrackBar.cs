@@ -45,7 +45,7 @@ namespace Smart.WinUI.UserControls
         //为解决这个问题定义 PointDeff 作为鼠标按下坐标与轨迹条偏移值
         private int PointDeff = 0;
     
-        private UFlowLayoutPanel uLayoutPanel;//解决 BUG311 控件进入及再一步的函数判断中控件始终无法正确捕获对象
+        private UFlowLayoutPanel uLayoutPanel;//控件进入及再一步的函数判断中控件始终无法正确捕获对象
         private uint tick_count = 0;
         private bool isOnButtonLocation;
         private int m_Value;
