@@ -110,7 +110,7 @@ namespace Smart.WinUI.View
                 && BasicConfig.ModuleConfig.ModuleInfo.TopoType != 19
                 && BasicConfig.ModuleConfig.ModuleInfo.TopoType != 18)
             {
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
 
         }
@@ -171,7 +171,7 @@ namespace Smart.WinUI.View
                 IsGateAutoMixerEnable =
                         !allMixerData.InGateAutoMixerValues.All(v => !v.Value) &&
                         !allMixerData.GateAutoMixerByPass.Value;
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
         }
         /// <summary>
@@ -200,7 +200,7 @@ namespace Smart.WinUI.View
                 IsAutoMixerEnable =
                         !allMixerData.InAutoMixerValues.All(v => !v.Value) &&
                         !allMixerData.AutoMixerByPass.Value;
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
         }
 
@@ -256,7 +256,7 @@ namespace Smart.WinUI.View
         /// active AFC, ANS or AEC, or by an active auto-mixer whose input it is. The first matching
         /// branch wins, so branch order sets priority.
         /// </summary>
-        private void IscheckedButtonAPEnable()
+        private void SetCheckedButtonAPEnabled()
         {
             int chan = 0;
             if (allMixerData != null)

@@ -534,7 +534,7 @@ namespace Smart.WinUI.View
                 allMixerData.AfcParam.ByPass.Value = allMixerData.AfcBypassDecideValues.All(v => { return !v.Value; }) && allMixerData.AfcBypassDecideValues_S.All(v => { return !v.Value; });
                 allMixerData.AfcParam_S.ByPass.Value = allMixerData.AfcBypassDecideValues_S.All(v => { return !v.Value; });
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         private void checkedButton_ANSValue_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -606,7 +606,7 @@ namespace Smart.WinUI.View
                 allMixerData.AnsParam.ByPass.Value = allMixerData.AnsBypassDecideValues.All(v => { return !v.Value; });
                 allMixerData.AnsParam_S.ByPass.Value = allMixerData.AnsBypassDecideValues_S.All(v => { return !v.Value; });
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
     }
 }

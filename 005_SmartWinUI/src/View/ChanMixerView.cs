@@ -936,7 +936,7 @@ namespace Smart.WinUI.View
             }
             if (IsDigitalOrDante)
             {
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
             else
             {
@@ -1004,7 +1004,7 @@ namespace Smart.WinUI.View
             }
             if (IsDigitalOrDante)
             {
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
             else
             {
@@ -1101,7 +1101,7 @@ namespace Smart.WinUI.View
 
             if (IsDigitalOrDante)
             {
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
             else
             {
@@ -1158,7 +1158,7 @@ namespace Smart.WinUI.View
                 }
                 if (IsDigitalOrDante)
                 {
-                    IscheckedButtonAPEnable();
+                    SetCheckedButtonAPEnabled();
                 }
                 else
                 {
@@ -1193,7 +1193,7 @@ namespace Smart.WinUI.View
                 }
                 if (IsDigitalOrDante)
                 {
-                    IscheckedButtonAPEnable();
+                    SetCheckedButtonAPEnabled();
                 }
                 else
                 {
@@ -1258,7 +1258,7 @@ namespace Smart.WinUI.View
         /// <summary>
         /// 开关有效性控制
         /// </summary>
-        private void IscheckedButtonAPEnable()
+        private void SetCheckedButtonAPEnabled()
         {
             int index1 = 0;
             if (allMixerData != null)

@@ -160,7 +160,7 @@ namespace Smart.WinUI.View
                 }
                 ByPassRet.ByPass(dallMixerData.AfcParam.ByPass, dallMixerData.AfcBypassDecideValues.ToList(), dallMixerData.AfcBypassDecideValues_S.ToList());
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         private void UnBindValue()

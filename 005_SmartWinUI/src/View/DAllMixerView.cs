@@ -75,7 +75,7 @@ namespace Smart.WinUI.View
                 ByPassRet.ByPass(dallMixerData.AnsParam.ByPass, dallMixerData.AnsBypassDecideValues.ToList(), dallMixerData.AnsBypassDecideValues_S.ToList());
             }
 
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace Smart.WinUI.View
                 ByPassRet.ByPass(dallMixerData.AecParam.ByPass, dallMixerData.AecBypassDecideValues.ToList(), dallMixerData.AecBypassDecideValues_S.ToList());
             }
 
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace Smart.WinUI.View
                     SetMixerByDuckerSPL();
                 }
 
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             } 
         }
 
@@ -175,7 +175,7 @@ namespace Smart.WinUI.View
                     dallMixerData.AutoMixerValue.Value = false;
                     SetMixerByDuckerSPL();
                 }
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
         }
 
@@ -255,7 +255,7 @@ namespace Smart.WinUI.View
         /// <summary>
         /// 当SI中的某一路使能时,同列上除自己外的所有对象的Enable都置为false.
         /// </summary>
-        private void IscheckedButtonAPEnable()
+        private void SetCheckedButtonAPEnabled()
         {
             if (dallMixerData != null)
             {

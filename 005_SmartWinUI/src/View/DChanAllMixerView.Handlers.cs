@@ -113,7 +113,7 @@ namespace Smart.WinUI.View
             // it must stay outside the if-block.
             ByPassRet.ByPass(dallMixerData.AfcParam.ByPass, dallMixerData.AfcBypassDecideValues.ToList(), dallMixerData.AfcBypassDecideValues_S.ToList());
 
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         private void checkedButton_ANSValue_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -173,7 +173,7 @@ namespace Smart.WinUI.View
 
             ByPassRet.ByPass(dallMixerData.AnsParam.ByPass, dallMixerData.AnsBypassDecideValues.ToList(), dallMixerData.AnsBypassDecideValues_S.ToList());
 
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         private void checkedButton_AECValue_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -249,12 +249,12 @@ namespace Smart.WinUI.View
 
             ByPassRet.ByPass(dallMixerData.AecParam.ByPass, dallMixerData.AecBypassDecideValues.ToList(), dallMixerData.AecBypassDecideValues_S.ToList());
 
-            IscheckedButtonAPEnable();   
+            SetCheckedButtonAPEnabled();   
         }
 
         private void DAutoMixerValue_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
-            IscheckedButtonDAutoMixerEnable();
+            SetCheckedButtonDAutoMixerEnabled();
         }
 
         private void checkedButton_MixerDuckerValue_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -284,7 +284,7 @@ namespace Smart.WinUI.View
                 SetMixerByDuckerSPL();
             }
 
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         private void checkedButton_SPLValue_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -312,7 +312,7 @@ namespace Smart.WinUI.View
                 SetMixerByDuckerSPL();
             }
 
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }        
 
         private void InAFCMixerValue_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
@@ -358,7 +358,7 @@ namespace Smart.WinUI.View
 
         private void DAutoMixer_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
-            IscheckedButtonDAutoMixerEnable();
+            SetCheckedButtonDAutoMixerEnabled();
         }
 
         /// <summary>
@@ -375,7 +375,7 @@ namespace Smart.WinUI.View
             SetMixerByDuckerSPL();
         }
 
-        private void IscheckedButtonDAutoMixerEnable()
+        private void SetCheckedButtonDAutoMixerEnabled()
         {
         }
 
@@ -383,7 +383,7 @@ namespace Smart.WinUI.View
         /// Recomputes which analog input buttons may be clicked and whether the two auto-mixer
         /// toggles are enabled. Nothing happens while dallMixerData is null.
         /// </summary>
-        private void IscheckedButtonAPEnable()
+        private void SetCheckedButtonAPEnabled()
         {
             int index = 0;
 
@@ -625,7 +625,7 @@ namespace Smart.WinUI.View
 
         /// <summary>
         /// Enables or disables the digital input buttons under the same priority rules as the
-        /// analog loop in IscheckedButtonAPEnable.
+        /// analog loop in SetCheckedButtonAPEnabled.
         /// </summary>
         public void SetAutoMixerEnble()
         {

@@ -137,7 +137,7 @@ namespace Smart.WinUI.View {
                     afcMixerData.GateAutoMixerValues.Value = false;
                 }
 
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
         }
 
@@ -159,11 +159,11 @@ namespace Smart.WinUI.View {
                     }
                 }
 
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
         }
 
-        private void IscheckedButtonAPEnable() {
+        private void SetCheckedButtonAPEnabled() {
             if (afcMixerData != null) {
                 int chan = 0;   // 输入通道
                 // Gated mode is checked first, so if both flags are somehow set the gated flags

@@ -228,7 +228,7 @@ namespace Smart.WinUI.View
                 }
                 afcMixerData.GateAutoMixerValues.Value = false;
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
         private void GateAutoMixerValues_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
@@ -247,7 +247,7 @@ namespace Smart.WinUI.View
                 }
                 afcMixerData.AutoMixerValues.Value = false;
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
         /// <summary>
         /// A channel's manual mixer button stays locked while the active automatic mode includes
@@ -255,7 +255,7 @@ namespace Smart.WinUI.View
         /// Channels below MaxInChannelCount map to CheckedButtonList; the rest map to
         /// checkButtonDAPList, shifted by MaxInChannelCount.
         /// </summary>
-        private void IscheckedButtonAPEnable()
+        private void SetCheckedButtonAPEnabled()
         {
             if (afcMixerData != null)
             {

@@ -508,7 +508,7 @@ namespace Smart.WinUI.View
                     }
                     ansMixerViewData.GateAutoMixerValues.Value = false;
                 }
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
         }
 
@@ -532,11 +532,11 @@ namespace Smart.WinUI.View
                     // not loop.
                     ansMixerViewData.AutoMixerValues.Value = false;
                 }
-                IscheckedButtonAPEnable();
+                SetCheckedButtonAPEnabled();
             }
         }
 
-        private void IscheckedButtonAPEnable()
+        private void SetCheckedButtonAPEnabled()
         {
             if (ansMixerViewData != null)
             {

@@ -337,7 +337,7 @@ namespace Smart.WinUI.View
                     localAECMixerData.GateAutoMixerValues.Value = false;
                 }
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
 
@@ -361,7 +361,7 @@ namespace Smart.WinUI.View
                     localAECMixerData.AutoMixerValues.Value = false;
                 }
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         /// <summary>
@@ -369,7 +369,7 @@ namespace Smart.WinUI.View
         /// belongs to the active AutoMixer or GateAutoMixer, or when the remote mix uses it. Any
         /// other input button is unlocked.
         /// </summary>
-        private void IscheckedButtonAPEnable()
+        private void SetCheckedButtonAPEnabled()
         {
             int value = 0;
             if (localAECMixerData != null && (localAECMixerData.AutoMixerValues.Value || localAECMixerData.GateAutoMixerValues.Value))
@@ -464,7 +464,7 @@ namespace Smart.WinUI.View
                     }
                 }
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         /// <summary>

@@ -390,7 +390,7 @@ namespace Smart.WinUI.View
                     localAECMixerData.GateAutoMixerValues.Value = false;
                 }
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         private void GateAutoMixerValues_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -411,7 +411,7 @@ namespace Smart.WinUI.View
                     localAECMixerData.AutoMixerValues.Value = false;
                 }
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         #endregion
@@ -423,7 +423,7 @@ namespace Smart.WinUI.View
         /// <summary>
         /// 禁用CheckedButton
         /// </summary>
-        private void IscheckedButtonAPEnable()
+        private void SetCheckedButtonAPEnabled()
         {
             int i = 0;
             // A button is disabled when its channel belongs to an active auto mixer, to an active
@@ -527,7 +527,7 @@ namespace Smart.WinUI.View
                     }
                 }
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         /// <summary>

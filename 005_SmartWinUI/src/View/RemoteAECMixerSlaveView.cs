@@ -236,7 +236,7 @@ namespace Smart.WinUI.View {
 				this.remoteAECMixerData.GateAutoMixerValues.Value = false;
 			}
 
-			this.IscheckedButtonAPEnable();
+			this.SetCheckedButtonAPEnabled();
 		}
 
 		private void GateAutoMixerValues_PropertyChanged(object sender, PropertyChangedEventArgs e) {
@@ -250,7 +250,7 @@ namespace Smart.WinUI.View {
 				this.remoteAECMixerData.AutoMixerValues.Value = false;
 			}
 
-			this.IscheckedButtonAPEnable();
+			this.SetCheckedButtonAPEnabled();
 		}
 
 		/// <summary>
@@ -258,7 +258,7 @@ namespace Smart.WinUI.View {
 		/// the active auto-mixer, by the active gate auto-mixer, or by the local mix. Only the
 		/// local-mix check applies when neither auto-mixer is on.
 		/// </summary>
-		private void IscheckedButtonAPEnable() {
+		private void SetCheckedButtonAPEnabled() {
 			int zero = 0;
 			if(this.remoteAECMixerData != null && (this.remoteAECMixerData.AutoMixerValues.Value
 				|| this.remoteAECMixerData.GateAutoMixerValues.Value)) {
@@ -333,14 +333,14 @@ namespace Smart.WinUI.View {
 			if(this.remoteAECMixerData != null) {
 				for(int i = 0; i < (BasicConfig.MaxInChannelCount + BasicConfig.MaxInDigitalChannelCount); i++) {
 					// An input the local mix already uses can never stay in this mix. It is
-					// cleared here, and IscheckedButtonAPEnable then disables its button.
+					// cleared here, and SetCheckedButtonAPEnabled then disables its button.
 					if(this.remoteAECMixerData.LocalMixerValues[i].Value) {
 						this.remoteAECMixerData.MixerValues[i].Value = false;
 					}
 				}
 			}
 
-			this.IscheckedButtonAPEnable();
+			this.SetCheckedButtonAPEnabled();
 		}
 
 		private void RemoteAECMixerLocalValues_PropertyChanging(object sender, PropertyChangingEventArgs e) {

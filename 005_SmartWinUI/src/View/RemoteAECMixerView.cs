@@ -345,7 +345,7 @@ namespace Smart.WinUI.View
                 // acts only when its value is true, so clearing it here does not bounce back.
                 remoteAECMixerData.GateAutoMixerValues.Value = false;
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         private void GateAutoMixerValues_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -363,10 +363,10 @@ namespace Smart.WinUI.View
                 // only when the value is true.
                 remoteAECMixerData.AutoMixerValues.Value = false;
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
-        private void IscheckedButtonAPEnable()
+        private void SetCheckedButtonAPEnabled()
         {
             int index = 0;
             if (remoteAECMixerData != null)
@@ -464,7 +464,7 @@ namespace Smart.WinUI.View
                     }
                 }
             }
-            IscheckedButtonAPEnable();
+            SetCheckedButtonAPEnabled();
         }
 
         //机架调音台值改变前检测是否是最后一个开着的通道，如果是则取消改变。
