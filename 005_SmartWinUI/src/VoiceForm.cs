@@ -179,11 +179,11 @@ namespace Smart.WinUI
                             // The stored command is hex with no spaces, so it is cut into
                             // two-digit groups. An odd last digit forms its own byte: "A1B" gives
                             // 0xA1, 0x0B. An empty string gives zero bytes and Length 0.
-                            int num3 = (str.Length / 2) + (str.Length % 2);
-                            string[] strArray = new string[num3];
-                            for (int j = 0; j < num3; j++)
+                            int byteCount = (str.Length / 2) + (str.Length % 2);
+                            string[] strArray = new string[byteCount];
+                            for (int j = 0; j < byteCount; j++)
                             {
-                                if (j < (num3 - 1))
+                                if (j < (byteCount - 1))
                                 {
                                     strArray[j] = strArray[j] + str.Substring(j * 2, 2);
                                 }
@@ -662,31 +662,31 @@ namespace Smart.WinUI
             this.btn_Inport.Text = Resources.VoiceForm_Inport;
             this.cmbDefaultMic.Items.Add("None");
             // Used to number the "#" items that follow the regular inputs in both mic lists.
-            int inputChan = ViewDataService.GetInputChan(Convert.ToInt32((int) (BasicConfig.ModuleInfo.InChnnNum - 1)));
+            int inputChan = ViewDataService.GetInputChan((int) (BasicConfig.ModuleInfo.InChnnNum - 1));
             // By default the last two regular inputs are left out of the mic lists. They are
             // included when there are more outputs than MaxOutChannelCount, or when IsShowPlay is
             // set.
-            int num2 = 2;
+            int skippedInputs = 2;
             if ((BasicConfig.ModuleInfo.OutChnnNum > BasicConfig.MaxOutChannelCount) || SmartConfig.SysConfig.IsShowPlay)
             {
-                num2 = 0;
+                skippedInputs = 0;
             }
             // Both mic combos get the same items in the same order: regular inputs, then Dante
             // inputs if present, then the four "#" entries. cmbDefaultMic also has "None" first,
             // which is the one-item shift used when saving and showing.
             if (BasicConfig.ModuleInfo.IsDante)
             {
-                for (int j = 1; j <= ((BasicConfig.ModuleInfo.InChnnNum + BasicConfig.MaxInDigitalChannelCount) + 4L) - num2; j++)
+                for (int j = 1; j <= ((BasicConfig.ModuleInfo.InChnnNum + BasicConfig.MaxInDigitalChannelCount) + 4L) - skippedInputs; j++)
                 {
-                    if (j > ((BasicConfig.ModuleInfo.InChnnNum + BasicConfig.MaxInDigitalChannelCount) - num2))
+                    if (j > ((BasicConfig.ModuleInfo.InChnnNum + BasicConfig.MaxInDigitalChannelCount) - skippedInputs))
                     {
                         this.cmbDefaultMic.Items.Add(((inputChan + j) + 1 - BasicConfig.ModuleInfo.InChnnNum) + "#");
                         this.ChnnNumComboBox.Items.Add(((inputChan + j) + 1 - BasicConfig.ModuleInfo.InChnnNum) + "#");
                     }
-                    else if (j > (BasicConfig.ModuleInfo.InChnnNum - num2))
+                    else if (j > (BasicConfig.ModuleInfo.InChnnNum - skippedInputs))
                     {
-                        this.cmbDefaultMic.Items.Add("Dante " + (j - (BasicConfig.ModuleInfo.InChnnNum - num2)));
-                        this.ChnnNumComboBox.Items.Add("Dante " + (j - (BasicConfig.ModuleInfo.InChnnNum - num2)));
+                        this.cmbDefaultMic.Items.Add("Dante " + (j - (BasicConfig.ModuleInfo.InChnnNum - skippedInputs)));
+                        this.ChnnNumComboBox.Items.Add("Dante " + (j - (BasicConfig.ModuleInfo.InChnnNum - skippedInputs)));
                     }
                     else
                     {
@@ -697,9 +697,9 @@ namespace Smart.WinUI
             }
             else
             {
-                for (int k = 1; k <= ((BasicConfig.ModuleInfo.InChnnNum + 4) - num2); k++)
+                for (int k = 1; k <= ((BasicConfig.ModuleInfo.InChnnNum + 4) - skippedInputs); k++)
                 {
-                    if (k > (BasicConfig.ModuleInfo.InChnnNum - num2))
+                    if (k > (BasicConfig.ModuleInfo.InChnnNum - skippedInputs))
                     {
                         this.cmbDefaultMic.Items.Add(((inputChan + k) + 1 - BasicConfig.ModuleInfo.InChnnNum) + "#");
                         this.ChnnNumComboBox.Items.Add(((inputChan + k) + 1 - BasicConfig.ModuleInfo.InChnnNum) + "#");
@@ -732,16 +732,16 @@ namespace Smart.WinUI
             this.cbActTime.SelectedIndex = 0;
             if ((BasicConfig.ModuleInfo.TopoType == 6) || (BasicConfig.ModuleInfo.TopoType == 0x12) || (BasicConfig.ModuleInfo.TopoType == 0x13))
             {
-                for (int num5 = 0; num5 <= 60; num5++)
+                for (int i = 0; i <= 60; i++)
                 {
-                    this.cbTime.Items.Add(num5);
+                    this.cbTime.Items.Add(i);
                 }
             }
             else
             {
-                for (int num6 = 3; num6 <= 15; num6++)
+                for (int i = 3; i <= 15; i++)
                 {
-                    this.cbTime.Items.Add(num6);
+                    this.cbTime.Items.Add(i);
                 }
             }
             this.cbTime.SelectedIndex = 0;
@@ -749,42 +749,42 @@ namespace Smart.WinUI
             // The save and show code clamp to these same bounds.
             if ((BasicConfig.ModuleInfo.TopoType == 6) || (BasicConfig.ModuleInfo.TopoType == 0x12) || (BasicConfig.ModuleInfo.TopoType == 0x13))
             {
-                for (int num7 = 0; num7 < 6; num7++)
+                for (int i = 0; i < 6; i++)
                 {
-                    this.comboBox_retryCount.Items.Add(num7);
+                    this.comboBox_retryCount.Items.Add(i);
                 }
             }
             else
             {
-                for (int num8 = 0; num8 < 0x10; num8++)
+                for (int i = 0; i < 0x10; i++)
                 {
-                    this.comboBox_retryCount.Items.Add(num8);
+                    this.comboBox_retryCount.Items.Add(i);
                 }
             }
             this.comboBox_retryCount.SelectedIndex = 0;
             int[] numArray = new int[] { 
                 100, 150, 200, 250, 300, 400, 500, 800, 0x3e8, 0x4b0, 0x5dc, 0x7d0, 0xbb8, 0x1388, 0x1f40
              };
-            for (int num9 = 0; num9 < numArray.Length; num9++)
+            for (int i = 0; i < numArray.Length; i++)
             {
-                this.cbInter.Items.Add(numArray[num9]);
+                this.cbInter.Items.Add(numArray[i]);
             }
             this.cbInter.SelectedIndex = 0;
-            for (int num10 = 0; num10 < 7; num10++)
+            for (int i = 0; i < 7; i++)
             {
-                this.cmbPriority.Items.Add(num10 + 1);
+                this.cmbPriority.Items.Add(i + 1);
             }
             this.cmbPriority.SelectedIndex = 0;
-            for (int num11 = 0; num11 < 0x20; num11++)
+            for (int i = 0; i < 0x20; i++)
             {
-                this.cmbVidiconAddMic.Items.Add(num11 + 1);
-                this.cmbPresetMic.Items.Add(num11 + 1);
-                this.CamAddrComboBox.Items.Add(num11 + 1);
-                this.PreNumComboBox.Items.Add(num11 + 1);
+                this.cmbVidiconAddMic.Items.Add(i + 1);
+                this.cmbPresetMic.Items.Add(i + 1);
+                this.CamAddrComboBox.Items.Add(i + 1);
+                this.PreNumComboBox.Items.Add(i + 1);
             }
-            for (int num12 = 1; num12 <= 12; num12++)
+            for (int i = 1; i <= 12; i++)
             {
-                this.SpeedcomboBox.Items.Add(num12 * 10);
+                this.SpeedcomboBox.Items.Add(i * 10);
             }
             this.SpeedcomboBox.SelectedIndex = 4;
             this.cmbVidiconAddMic.SelectedIndex = 0;
@@ -2140,8 +2140,8 @@ namespace Smart.WinUI
             dialog.Filter = Resources.MainForm_SceneFile + "(*.xml)|*.xml";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                ZenriLor.Protocal.VoiceTracCustomCmd obj2 = (ZenriLor.Protocal.VoiceTracCustomCmd) e.obj;
-                ushort num = 1;
+                ZenriLor.Protocal.VoiceTracCustomCmd customCmd = (ZenriLor.Protocal.VoiceTracCustomCmd) e.obj;
+                ushort priorityBase = 1;
                 List<MicAndcmdConfig> micAndCmdList = new List<MicAndcmdConfig>();
                 // With 13 or 5 inputs, only the channels in the gapped device layout are exported:
                 // 1..10 or 1..2, then 12..20. Channel 11 is never written. ChanNum is one-based.
@@ -2151,79 +2151,79 @@ namespace Smart.WinUI
                     {
                         MicAndcmdConfig item = new MicAndcmdConfig();
                         item.ChanNum = i;
-                        item.BindType = obj2.MicInfos[i - 1].BindType;
+                        item.BindType = customCmd.MicInfos[i - 1].BindType;
                         // Priority is written one-based. btn_Inport_Click subtracts the same 1.
-                        item.Priority = (ushort) (num + obj2.MicInfos[i - 1].Priority);
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[i - 1].Priority);
                         item.SerialCommand = "";
-                        for (int k = 0; k < obj2.UartCmd[i - 1].Length; k++)
+                        for (int k = 0; k < customCmd.UartCmd[i - 1].Length; k++)
                         {
                             // Bytes are joined as hex with no separators. For example, 0x41 and
                             // 0x0D become "410D", which is the form btn_Inport_Click splits back
                             // into pairs.
-                            item.SerialCommand = item.SerialCommand + obj2.UartCmd[i - 1].buffer[k].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[i - 1].buffer[k].ToString("X02");
                         }
-                        item.PtzAddr = obj2.ptzCtlInfo[i - 1].PtzAddr;
-                        item.PtzPreset = obj2.ptzCtlInfo[i - 1].PtzPreset;
-                        item.PtzProtocol = obj2.ptzCtlInfo[i - 1].PtzProtocol;
-                        item.PTZSerialNum = obj2.ptzCtlInfo[i - 1].SerialNum;
-                        item.SerialNo = obj2.UartCmd[i - 1].SerialNum;
+                        item.PtzAddr = customCmd.ptzCtlInfo[i - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[i - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[i - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[i - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[i - 1].SerialNum;
                         micAndCmdList.Add(item);
                     }
                     for (int j = 12; j <= 20; j++)
                     {
-                        MicAndcmdConfig config2 = new MicAndcmdConfig();
-                        config2.ChanNum = j;
-                        config2.BindType = obj2.MicInfos[j - 1].BindType;
-                        config2.Priority = (ushort) (num + obj2.MicInfos[j - 1].Priority);
-                        config2.SerialCommand = "";
-                        for (int m = 0; m < obj2.UartCmd[j - 1].Length; m++)
+                        MicAndcmdConfig item = new MicAndcmdConfig();
+                        item.ChanNum = j;
+                        item.BindType = customCmd.MicInfos[j - 1].BindType;
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[j - 1].Priority);
+                        item.SerialCommand = "";
+                        for (int m = 0; m < customCmd.UartCmd[j - 1].Length; m++)
                         {
-                            config2.SerialCommand = config2.SerialCommand + obj2.UartCmd[j - 1].buffer[m].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[j - 1].buffer[m].ToString("X02");
                         }
-                        config2.PtzAddr = obj2.ptzCtlInfo[j - 1].PtzAddr;
-                        config2.PtzPreset = obj2.ptzCtlInfo[j - 1].PtzPreset;
-                        config2.PtzProtocol = obj2.ptzCtlInfo[j - 1].PtzProtocol;
-                        config2.PTZSerialNum = obj2.ptzCtlInfo[j - 1].SerialNum;
-                        config2.SerialNo = obj2.UartCmd[j - 1].SerialNum;
-                        micAndCmdList.Add(config2);
+                        item.PtzAddr = customCmd.ptzCtlInfo[j - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[j - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[j - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[j - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[j - 1].SerialNum;
+                        micAndCmdList.Add(item);
                     }
                 }
                 else if (BasicConfig.ModuleInfo.InChnnNum == 5L)
                 {
                     for (int n = 1; n <= 2; n++)
                     {
-                        MicAndcmdConfig config3 = new MicAndcmdConfig();
-                        config3.ChanNum = n;
-                        config3.BindType = obj2.MicInfos[n - 1].BindType;
-                        config3.Priority = (ushort) (num + obj2.MicInfos[n - 1].Priority);
-                        config3.SerialCommand = "";
-                        for (int num5 = 0; num5 < obj2.UartCmd[n - 1].Length; num5++)
+                        MicAndcmdConfig item = new MicAndcmdConfig();
+                        item.ChanNum = n;
+                        item.BindType = customCmd.MicInfos[n - 1].BindType;
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[n - 1].Priority);
+                        item.SerialCommand = "";
+                        for (int k = 0; k < customCmd.UartCmd[n - 1].Length; k++)
                         {
-                            config3.SerialCommand = config3.SerialCommand + obj2.UartCmd[n - 1].buffer[num5].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[n - 1].buffer[k].ToString("X02");
                         }
-                        config3.PtzAddr = obj2.ptzCtlInfo[n - 1].PtzAddr;
-                        config3.PtzPreset = obj2.ptzCtlInfo[n - 1].PtzPreset;
-                        config3.PtzProtocol = obj2.ptzCtlInfo[n - 1].PtzProtocol;
-                        config3.PTZSerialNum = obj2.ptzCtlInfo[n - 1].SerialNum;
-                        config3.SerialNo = obj2.UartCmd[n - 1].SerialNum;
-                        micAndCmdList.Add(config3);
+                        item.PtzAddr = customCmd.ptzCtlInfo[n - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[n - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[n - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[n - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[n - 1].SerialNum;
+                        micAndCmdList.Add(item);
                     }
-                    for (int num6 = 12; num6 <= 20; num6++)
+                    for (int j = 12; j <= 20; j++)
                     {
                         MicAndcmdConfig item = new MicAndcmdConfig();
-                        item.ChanNum = num6;
-                        item.BindType = obj2.MicInfos[num6 - 1].BindType;
-                        item.Priority = (ushort) (num + obj2.MicInfos[num6 - 1].Priority);
+                        item.ChanNum = j;
+                        item.BindType = customCmd.MicInfos[j - 1].BindType;
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[j - 1].Priority);
                         item.SerialCommand = "";
-                        for (int num7 = 0; num7 < obj2.UartCmd[num6 - 1].Length; num7++)
+                        for (int k = 0; k < customCmd.UartCmd[j - 1].Length; k++)
                         {
-                            item.SerialCommand = item.SerialCommand + obj2.UartCmd[num6 - 1].buffer[num7].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[j - 1].buffer[k].ToString("X02");
                         }
-                        item.PtzAddr = obj2.ptzCtlInfo[num6 - 1].PtzAddr;
-                        item.PtzPreset = obj2.ptzCtlInfo[num6 - 1].PtzPreset;
-                        item.PtzProtocol = obj2.ptzCtlInfo[num6 - 1].PtzProtocol;
-                        item.PTZSerialNum = obj2.ptzCtlInfo[num6 - 1].SerialNum;
-                        item.SerialNo = obj2.UartCmd[num6 - 1].SerialNum;
+                        item.PtzAddr = customCmd.ptzCtlInfo[j - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[j - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[j - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[j - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[j - 1].SerialNum;
                         micAndCmdList.Add(item);
                     }
                 }
@@ -2233,22 +2233,22 @@ namespace Smart.WinUI
                     {
                         MicAndcmdConfig item = new MicAndcmdConfig();
                         item.ChanNum = k;
-                        item.BindType = obj2.MicInfos[k - 1].BindType;
-                        item.Priority = (ushort) (num + obj2.MicInfos[k - 1].Priority);
+                        item.BindType = customCmd.MicInfos[k - 1].BindType;
+                        item.Priority = (ushort) (priorityBase + customCmd.MicInfos[k - 1].Priority);
                         item.SerialCommand = "";
-                        for (int num10 = 0; num10 < obj2.UartCmd[k - 1].Length; num10++)
+                        for (int m = 0; m < customCmd.UartCmd[k - 1].Length; m++)
                         {
-                            item.SerialCommand = item.SerialCommand + obj2.UartCmd[k - 1].buffer[num10].ToString("X02");
+                            item.SerialCommand = item.SerialCommand + customCmd.UartCmd[k - 1].buffer[m].ToString("X02");
                         }
-                        item.PtzAddr = obj2.ptzCtlInfo[k - 1].PtzAddr;
-                        item.PtzPreset = obj2.ptzCtlInfo[k - 1].PtzPreset;
-                        item.PtzProtocol = obj2.ptzCtlInfo[k - 1].PtzProtocol;
-                        item.PTZSerialNum = obj2.ptzCtlInfo[k - 1].SerialNum;
-                        item.SerialNo = obj2.UartCmd[k - 1].SerialNum;
+                        item.PtzAddr = customCmd.ptzCtlInfo[k - 1].PtzAddr;
+                        item.PtzPreset = customCmd.ptzCtlInfo[k - 1].PtzPreset;
+                        item.PtzProtocol = customCmd.ptzCtlInfo[k - 1].PtzProtocol;
+                        item.PTZSerialNum = customCmd.ptzCtlInfo[k - 1].SerialNum;
+                        item.SerialNo = customCmd.UartCmd[k - 1].SerialNum;
                         micAndCmdList.Add(item);
                     }
                 }
-                ConfigFile.SaveConfig(new CmdConfigs { AutoTrace = obj2.autoTrace, DefaultChan = obj2.defaultChan, Delaytime = obj2.delaytime, IsIndependent = Convert.ToBoolean(obj2.reserved), Name = BasicConfig.ModuleInfo.VersionName, Retrytime = obj2.retrytime, Threshold = obj2.threshold, TurnDefaultMicTime = obj2.TurnDefaultMicTime, MicAndCmdList = micAndCmdList }, dialog.FileName);
+                ConfigFile.SaveConfig(new CmdConfigs { AutoTrace = customCmd.autoTrace, DefaultChan = customCmd.defaultChan, Delaytime = customCmd.delaytime, IsIndependent = Convert.ToBoolean(customCmd.reserved), Name = BasicConfig.ModuleInfo.VersionName, Retrytime = customCmd.retrytime, Threshold = customCmd.threshold, TurnDefaultMicTime = customCmd.TurnDefaultMicTime, MicAndCmdList = micAndCmdList }, dialog.FileName);
             }
         }
 

@@ -315,12 +315,12 @@ namespace Smart.WinUI
                 if (BasicConfig.ModuleInfo.IsDante)
                 {
                     toolStripMenuItem_DanteController.Visible = true;
-                    IsVisibleStripSeparator6();
+                    SetStripSeparator6Visible();
                 }
                 else
                 {
                     toolStripMenuItem_DanteController.Visible = false;
-                    IsVisibleStripSeparator6();
+                    SetStripSeparator6Visible();
                 }
             }
             ChangeLanguage();
@@ -332,10 +332,10 @@ namespace Smart.WinUI
             ToolStripMenuItem_Register.Visible = BasicConfig.ModuleInfo.I2SEx;
             // GPIO is hidden for topology types 14 and 15, and for topology 6 with 10 inputs and
             // 12 outputs.
-            ToolStripMenuItem_GPIO.Visible = ((BasicConfig.ModuleInfo.TopoType != 14)
-                && (BasicConfig.ModuleInfo.TopoType != 15)
-                && (BasicConfig.ModuleInfo.TopoType != 6 || BasicConfig.ModuleInfo.InChnnNum != 10 || BasicConfig.ModuleInfo.OutChnnNum != 12));
-            ToolStripMenuItem_Voice.Visible = !(BasicConfig.ModuleInfo.TopoType == 15);
+            ToolStripMenuItem_GPIO.Visible = ((BasicConfig.ModuleInfo.TopoType != (int)TopoType.G_Timon)
+                && (BasicConfig.ModuleInfo.TopoType != (int)TopoType.G_LangTao)
+                && (BasicConfig.ModuleInfo.TopoType != (int)TopoType.S_HX || BasicConfig.ModuleInfo.InChnnNum != 10 || BasicConfig.ModuleInfo.OutChnnNum != 12));
+            ToolStripMenuItem_Voice.Visible = !(BasicConfig.ModuleInfo.TopoType == (int)TopoType.G_LangTao);
 
             // Data is reloaded after the views are rebuilt and before the menu view and groups are
             // updated.
@@ -580,10 +580,10 @@ namespace Smart.WinUI
         /// </summary>
         public static bool IsInstallDanteService()
         {
-            bool flag = false;
-            if (!IsExitService("DanteDiscovery"))
+            bool installed = false;
+            if (!IsServiceInstalled("DanteDiscovery"))
             {
-                bool flag2 = true;
+                bool waitForDiscovery = true;
                 // The installer starts only after the user clicks OK and the address width is
                 // known. The width query runs again below to choose the x64 or x86 package.
                 if (MsgBoxEx.OK(Resources.MainForm_DCService) == DialogResult.OK && Distinguish64or32System() != string.Empty)
@@ -603,79 +603,79 @@ namespace Smart.WinUI
                         // installer ends without it; conmon is then checked and, if needed, installed.
                         Thread.Sleep(1000);
                         bool installerExited = installer == null || installer.HasExited;
-                        if (IsExitService("DanteDiscovery"))
+                        if (IsServiceInstalled("DanteDiscovery"))
                         {
-                            flag2 = false;
-                            if (!IsExitService("conmon"))
+                            waitForDiscovery = false;
+                            if (!IsServiceInstalled("conmon"))
                             {
-                                bool flag3 = true;
+                                bool waitForConmon = true;
                                 Process conmonInstaller = Process.Start(Application.StartupPath + "\\Conmon.msi");
                                 do
                                 {
                                     bool conmonExited = conmonInstaller == null || conmonInstaller.HasExited;
-                                    if (IsExitService("conmon"))
+                                    if (IsServiceInstalled("conmon"))
                                     {
-                                        flag3 = false;
-                                        flag = true;
+                                        waitForConmon = false;
+                                        installed = true;
                                     }
                                     else if (conmonExited)
                                     {
-                                        flag3 = false;
+                                        waitForConmon = false;
                                     }
                                 }
-                                while (flag3);
+                                while (waitForConmon);
                             }
                             else
                             {
-                                flag = true;
+                                installed = true;
                             }
                         }
                         else if (installerExited)
                         {
-                            flag2 = false;
+                            waitForDiscovery = false;
                         }
                     }
-                    while (flag2);
+                    while (waitForDiscovery);
                 }
             }
-            else if (IsExitService("DanteDiscovery"))
+            else if (IsServiceInstalled("DanteDiscovery"))
             {
-                if (!IsExitService("conmon"))
+                if (!IsServiceInstalled("conmon"))
                 {
-                    bool flag4 = true;
+                    bool waitForConmon = true;
                     if (MsgBoxEx.OK(Resources.MainForm_DCService) == DialogResult.OK)
                     {
                         Process conmonInstaller = Process.Start(Application.StartupPath + "\\Conmon.msi");
                         do
                         {
                             bool conmonExited = conmonInstaller == null || conmonInstaller.HasExited;
-                            if (IsExitService("conmon"))
+                            if (IsServiceInstalled("conmon"))
                             {
-                                flag4 = false;
-                                flag = true;
+                                waitForConmon = false;
+                                installed = true;
                             }
                             else if (conmonExited)
                             {
-                                flag4 = false;
+                                waitForConmon = false;
                             }
                         }
-                        while (flag4);
+                        while (waitForConmon);
                     }
 
                 }
                 else
                 {
-                    flag = true;
+                    installed = true;
                 }
             }
-            return flag;
+            return installed;
         }
 
         /// <summary>
         /// Compares exact service names over all installed services; a new list is fetched on every
         /// call.
         /// </summary>
-        private static bool IsExitService(string serviceName)
+        private static bool IsServiceInstalled(string serviceName)
         {
             ServiceController[] services = ServiceController.GetServices();
             foreach (ServiceController srv in services)
