@@ -231,13 +231,35 @@ static Req *req(int kind, const char *dev, void *ctx)
     return r;
 }
 
+/* A worker that Mono knew before (see leave_runtime) is still registered with it, in its blocking
+ * (native) state, and Mono aborts when the next callback adopts it from there ("Cannot transition
+ * thread ... from STATE_BLOCKING with DO_BLOCKING"). So such a thread first goes back to running
+ * managed-safe state for the callback, and back to native after it. A thread Mono never saw is left
+ * to the callback's own adoption. Outside Mono nothing is done. */
+static void *enter_runtime(void **stack)
+{
+    void *(*known)(void) = (void *(*)(void))dlsym(RTLD_DEFAULT, "mono_thread_info_current_unchecked");
+    void *(*unsafe)(void **) = (void *(*)(void **))dlsym(RTLD_DEFAULT, "mono_threads_enter_gc_unsafe_region");
+    return known && known() ? unsafe(stack) : NULL;
+}
+
+static void leave_native(void *cookie, void **stack)
+{
+    void (*safe)(void *, void **) = (void (*)(void *, void **))dlsym(RTLD_DEFAULT, "mono_threads_exit_gc_unsafe_region");
+    if (cookie) safe(cookie, stack);
+}
+
 static void emit(Conn *c, int ev, void *param)
 {
     pthread_mutex_lock(&lock);
     int run = c->running;
     if (run) c->events++;
     pthread_mutex_unlock(&lock);
-    if (run) c->cb(c, ev, param, c->ctx);
+    if (run) {
+        void *stack = NULL, *cookie = enter_runtime(&stack);
+        c->cb(c, ev, param, c->ctx);
+        leave_native(cookie, &stack);
+    }
 }
 
 static int valid_ip(const char *s, int may_be_empty)
