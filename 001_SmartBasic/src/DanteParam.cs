@@ -65,8 +65,8 @@ namespace Smart.Basic
                     //发送名称修改事件
                     EventHelper.RaiseNetEvent(SetDeviceName, this, data);
                     break;
-                // The RX sub type raises SetTXName and the TX sub type raises SetRXName; the
-                // handler behind each event casts the payload to its own channel struct.
+                // Each rename sub type raises its own channel's event, whose handler casts the
+                // payload to that channel's struct.
                 case eDanteSubType.DT_DEV_TXCHANNEL_RENAME_RES:
                     //发送名称修改事件
                     EventHelper.RaiseNetEvent(SetTXName, this, data);
