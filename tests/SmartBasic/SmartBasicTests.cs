@@ -139,5 +139,20 @@ namespace Smart.Tests.SmartBasic
             gen.FillParams(read);
             Assert.Equal(-2600, ((Topo_S.SignalGen_t)gen.FillAudioStruct()).SignalGenAttr.Level);
         }
+
+        [Fact]
+        public void MixerRoutesOfInputsPast32ReadBackAsSent()
+        {
+            var sent = new Mixer();
+            sent.Type.Value = eMixerType.MasterAllMixer;
+            sent.InitParam();
+            sent.MixMatrix[35, 0].Value = true;
+            var read = new Mixer();
+            read.Type.Value = eMixerType.MasterAllMixer;
+            read.InitParam();
+            read.FillParams(sent.FillAudioStruct());
+            Assert.True(read.MixMatrix[35, 0].Value);
+            Assert.False(read.MixMatrix[36, 0].Value);
+        }
     }
 }

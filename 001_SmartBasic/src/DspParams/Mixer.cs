@@ -159,7 +159,7 @@ namespace Smart.Basic.DspParams
                     // as 0 and a blocked input as 1.
                     tempNum[j] = !MixMatrix[j, i].Value;
                 }
-                dspStruct.OutputMask[i] = MyConvert.BoolArrayToUInt(tempNum);
+                dspStruct.OutputMask[i] = MyConvert.BoolArrayToULong(tempNum);
             }
             return dspStruct;
         }
