@@ -155,9 +155,9 @@ namespace Smart.Basic
             if (index < 0 || index >= 32) return value;
             UInt32 one = 1;
             if (isTrue)
-                value &= ~(one << (byte)index);
-            else
                 value |= one << (byte)index;
+            else
+                value &= ~(one << (byte)index);
 
             return value;
         }

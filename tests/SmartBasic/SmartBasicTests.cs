@@ -154,5 +154,12 @@ namespace Smart.Tests.SmartBasic
             Assert.True(read.MixMatrix[35, 0].Value);
             Assert.False(read.MixMatrix[36, 0].Value);
         }
+
+        [Fact]
+        public void BitSetterSetsTheBitForTrueAndClearsItForFalse()
+        {
+            Assert.Equal(8u, MyConvert.UintSetBitValue(0, 3, true));
+            Assert.Equal(0xF7u, MyConvert.UintSetBitValue(0xFF, 3, false));
+        }
     }
 }
