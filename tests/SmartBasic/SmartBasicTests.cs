@@ -7,6 +7,7 @@ using System.Text;
 using Smart.Basic;
 using Smart.Basic.Configuration;
 using Smart.Basic.DspParams;
+using Smart.Basic.NetData.Filter;
 using Xunit;
 using ZenriLor;
 
@@ -26,7 +27,8 @@ namespace Smart.Tests.SmartBasic
         static SmartBasicTests()
         {
             var module = new ModuleConfig { VersionCfgs = new List<VersionModuleInfo> { new VersionModuleInfo { VersionName = "T", InChnnNum = 4, OutChnnNum = 4, TopoName = "t" } } };
-            var dsp = new List<DspConfig> { new DspConfig { DspName = "OutGain", DspType = "Gain", CompileIndexs = "5", CustomPropertys = new List<PropertyValue>() } };
+            var dsp = new List<DspConfig> { new DspConfig { DspName = "OutGain", DspType = "Gain", CompileIndexs = "5", CustomPropertys = new List<PropertyValue>() },
+                new DspConfig { DspName = "INAFCMixer", DspType = "Mixer", CompileIndexs = "6", CustomPropertys = new List<PropertyValue> { new PropertyValue("Type", "INAFCMixer") } } };
             object cfg = Activator.CreateInstance(typeof(BasicConfig), true);
             foreach (var p in new[] { Tuple.Create("moduleConfig", (object)module), Tuple.Create("dspConfigs", (object)dsp), Tuple.Create("dspConfigs1616", (object)new List<DspConfig>()) })
                 typeof(BasicConfig).GetProperty(p.Item1, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(cfg, p.Item2, null);
@@ -119,6 +121,20 @@ namespace Smart.Tests.SmartBasic
             Assert.Equal(2u, BitConverter.ToUInt32(wire, 4));
             Assert.Equal(1u, BitConverter.ToUInt32(wire, 8));
             Assert.Equal(-300, BitConverter.ToInt32(wire, 12));
+        }
+
+        [Fact]
+        public void MixerSecondBankGainSentIsTheGainItsCommandSetsBack()
+        {
+            var vertex = VertexCollectionManager.CurrentVertex;
+            var mixer = (Mixer)vertex.DspParamDic["INAFCMixer"][0];
+            mixer.InputGain[40].Value = -300;
+
+            ParmControl.cmd_data cmd;
+            Assert.True(vertex.GetCommandDataByNotifyValue(mixer.InputGain[40], out cmd));
+            mixer.InputGain[40].Value = 0;
+            new MixerFilter().PreFilterCmdData(cmd);
+            Assert.Equal(-300, mixer.InputGain[40].Value);
         }
 
         [Fact]

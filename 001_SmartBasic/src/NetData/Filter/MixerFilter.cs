@@ -157,11 +157,10 @@ namespace Smart.Basic.NetData.Filter
                 else if (info.FieldInfo.FieldIndex == 4)
                 {
                     data = new int[3];
-                    data[0] = info.FieldInfo.ItemIndexs[0] % mixer.MixMatrix.GetLength(0);
-                    // Gain index decoding: the channel is taken modulo the row count, and the bank
-                    // is the index divided by 34. This is separate from the +39 offset used when
-                    // decoding commands.
-                    data[1] = info.FieldInfo.ItemIndexs[0] / 34;
+                    data[0] = info.FieldInfo.ItemIndexs[0] % 39;
+                    // Gain index encoding: each bank holds 39 gains, the same +39 offset used when
+                    // decoding commands, so InputGain[41] is channel 2 of bank 1.
+                    data[1] = info.FieldInfo.ItemIndexs[0] / 39;
 
                     data[2] = System.Convert.ToInt32(value);
                     return true;
