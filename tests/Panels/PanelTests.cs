@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Linq;
 using System.Net;
+using System.Reflection;
 using Smart.Basic;
 using Smart.Basic.Command;
 using Smart.Basic.Configuration;
@@ -147,6 +148,17 @@ namespace Smart.Tests.Panels
                     PanelManager.UpdatePanelImageing -= counted;
                 }
             });
+        }
+
+        [Fact]
+        public void SimulatedKnobReadsASigned8BitValueFromItsOneByte()
+        {
+            var down = new Panel_ActDown_t();
+            down.Command.ValueType = TypeEnum.None;
+            down.Command.ValueOffset = 1;
+            var args = new object[] { new byte[] { 0x10, 0xFB }, down, 0 };
+            Assert.True((bool)typeof(SimulationControl).GetMethod("ReadStripValue", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args));
+            Assert.Equal(-5, args[2]);
         }
     }
 }

@@ -344,6 +344,11 @@ namespace Smart.Basic.Shingle
                     value = BitConverter.ToUInt16(data, offset);
                     break;
                 case TypeEnum.None:
+                    // None is the signed 8-bit value type: one byte, sign-extended.
+                    if (!HasBytes(data, offset, 1))
+                        return false;
+                    value = (sbyte)data[offset];
+                    break;
                 case TypeEnum.Int16:
                     if (!HasBytes(data, offset, 2))
                         return false;
