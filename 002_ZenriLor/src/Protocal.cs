@@ -1537,14 +1537,15 @@ namespace ZenriLor
             {
                 lock (locker1)
                 {
-                    // A pulse sent while this thread is not waiting is lost, so the queue is
-                    // checked first and the wait is skipped when items are already queued.
+                    // A pulse sent while this thread is not waiting is lost, so the queue and the end
+                    // flag are checked first and the wait is skipped when items are already queued
+                    // or the thread is to end.
                     bool empty;
                     lock (NetDataList1)
                     {
                         empty = NetDataList1.Count == 0;
                     }
-                    if (empty)
+                    if (empty && !ThreadEnd)
                     {
                         Monitor.Wait(locker1);
                     }

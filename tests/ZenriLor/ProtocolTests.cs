@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using System.Text;
+using System.Threading;
 using Xunit;
 using ZenriLor;
 
@@ -28,6 +30,31 @@ namespace Smart.Tests.ZenriLor
             Assert.Equal("admin", Encoding.ASCII.GetString(userBack.UserName).TrimEnd('\0'));
             back.msg_data[4] ^= 1;
             Assert.False(Protocal.CheckDataCrc(ref back));
+        }
+
+        [Fact]
+        public void ParseThreadEndsWhenEndIsSetWhileItIsNotWaiting()
+        {
+            var flags = BindingFlags.NonPublic | BindingFlags.Static;
+            FieldInfo threadEnd = typeof(Protocal).GetField("ThreadEnd", flags);
+            object locker = typeof(Protocal).GetField("locker1", flags).GetValue(null);
+            var worker = new Thread(() => typeof(Protocal).GetMethod("NetDataProcThread", flags).Invoke(null, null)) { IsBackground = true };
+            try
+            {
+                // The thread has passed its end check and waits for the lock when the end is set; the end pulse is lost.
+                lock (locker)
+                {
+                    worker.Start();
+                    while ((worker.ThreadState & ThreadState.WaitSleepJoin) == 0)
+                        Thread.Sleep(10);
+                    threadEnd.SetValue(null, true);
+                }
+                Assert.True(worker.Join(2000));
+            }
+            finally
+            {
+                threadEnd.SetValue(null, false);
+            }
         }
 
         [Fact]
