@@ -2242,9 +2242,9 @@ namespace ZenriLor
                             record.Timer.Enabled = true;
                             record.Timer.Start();
                         }
+                        packData.result = strCode.False;
+                        return packData;
                     }
-                    packData.result = strCode.False;
-                    return packData;
                 }
             }
             packData.result = strCode.False;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
 using System.Net;
 using System.Reflection;
 using System.Text;
@@ -30,6 +31,25 @@ namespace Smart.Tests.ZenriLor
             Assert.Equal("admin", Encoding.ASCII.GetString(userBack.UserName).TrimEnd('\0'));
             back.msg_data[4] ^= 1;
             Assert.False(Protocal.CheckDataCrc(ref back));
+        }
+
+        [Fact]
+        public void MultiPacketReplyFindsItsRecordBehindAnother()
+        {
+            var records = (List<Protocal.SendReceiveRecord>)typeof(Protocal).GetField("RecvRecords", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var other = new Protocal.SendReceiveRecord { DataType = Protocal.eInfoType.MSG_TEL_RES, TargetIP = IPAddress.Parse("127.0.0.78") };
+            var own = new Protocal.SendReceiveRecord { DataType = Protocal.eInfoType.MSG_TEL_RES, TargetIP = IPAddress.Parse("127.0.0.77"),
+                PacketLen = Protocal.MSG_DATA_LEN, TotalNum = 2, CurrNum = 1, Data = new byte[2 * Protocal.MSG_DATA_LEN], Timer = new NganTimer(1000d, 6u) };
+            lock (records) { records.Add(other); records.Add(own); }
+            var last = new Protocal.tagNetMsg { msg_type = (byte)Protocal.eInfoType.MSG_TEL_RES, msg_num = 1, msg_totalnum = 2, msg_buflen = 5, msg_data = new byte[Protocal.MSG_DATA_LEN] };
+            Encoding.ASCII.GetBytes("hello").CopyTo(last.msg_data, 0);
+            var pack = (Protocal.CorePackData)typeof(Protocal).GetMethod("RecvDataFromDev", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { own.TargetIP, last });
+            lock (records) { records.Remove(other); }
+
+            Assert.Equal(Protocal.strCode.True, pack.result);
+            Assert.Equal("hello", pack.objData);
+            Assert.DoesNotContain(own, records);
         }
 
         [Fact]
