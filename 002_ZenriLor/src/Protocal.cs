@@ -2648,7 +2648,7 @@ namespace ZenriLor
                     }
                     if (msg.msg_num == 0 && msg.msg_totalnum == 1)
                     {
-                        packData.objData = DataPack.ToArray<SubDevice.dante_remote_t>(msg.msg_data, msg.msg_len);
+                        packData.objData = DataPack.ToArray<SubDevice.dante_remote_t>(msg.msg_data, msg.msg_buflen);
                         RecvRecords.Remove(record);
                         packData.subType = (byte)eDanteSubType.DT_NET_GET_DEVICE_RES;
                         packData.result = strCode.Complete;
