@@ -1537,14 +1537,15 @@ namespace ZenriLor
             {
                 lock (locker1)
                 {
-                    // A pulse sent while this thread is not waiting is lost, so the queue is
-                    // checked first and the wait is skipped when items are already queued.
+                    // A pulse sent while this thread is not waiting is lost, so the queue and the end
+                    // flag are checked first and the wait is skipped when items are already queued
+                    // or the thread is to end.
                     bool empty;
                     lock (NetDataList1)
                     {
                         empty = NetDataList1.Count == 0;
                     }
-                    if (empty)
+                    if (empty && !ThreadEnd)
                     {
                         Monitor.Wait(locker1);
                     }
@@ -2241,9 +2242,9 @@ namespace ZenriLor
                             record.Timer.Enabled = true;
                             record.Timer.Start();
                         }
+                        packData.result = strCode.False;
+                        return packData;
                     }
-                    packData.result = strCode.False;
-                    return packData;
                 }
             }
             packData.result = strCode.False;
@@ -2647,7 +2648,7 @@ namespace ZenriLor
                     }
                     if (msg.msg_num == 0 && msg.msg_totalnum == 1)
                     {
-                        packData.objData = DataPack.ToArray<SubDevice.dante_remote_t>(msg.msg_data, msg.msg_len);
+                        packData.objData = DataPack.ToArray<SubDevice.dante_remote_t>(msg.msg_data, msg.msg_buflen);
                         RecvRecords.Remove(record);
                         packData.subType = (byte)eDanteSubType.DT_NET_GET_DEVICE_RES;
                         packData.result = strCode.Complete;
