@@ -588,10 +588,14 @@ namespace DCApp
             {
                 IsRefresh = false;
                 // Unlike the new-info branch, this has no try/catch, so an exception here goes
-                // back into the native caller.
+                // back into the native caller. After StopSend or with no handle the search returns
+                // IntPtr.Zero, which has no list to read.
                 ConnSearch = SearchDanteDevice(this.D_CBSearch, IntPtr.Zero);
-                DT_DEV_INFO_LIST devinfoList = (DT_DEV_INFO_LIST)Marshal.PtrToStructure(this.ConnSearch, typeof(DT_DEV_INFO_LIST));
-                OnUpdateEventArgs(devinfoList);
+                if (ConnSearch != IntPtr.Zero)
+                {
+                    DT_DEV_INFO_LIST devinfoList = (DT_DEV_INFO_LIST)Marshal.PtrToStructure(this.ConnSearch, typeof(DT_DEV_INFO_LIST));
+                    OnUpdateEventArgs(devinfoList);
+                }
                 result = 0;
             }
             else if (evnt == DT_EVENT_E.DT_EVENT_CAN_DEV)

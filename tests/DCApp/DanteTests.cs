@@ -185,6 +185,23 @@ namespace Smart.Tests.DCApp
         }
 
         [Fact]
+        public void DeviceAddedAfterStopSendIsLeftAlone()
+        {
+            Connected();
+            var dtEvent = typeof(DanteDeviceCommunicate).GetMethod("DTEvent", BindingFlags.NonPublic | BindingFlags.Instance);
+            DanteDeviceCommunicate.Instance.StopSend();
+            try
+            {
+                // As the SDK calls back when a device shows up: the search then returns no list.
+                Assert.Equal(0, dtEvent.Invoke(DanteDeviceCommunicate.Instance, new object[] { IntPtr.Zero, Win32.DT_EVENT_E.DT_EVENT_ADDDEV, IntPtr.Zero, IntPtr.Zero }));
+            }
+            finally
+            {
+                DanteDeviceCommunicate.Instance.ResetSend();
+            }
+        }
+
+        [Fact]
         public void RefusedSetIsTriedFourTimes()
         {
             Connected();
