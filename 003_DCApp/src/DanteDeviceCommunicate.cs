@@ -155,10 +155,15 @@ namespace DCApp
                 }
 
                 // Start() returns before the service leaves Stopped, so poll once a second until
-                // it does. There is no timeout: a service that never leaves Stopped blocks this
-                // thread for good.
+                // it does, for at most 30 s; a service still stopped then could not be started.
+                int cnt = 0;
                 while (serviceController.Status == ServiceControllerStatus.Stopped)
                 {
+                    if (cnt++ == 30)
+                    {
+                        MessageBox.Show(serviceController.DisplayName + Resources.DanteForm_Service);
+                        return false;
+                    }
                     Thread.Sleep(1000);
                     serviceController.Refresh();
                 }
