@@ -62,7 +62,7 @@ namespace Smart.Tests.DCApp
         {
             var handle = (IntPtr)typeof(DanteDeviceCommunicate).GetField("Connhandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             int[] status = new int[5];
-            Win32.DT_GetStatus(handle, ref status[0]);
+            Win32.DT_GetStatus(handle, status);
             return status;
         }
 

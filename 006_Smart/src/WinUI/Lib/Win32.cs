@@ -152,7 +152,7 @@ namespace Smart.WinUI.Lib
         public static extern int DT_SetName(IntPtr d, string devicename, int itype, string oldname, string newname, IntPtr tmpContext);
         // 获取状态，当返回true时，pGetStatus中含有20字节的数据
         [DllImport("DanteSDK.dll", CallingConvention = CallingConvention.StdCall)]
-        public static extern bool DT_GetStatus(IntPtr d, ref int pGetStatus);
+        public static extern bool DT_GetStatus(IntPtr d, [Out] int[] pGetStatus);
         // 获取本地ip地址
         [DllImport("DanteSDK.dll", CallingConvention = CallingConvention.StdCall)]
         public static extern IntPtr DT_GetLocalIp(IntPtr d);
