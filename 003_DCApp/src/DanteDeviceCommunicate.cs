@@ -155,10 +155,15 @@ namespace DCApp
                 }
 
                 // Start() returns before the service leaves Stopped, so poll once a second until
-                // it does. There is no timeout: a service that never leaves Stopped blocks this
-                // thread for good.
+                // it does, for at most 30 s; a service still stopped then could not be started.
+                int cnt = 0;
                 while (serviceController.Status == ServiceControllerStatus.Stopped)
                 {
+                    if (cnt++ == 30)
+                    {
+                        MessageBox.Show(serviceController.DisplayName + Resources.DanteForm_Service);
+                        return false;
+                    }
                     Thread.Sleep(1000);
                     serviceController.Refresh();
                 }
@@ -588,10 +593,14 @@ namespace DCApp
             {
                 IsRefresh = false;
                 // Unlike the new-info branch, this has no try/catch, so an exception here goes
-                // back into the native caller.
+                // back into the native caller. After StopSend or with no handle the search returns
+                // IntPtr.Zero, which has no list to read.
                 ConnSearch = SearchDanteDevice(this.D_CBSearch, IntPtr.Zero);
-                DT_DEV_INFO_LIST devinfoList = (DT_DEV_INFO_LIST)Marshal.PtrToStructure(this.ConnSearch, typeof(DT_DEV_INFO_LIST));
-                OnUpdateEventArgs(devinfoList);
+                if (ConnSearch != IntPtr.Zero)
+                {
+                    DT_DEV_INFO_LIST devinfoList = (DT_DEV_INFO_LIST)Marshal.PtrToStructure(this.ConnSearch, typeof(DT_DEV_INFO_LIST));
+                    OnUpdateEventArgs(devinfoList);
+                }
                 result = 0;
             }
             else if (evnt == DT_EVENT_E.DT_EVENT_CAN_DEV)

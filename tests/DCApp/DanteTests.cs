@@ -62,7 +62,7 @@ namespace Smart.Tests.DCApp
         {
             var handle = (IntPtr)typeof(DanteDeviceCommunicate).GetField("Connhandle", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             int[] status = new int[5];
-            Win32.DT_GetStatus(handle, ref status[0]);
+            Win32.DT_GetStatus(handle, status);
             return status;
         }
 
@@ -182,6 +182,23 @@ namespace Smart.Tests.DCApp
             routes.Initialize(rxsub, new Names(), "DEV-02", new List<RouteList> { source, current });
             Assert.Equal("DEV-01", routes.Routs[0].Current);
             Assert.Equal("Mic", routes.Routs[0].ChannelInfo.ChannelNames.NameList.Single().Name);
+        }
+
+        [Fact]
+        public void DeviceAddedAfterStopSendIsLeftAlone()
+        {
+            Connected();
+            var dtEvent = typeof(DanteDeviceCommunicate).GetMethod("DTEvent", BindingFlags.NonPublic | BindingFlags.Instance);
+            DanteDeviceCommunicate.Instance.StopSend();
+            try
+            {
+                // As the SDK calls back when a device shows up: the search then returns no list.
+                Assert.Equal(0, dtEvent.Invoke(DanteDeviceCommunicate.Instance, new object[] { IntPtr.Zero, Win32.DT_EVENT_E.DT_EVENT_ADDDEV, IntPtr.Zero, IntPtr.Zero }));
+            }
+            finally
+            {
+                DanteDeviceCommunicate.Instance.ResetSend();
+            }
         }
 
         [Fact]
