@@ -141,6 +141,30 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
+        public void InputSourceViewTakesNoViewDataOnATopoType20Model()
+        {
+            Assert.Equal("", Run(() =>
+            {
+                Open(DetailViewType.InputDetailView);
+                InputSourceView source = ViewCollection.GetView<InputSourceView>();
+                InputSourceViewData data = source.InputSViewData;
+                Smart.Basic.Configuration.VersionModuleInfo model = Smart.Basic.Configuration.BasicConfig.ModuleInfo;
+                int topoType = model.TopoType;
+                model.TopoType = 20;
+                try
+                {
+                    source.InputSViewData = null;
+                    return "";
+                }
+                finally
+                {
+                    model.TopoType = topoType;
+                    source.InputSViewData = data;
+                }
+            }));
+        }
+
+        [Fact]
         public void OutputCrossoverCornerTypeKeepsItsOrderAndItsDropDownOpensTheCornerEditor()
         {
             Assert.Equal("XOVER0/5/12|XOVER0/5/20|XOVER0/8/1|True|XOVER0/6/1000", Run(() =>

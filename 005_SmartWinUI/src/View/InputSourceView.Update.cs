@@ -124,7 +124,7 @@ namespace Smart.WinUI.View
                 checkedButton_AccessCall.Visible = false;
                 return;
             }
-            if (BasicConfig.ModuleInfo.TopoType == 20)
+            if (BasicConfig.ModuleInfo.TopoType == 20 && inputSViewData != null)
             {
                 // For TopoType 20 with USB and playback shown, the last two mapped inputs are
                 // hidden. With InChnnNum 8, mapped channels 6 and 7 hide. Mapped channels at or
@@ -143,9 +143,9 @@ namespace Smart.WinUI.View
         }
         private void SetPhantVisible()
         {
-            // Only TopoType 20 changes visibility here. Other models keep the visibility the
-            // button already has.
-            if (BasicConfig.ModuleInfo.TopoType == 20)
+            // Only TopoType 20 with view data changes visibility here. Other models keep the
+            // visibility the button already has.
+            if (BasicConfig.ModuleInfo.TopoType == 20 && inputSViewData != null)
             {
                 if (BasicConfig.ModuleInfo.IsHaveUSB && SmartConfig.SysConfig.IsShowPlay && ViewDataService.GetInputChan(inputSViewData.ChanNumber) >= BasicConfig.ModuleInfo.InChnnNum - 2)
                 {
