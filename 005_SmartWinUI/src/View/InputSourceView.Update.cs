@@ -238,10 +238,10 @@ namespace Smart.WinUI.View
         {
             // Requires sender to be a NotifyValue<GenType>.
             NotifyValue<GenType> SignalType = sender as NotifyValue<GenType>;
-            // Frequency is editable only for pink noise. Level is editable for everything except
+            // Frequency is editable only for sine. Level is editable for everything except
             // sine.
-            this.myTextBox_Freq.ReadOnly = SignalType.Value == GenType.Pink ? false : true;       
-            this.turnKnob_Freq.Enabled = SignalType.Value == GenType.Pink ? true : false;
+            this.myTextBox_Freq.ReadOnly = SignalType.Value == GenType.Sine ? false : true;       
+            this.turnKnob_Freq.Enabled = SignalType.Value == GenType.Sine ? true : false;
             this.turnKnob_Level.Enabled = SignalType.Value == GenType.Sine ? false : true;
             this.myTextBox_Level.ReadOnly = SignalType.Value == GenType.Sine ? true : false;
         }
