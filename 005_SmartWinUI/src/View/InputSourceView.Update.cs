@@ -124,7 +124,7 @@ namespace Smart.WinUI.View
                 checkedButton_AccessCall.Visible = false;
                 return;
             }
-            if (BasicConfig.ModuleInfo.TopoType == 20)
+            if (BasicConfig.ModuleInfo.TopoType == 20 && inputSViewData != null)
             {
                 // For TopoType 20 with USB and playback shown, the last two mapped inputs are
                 // hidden. With InChnnNum 8, mapped channels 6 and 7 hide. Mapped channels at or
@@ -143,9 +143,9 @@ namespace Smart.WinUI.View
         }
         private void SetPhantVisible()
         {
-            // Only TopoType 20 changes visibility here. Other models keep the visibility the
-            // button already has.
-            if (BasicConfig.ModuleInfo.TopoType == 20)
+            // Only TopoType 20 with view data changes visibility here. Other models keep the
+            // visibility the button already has.
+            if (BasicConfig.ModuleInfo.TopoType == 20 && inputSViewData != null)
             {
                 if (BasicConfig.ModuleInfo.IsHaveUSB && SmartConfig.SysConfig.IsShowPlay && ViewDataService.GetInputChan(inputSViewData.ChanNumber) >= BasicConfig.ModuleInfo.InChnnNum - 2)
                 {
@@ -238,10 +238,10 @@ namespace Smart.WinUI.View
         {
             // Requires sender to be a NotifyValue<GenType>.
             NotifyValue<GenType> SignalType = sender as NotifyValue<GenType>;
-            // Frequency is editable only for pink noise. Level is editable for everything except
+            // Frequency is editable only for sine. Level is editable for everything except
             // sine.
-            this.myTextBox_Freq.ReadOnly = SignalType.Value == GenType.Pink ? false : true;       
-            this.turnKnob_Freq.Enabled = SignalType.Value == GenType.Pink ? true : false;
+            this.myTextBox_Freq.ReadOnly = SignalType.Value == GenType.Sine ? false : true;       
+            this.turnKnob_Freq.Enabled = SignalType.Value == GenType.Sine ? true : false;
             this.turnKnob_Level.Enabled = SignalType.Value == GenType.Sine ? false : true;
             this.myTextBox_Level.ReadOnly = SignalType.Value == GenType.Sine ? true : false;
         }
