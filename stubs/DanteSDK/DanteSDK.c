@@ -231,11 +231,12 @@ static Req *req(int kind, const char *dev, void *ctx)
     return r;
 }
 
-/* A worker that Mono knew before (see leave_runtime) is still registered with it, in its blocking
- * (native) state, and Mono aborts when the next callback adopts it from there ("Cannot transition
- * thread ... from STATE_BLOCKING with DO_BLOCKING"). So such a thread first goes back to running
- * managed-safe state for the callback, and back to native after it. A thread Mono never saw is left
- * to the callback's own adoption. Outside Mono nothing is done. */
+/* After a callback Mono leaves the worker registered with it in its blocking (native) state, and it
+ * aborts ("Cannot transition thread ... from STATE_BLOCKING with DO_BLOCKING") when it is called
+ * from that state: by the next callback once the worker was given back (see leave_runtime), or by
+ * leave_runtime itself when a lock it takes is busy. So a thread Mono knows goes back to its running
+ * state for these calls, and back to native after them. A thread Mono never saw is left to the
+ * callback's own adoption. Outside Mono nothing is done. */
 static void *enter_runtime(void **stack)
 {
     void *(*known)(void) = (void *(*)(void))dlsym(RTLD_DEFAULT, "mono_thread_info_current_unchecked");
@@ -431,7 +432,12 @@ static void leave_runtime(void)
     int (*enter)(void *, int) = (int (*)(void *, int))dlsym(RTLD_DEFAULT, "mono_domain_set");
     void *(*thread)(void) = (void *(*)(void))dlsym(RTLD_DEFAULT, "mono_thread_current");
     void (*detach)(void *) = (void (*)(void *))dlsym(RTLD_DEFAULT, "mono_thread_detach");
-    if (adopted && adopted()) { enter(root(), 0); detach(thread()); }
+    if (adopted && adopted()) {
+        void *stack = NULL, *cookie = enter_runtime(&stack);
+        enter(root(), 0);
+        detach(thread());
+        leave_native(cookie, &stack);
+    }
 }
 
 /* One worker per connection, from Init to UnInit. */
