@@ -63,6 +63,12 @@ namespace Smart.Tests.WinUIViews
             Assert.Equal(-2400, BitConverter.ToInt32(wire, 12));
         }
 
+        [Fact]
+        public void InputDataWithoutAMeterClonesItsChannel()
+        {
+            Assert.Equal(5, ((InputViewData)new InputViewData { ChanNumber = 5 }.Clone()).ChanNumber);
+        }
+
         static NotifyValue<bool>[] Flags(int n) { return Enumerable.Range(0, n).Select(i => new NotifyValue<bool>()).ToArray(); }
 
         /// <summary>Data of one EX output as ViewDataService lays it out: AFCValue is this output's own AFC route,

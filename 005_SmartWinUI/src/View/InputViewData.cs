@@ -100,12 +100,10 @@ namespace Smart.WinUI.View
         public override object Clone()
         {
             InputViewData viewData = new InputViewData();
-            // The channel number is copied only when a meter exists, so a clone of a meterless
-            // instance keeps the default ChanNumber.
+            viewData.ChanNumber = ChanNumber;
             if (this.MeterValue != null)
             {
                 viewData.MeterValue = this.MeterValue.Clone() as NotifyValue<float>;
-                viewData.ChanNumber = ChanNumber;
             }
             // Reads the backing field directly; a null isPreMeter makes Clone throw, since there
             // is no null check here.
