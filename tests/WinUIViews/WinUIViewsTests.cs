@@ -69,6 +69,15 @@ namespace Smart.Tests.WinUIViews
             Assert.Equal(5, ((InputViewData)new InputViewData { ChanNumber = 5 }.Clone()).ChanNumber);
         }
 
+        [Fact]
+        public void OutputDataWithoutAMeterClonesItsChannelAndSensitivity()
+        {
+            var data = new OutputViewData { ChanNumber = 6 };
+            data.Sensitivity.Value = 3;
+            var clone = (OutputViewData)data.Clone();
+            Assert.Equal("6|3", clone.ChanNumber + "|" + clone.Sensitivity.Value);
+        }
+
         static NotifyValue<bool>[] Flags(int n) { return Enumerable.Range(0, n).Select(i => new NotifyValue<bool>()).ToArray(); }
 
         /// <summary>Data of one EX output as ViewDataService lays it out: AFCValue is this output's own AFC route,

@@ -124,13 +124,8 @@ namespace Smart.WinUI.View
         public override object Clone()
         {
             OutputViewData viewData = new OutputViewData();
-            // Paste and the channel number are applied only when a meter exists; otherwise the
-            // clone keeps default values and ChanNumber.
-            if (this.MeterValue != null)
-            {
-                viewData.Paste(this);
-                viewData.ChanNumber = ChanNumber;   
-            }
+            viewData.Paste(this);
+            viewData.ChanNumber = ChanNumber;
             if (this.ChanGain != null)
             {
                 // These replace the objects Paste just filled, so the clone ends up with its own
