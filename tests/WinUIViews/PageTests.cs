@@ -334,6 +334,37 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
+        public void CommandWithATokenNotInHexShowsTheErrorAndSendsNothing()
+        {
+            Assert.Equal("Error", Run(() =>
+            {
+                object sys = typeof(MenuView).Assembly.GetType("Smart.WinUI.Configuration.SmartConfig").GetField("SysConfig").GetValue(null);
+                sys.GetType().GetProperty("IsShowCommand").SetValue(sys, true, null);
+                // The command view's port, opened on the stand-in player module (stubs/netns.sh) as the view opens it.
+                CommandView.sp.PortName = System.IO.Ports.SerialPort.GetPortNames()[0];
+                CommandView.sp.Open();
+                string shown = "";
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Text == "Error");
+                    if (box != null) { shown = box.Text; box.Close(); }
+                };
+                timer.Start();
+                try
+                {
+                    Smart.WinUI.View.ViewData.Order.Send("04 FG");
+                }
+                finally
+                {
+                    timer.Dispose();
+                    CommandView.sp.Close();
+                }
+                return shown;
+            }));
+        }
+
+        [Fact]
         public void ExModelPageRouteIsSent()
         {
             Assert.Equal("True|AllMixerSlaveEx0/3/0/19/0", Run(() => OnModel("DAMX 8x8 EX", DetailViewType.DAllMixerDetailView,

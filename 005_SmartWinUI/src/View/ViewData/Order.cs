@@ -213,17 +213,17 @@ namespace Smart.WinUI.View.ViewData
                 int intValue = 0;
                 if (strArr[j] != "")
                 {
-                    // Each token is read as base 16. A value above FF, such as "1FF" = 511, passes
-                    // this parse, and only the byte conversion below reports it.
-                    intValue = Convert.ToInt32(strArr[j], 16);
                     try
                     {
+                        // Each token is read as base 16. A value above FF, such as "1FF" = 511,
+                        // passes this parse, and only the byte conversion below reports it.
+                        intValue = Convert.ToInt32(strArr[j], 16);
                         buffer[time] = Convert.ToByte(intValue);
                     }
                     catch (Exception)
                     {
                         // Returns before Write, so no partial command goes out when one token is
-                        // out of range.
+                        // not hexadecimal or out of range.
                         MessageBox.Show("字节越界，请逐个字节输入！", "Error");
                         return;
                     }
