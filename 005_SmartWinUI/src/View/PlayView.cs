@@ -212,12 +212,11 @@ namespace Smart.WinUI.View
                         }
                         if (!string.IsNullOrEmpty(sb))
                         {
-                            // currentTime is only overwritten when bytes were actually read. An
-                            // empty read therefore re-parses the previous buffer, and its frames
-                            // are acted on a second time.
+                            // Only bytes actually read are parsed; an empty read leaves the
+                            // previous buffer's frames alone.
                             currentTime = sb;
+                            DealData(currentTime);
                         }
-                        DealData(currentTime);
 
                     }
                     catch (Exception exc)
