@@ -78,6 +78,27 @@ namespace Smart.Tests.WinUIViews
             Assert.Equal("6|3", clone.ChanNumber + "|" + clone.Sensitivity.Value);
         }
 
+        [Fact]
+        public void FilterEditorLoadedAgainKeepsOneFilterTypeHandlerAndDisposedNone()
+        {
+            Func<int> handlers = () =>
+            {
+                var click = (Delegate)typeof(ComboBoxEx).GetField("filterClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+                return click == null ? 0 : click.GetInvocationList().Length;
+            };
+            int before = handlers(), shown;
+            using (var form = new System.Windows.Forms.Form())
+            {
+                var editor = new Smart.WinUI.UserControls.Component.FilterDetailControl();
+                form.Controls.Add(editor);
+                form.Show();
+                // Loaded again when its handle is made again.
+                typeof(System.Windows.Forms.Control).GetMethod("RecreateHandle", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor, null);
+                shown = handlers();
+            }
+            Assert.Equal((before + 1) + "|" + before, shown + "|" + handlers());
+        }
+
         static NotifyValue<bool>[] Flags(int n) { return Enumerable.Range(0, n).Select(i => new NotifyValue<bool>()).ToArray(); }
 
         /// <summary>Data of one EX output as ViewDataService lays it out: AFCValue is this output's own AFC route,

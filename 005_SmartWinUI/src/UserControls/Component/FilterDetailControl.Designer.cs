@@ -10,6 +10,10 @@ namespace Smart.WinUI.UserControls.Component
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                ComboBoxEx.filterClick -= filterClicked;
+            }
             base.Dispose(disposing);
         }
 

@@ -11,6 +11,7 @@ namespace Smart.WinUI.UserControls.Component
     public partial class FilterDetailControl : ControlBase
     {
         private Filter filterParam;
+        private ComboBoxEx.FilterClick filterClicked;
 
         public object ObjectSet
         {
@@ -70,8 +71,10 @@ namespace Smart.WinUI.UserControls.Component
             this.comboFormBox_QType.DataSource = FilterDetailTypeList;
 
             // Codes come from FilterDetailTypeList: 2 and 3 are the shelf types, which lock Q; 1
-            // is Notch, which caps gain at 0.
-            ComboBoxEx.filterClick += value =>
+            // is Notch, which caps gain at 0. The handler is kept so that Dispose can detach it
+            // from the static event, and so that a second Load (the handle made again) replaces it.
+            ComboBoxEx.filterClick -= filterClicked;
+            filterClicked = value =>
             {
                 if (value == 2 || value == 3)
                 {
@@ -97,6 +100,7 @@ namespace Smart.WinUI.UserControls.Component
                 }
 
             };
+            ComboBoxEx.filterClick += filterClicked;
 
         }
 
