@@ -164,6 +164,30 @@ namespace Smart.Tests.WinUIViews
         }
 
         [Fact]
+        public void NotchPickedInTheOutputPeqBandEditorLeavesTheInputEqBandGain()
+        {
+            Assert.Equal("300", Run(() =>
+            {
+                Action<FilterSimpleControl> open = band => typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(band.checkedButton_DropDown, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                // An input EQ band with a boost, its editor opened and closed.
+                var input = All(All(Open(DetailViewType.InputDetailView)).OfType<EQView>().First()).OfType<FilterSimpleControl>().First();
+                input.FilterParam.QType.Value = 0;
+                input.FilterParam.Gain.Value = 300;
+                open(input);
+                Application.DoEvents();
+                open(input);
+                // Then an output PEQ band made a notch in its own editor.
+                var speaker = All(Open(DetailViewType.OutputDetailView)).OfType<VoiceBoxManagerView2>().First();
+                open(All(speaker).OfType<FilterSimpleControl>().First());
+                Application.DoEvents();
+                var type = All(speaker).OfType<FilterDetailControl>().First(d => d.Visible).Controls.OfType<ComboBoxEx>().First();
+                type.DorpDownSelectItem = type.DataSource.First(p => p.Name == "Notch");
+                return input.FilterParam.Gain.Value.ToString();
+            }));
+        }
+
+        [Fact]
         public void MatrixMixerRouteBecomesTheMatrixCell()
         {
             Assert.Equal("AllMixerMasterEx0/3/0/0/0", Run(() => Flip(Open(DetailViewType.MatrixMixerDetailView), ((MixerEx)Params("AllMixerMasterEx")[0]).MixMatrix[0, 0])));

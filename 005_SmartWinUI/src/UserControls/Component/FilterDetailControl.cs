@@ -76,6 +76,9 @@ namespace Smart.WinUI.UserControls.Component
             ComboBoxEx.filterClick -= filterClicked;
             filterClicked = value =>
             {
+                // Every type box raises the static event; only this editor's own type applies here.
+                if (this.comboFormBox_QType.FilterTypeValue == null || this.comboFormBox_QType.FilterTypeValue.Value != value)
+                    return;
                 if (value == 2 || value == 3)
                 {
                     this.levelTrackBar_QValue.Enabled = false;
