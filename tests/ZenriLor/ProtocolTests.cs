@@ -10,6 +10,9 @@ using ZenriLor;
 
 namespace Smart.Tests.ZenriLor
 {
+    /// <summary>In the device tests' collection: these tests set Protocal's shared end flag and receive list,
+    /// which the dispatcher those tests run also reads, so they must not run while a device test does.</summary>
+    [Collection("Device")]
     public class ProtocolTests
     {
         [Fact]
