@@ -1049,7 +1049,7 @@ namespace ZenriLor
             {
                 foreach (SendReceiveRecord record in SendRecords)
                 {
-                    if (record.TargetIP == targetIP && (byte)record.DataType == (int)MsgType)
+                    if (record.TargetIP.Equals(targetIP) && (byte)record.DataType == (int)MsgType)
                     {
                         return true;
                     }
@@ -1064,7 +1064,7 @@ namespace ZenriLor
             {
                 foreach (SendReceiveRecord record in RecvRecords)
                 {
-                    if (record != null && record.TargetIP == targetIP && (int)MsgType == (byte)record.DataType && tag == record.DataTag)
+                    if (record != null && record.TargetIP.Equals(targetIP) && (int)MsgType == (byte)record.DataType && tag == record.DataTag)
                     {
                         return true;
                     }

@@ -56,6 +56,27 @@ namespace Smart.Tests.ZenriLor
         }
 
         [Fact]
+        public void SecondRequestToAnEqualAddressIsRefusedWhileTheFirstIsInProgress()
+        {
+            var flags = BindingFlags.NonPublic | BindingFlags.Static;
+            var sent = (List<Protocal.SendReceiveRecord>)typeof(Protocal).GetField("SendRecords", flags).GetValue(null);
+            var received = (List<Protocal.SendReceiveRecord>)typeof(Protocal).GetField("RecvRecords", flags).GetValue(null);
+            try
+            {
+                // The callers parse the address anew for each request (DevForm's connect by IP, a panel's IP); nothing answers there.
+                Assert.True(Interface.GetSpecialDevInfo(IPAddress.Parse("127.0.0.79")));
+                Assert.False(Interface.GetSpecialDevInfo(IPAddress.Parse("127.0.0.79")));
+                Assert.True(Protocal.GetPanelConfig(IPAddress.Parse("127.0.0.79")));
+                Assert.False(Protocal.GetPanelConfig(IPAddress.Parse("127.0.0.79")));
+            }
+            finally
+            {
+                foreach (var list in new[] { sent, received })
+                    lock (list) { foreach (var r in list.FindAll(r => r.TargetIP.ToString() == "127.0.0.79")) { r.Timer.Stop(); list.Remove(r); } }
+            }
+        }
+
+        [Fact]
         public void ParseThreadEndsWhenEndIsSetWhileItIsNotWaiting()
         {
             var flags = BindingFlags.NonPublic | BindingFlags.Static;
