@@ -2178,7 +2178,7 @@ namespace ZenriLor
                             packData.result = strCode.False;
                             return packData;
                         }
-                        if (!isTel && stNetMsg.msg_sub == 0 || isTel && stNetMsg.msg_ack == 0 && stNetMsg.msg_num == record.CurrNum && stNetMsg.msg_num <= (ushort)(record.TotalNum - 1))
+                        if ((!isTel && stNetMsg.msg_sub == 0 || isTel && stNetMsg.msg_ack == 0) && stNetMsg.msg_num == record.CurrNum && stNetMsg.msg_num <= (ushort)(record.TotalNum - 1))
                         {
                             if (!FitsInBuffer(record.Data, (long)record.CurrNum * record.PacketLen, stNetMsg.msg_buflen))
                             {

@@ -56,6 +56,23 @@ namespace Smart.Tests.ZenriLor
         }
 
         [Fact]
+        public void MultiPacketReplyIgnoresAPacketOutOfOrder()
+        {
+            var records = (List<Protocal.SendReceiveRecord>)typeof(Protocal).GetField("RecvRecords", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var own = new Protocal.SendReceiveRecord { DataType = Protocal.eInfoType.MSG_GET_GPIO_RES, TargetIP = IPAddress.Parse("127.0.0.79"),
+                PacketLen = Protocal.MSG_DATA_LEN, TotalNum = 3, CurrNum = 1, Data = new byte[3 * Protocal.MSG_DATA_LEN], Timer = new NganTimer(1000d, 6u) };
+            lock (records) { records.Add(own); }
+            // Packet 1 is awaited; the last packet 2 comes first.
+            var last = new Protocal.tagNetMsg { msg_type = (byte)Protocal.eInfoType.MSG_GET_GPIO_RES, msg_num = 2, msg_totalnum = 3, msg_buflen = 4, msg_data = new byte[Protocal.MSG_DATA_LEN] };
+            var pack = (Protocal.CorePackData)typeof(Protocal).GetMethod("RecvDataFromDev", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { own.TargetIP, last });
+            lock (records) { records.Remove(own); }
+
+            Assert.Equal(Protocal.strCode.False, pack.result);
+            Assert.Equal(1, own.CurrNum);
+        }
+
+        [Fact]
         public void ParseThreadEndsWhenEndIsSetWhileItIsNotWaiting()
         {
             var flags = BindingFlags.NonPublic | BindingFlags.Static;
