@@ -2242,6 +2242,12 @@ namespace ZenriLor
                             record.Timer.Enabled = true;
                             record.Timer.Start();
                         }
+                        else
+                        {
+                            // A packet out of turn is not taken; the retry for the awaited one goes on.
+                            record.Timer.Enabled = true;
+                            record.Timer.Start();
+                        }
                         packData.result = strCode.False;
                         return packData;
                     }

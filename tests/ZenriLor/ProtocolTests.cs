@@ -70,6 +70,8 @@ namespace Smart.Tests.ZenriLor
 
             Assert.Equal(Protocal.strCode.False, pack.result);
             Assert.Equal(1, own.CurrNum);
+            Assert.True(own.Timer.Enabled);
+            own.Timer.Stop();
         }
 
         [Fact]
