@@ -324,6 +324,10 @@ namespace DCApp
             {
                 if (net.OperationalStatus == OperationalStatus.Down)
                     continue;
+                // An interface without IPv4 (an IPv6-only tunnel, say) cannot serve as a route id:
+                // .NET throws from GetIPv4Properties for it, and Mono gives it an index anyway.
+                if (!net.Supports(NetworkInterfaceComponent.IPv4))
+                    continue;
                 var property = net.GetIPProperties();
                 IPv4InterfaceProperties v4 = property.GetIPv4Properties();
                 // An IPv4 index of 0 means the interface has no usable IPv4 binding, so it cannot

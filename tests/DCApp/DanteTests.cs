@@ -1,11 +1,14 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Text;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DCApp;
+using Microsoft.Win32;
 using Smart.WinUI.Lib;
 using Smart.WinUI.UserControls;
 using Xunit;
@@ -111,6 +114,29 @@ namespace Smart.Tests.DCApp
             ui.Start();
             ui.Join();
             Assert.Null(error);
+        }
+
+        [Fact]
+        public void AdapterWithoutIPv4IsNotOffered()
+        {
+            // An IPv6-only adapter in the test's own namespace, registered as a wireless one.
+            Assert.NotNull(Environment.GetEnvironmentVariable("DSP_NETNS"));
+            Process ip = Process.Start("sh", "-c \"ip link add dcv6 type veth peer name dcv6p && ip link set dcv6p up && ip link set dcv6 up && ip -6 addr add fd01::5/64 dev dcv6\"");
+            ip.WaitForExit();
+            Assert.Equal(0, ip.ExitCode);
+            bool hadSystem = Registry.LocalMachine.OpenSubKey("SYSTEM") != null;
+            try
+            {
+                Registry.LocalMachine.CreateSubKey(@"SYSTEM\CurrentControlSet\Control\Network\{4D36E972-E325-11CE-BFC1-08002BE10318}\dcv6\Connection").SetValue("MediaSubType", 2);
+                ArrayList found = new ArrayList();
+                DanteDeviceCommunicate.DectectNetInterface(ref found);
+                Assert.DoesNotContain("dcv6", found.Cast<object>());
+            }
+            finally
+            {
+                Registry.LocalMachine.DeleteSubKeyTree(hadSystem ? @"SYSTEM\CurrentControlSet\Control\Network\{4D36E972-E325-11CE-BFC1-08002BE10318}\dcv6" : "SYSTEM");
+                Process.Start("ip", "link del dcv6").WaitForExit();
+            }
         }
 
         [Fact]
