@@ -343,6 +343,29 @@ namespace Smart.Tests.Device
         }
 
         [Fact]
+        public void RecordPlayPageTakesAStatusWithNoCurrentFileYet()
+        {
+            fx.LogIn();
+            Smart.WinUI.View.PlayView page = null;
+            fx.form.Invoke(new Action(() => { page = new Smart.WinUI.View.PlayView(); page.Init(); }));
+            DataGridView files = Field<DataGridView>(page, "dataGridView_File");
+            // The page's rows come with the file list event (raised when the device's list grows, so only the first page's).
+            RPParam rec = RPManager.CurrentRec;
+            var fileList = (EventHandler<NetEventArgs>)typeof(RPManager).GetField("SetFileList", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            OnUi(() => { fileList(rec, null); return files.Rows.Count.ToString(); }, "3");
+            // The device's status with no current file yet (CurIndex 0), as the program hands it on.
+            SubDevice.RPInfo_t status = rec.RPInfos;
+            status.CurIndex = 0;
+            string shown = (string)fx.form.Invoke(new Func<string>(() =>
+            {
+                rec.Process(new Protocal.CorePackData { subType = (byte)Protocal.eCMDType.MSG_CMD_STATUS_RES, objData = status });
+                return files.Rows.Count.ToString();
+            }));
+            fx.form.Invoke(new Action(page.ViewDispose));
+            Assert.Equal("3", shown);
+        }
+
+        [Fact]
         public void CobranetReceiverPageShowsTheDevicesReceivers()
         {
             fx.LogIn();

@@ -997,9 +997,9 @@ namespace Smart.WinUI.View
 
         private void SelectedMusicFile(SubDevice.RPInfo_t rpi)
         {
-            // CurIndex is 1-based, so it is checked against the row count before Rows[CurIndex -
-            // 1] is used. A CurIndex of 0 would still index row -1.
-            if (RPManager.CurrentRec.RPInfos.CurIndex <= dataGridView_File.Rows.Count
+            // CurIndex is 1-based (0: no current file yet), so it is checked to be at least 1 and
+            // within the row count before Rows[CurIndex - 1] is used.
+            if (RPManager.CurrentRec.RPInfos.CurIndex >= 1 && RPManager.CurrentRec.RPInfos.CurIndex <= dataGridView_File.Rows.Count
                        && dataGridView_File.Rows.Count != 0
                        && rpi.Count != 0 && 1 == rpi.UDiskOnline)
             {
