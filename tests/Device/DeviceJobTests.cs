@@ -343,7 +343,7 @@ namespace Smart.Tests.Device
         }
 
         [Fact]
-        public void RecordPlayPageTakesAStatusWithNoCurrentFileYet()
+        public void RecordPlayPageTakesAStatusAndAFileListWithNoCurrentFileYet()
         {
             fx.LogIn();
             Smart.WinUI.View.PlayView page = null;
@@ -353,12 +353,13 @@ namespace Smart.Tests.Device
             RPParam rec = RPManager.CurrentRec;
             var fileList = (EventHandler<NetEventArgs>)typeof(RPManager).GetField("SetFileList", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             OnUi(() => { fileList(rec, null); return files.Rows.Count.ToString(); }, "3");
-            // The device's status with no current file yet (CurIndex 0), as the program hands it on.
+            // The device's status with no current file yet (CurIndex 0), as the program hands it on, then the file list event.
             SubDevice.RPInfo_t status = rec.RPInfos;
             status.CurIndex = 0;
             string shown = (string)fx.form.Invoke(new Func<string>(() =>
             {
                 rec.Process(new Protocal.CorePackData { subType = (byte)Protocal.eCMDType.MSG_CMD_STATUS_RES, objData = status });
+                fileList(rec, null);
                 return files.Rows.Count.ToString();
             }));
             fx.form.Invoke(new Action(page.ViewDispose));

@@ -1065,7 +1065,7 @@ namespace Smart.WinUI.View
 
                     label_num.Text = dataGridView_File.Rows.Count.ToString();
                 }
-                if (RPManager.CurrentRec.RPInfos.CurIndex <= dataGridView_File.Rows.Count
+                if (RPManager.CurrentRec.RPInfos.CurIndex >= 1 && RPManager.CurrentRec.RPInfos.CurIndex <= dataGridView_File.Rows.Count
                     && dataGridView_File.Rows.Count != 0
                     && RPManager.CurrentRec.RPInfos.Count != 0 && 1 == RPManager.CurrentRec.RPInfos.UDiskOnline)
                 {
