@@ -39,12 +39,12 @@ namespace Smart.WinUI.View
         public PlayView()
         {
             InitializeComponent();
-            // Cross-thread checks are switched off for every control, because the serial and
-            // network handlers write to controls off the UI thread.
+            // Cross-thread checks are switched off for every control, because System.Timers handlers
+            // (RecordView's keep-alive timer among them) write to controls off the UI thread.
             Control.CheckForIllegalCrossThreadCalls = false;
 
-            // This subscribes on the shared static port. The handler runs on the serial thread and
-            // updates controls directly.
+            // This subscribes on the shared static port. The handler reads on the serial thread and
+            // hands the parsing, which updates controls, to the UI thread.
             CommandView.sp.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(sp_DataReceived);
         }
 
@@ -213,9 +213,10 @@ namespace Smart.WinUI.View
                         if (!string.IsNullOrEmpty(sb))
                         {
                             // Only bytes actually read are parsed; an empty read leaves the
-                            // previous buffer's frames alone.
+                            // previous buffer's frames alone. The parsing writes controls and the
+                            // shared fields, so it runs on the UI thread.
                             currentTime = sb;
-                            DealData(currentTime);
+                            BeginInvoke(new Action<string>(DealData), currentTime);
                         }
 
                     }
