@@ -39,12 +39,12 @@ namespace Smart.WinUI.View
         public PlayView()
         {
             InitializeComponent();
-            // Cross-thread checks are switched off for every control, because the serial and
-            // network handlers write to controls off the UI thread.
+            // Cross-thread checks are switched off for every control, because System.Timers handlers
+            // (RecordView's keep-alive timer among them) write to controls off the UI thread.
             Control.CheckForIllegalCrossThreadCalls = false;
 
-            // This subscribes on the shared static port. The handler runs on the serial thread and
-            // updates controls directly.
+            // This subscribes on the shared static port. The handler reads on the serial thread and
+            // hands the parsing, which updates controls, to the UI thread.
             CommandView.sp.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(sp_DataReceived);
         }
 
@@ -213,9 +213,10 @@ namespace Smart.WinUI.View
                         if (!string.IsNullOrEmpty(sb))
                         {
                             // Only bytes actually read are parsed; an empty read leaves the
-                            // previous buffer's frames alone.
+                            // previous buffer's frames alone. The parsing writes controls and the
+                            // shared fields, so it runs on the UI thread.
                             currentTime = sb;
-                            DealData(currentTime);
+                            BeginInvoke(new Action<string>(DealData), currentTime);
                         }
 
                     }
@@ -997,9 +998,9 @@ namespace Smart.WinUI.View
 
         private void SelectedMusicFile(SubDevice.RPInfo_t rpi)
         {
-            // CurIndex is 1-based, so it is checked against the row count before Rows[CurIndex -
-            // 1] is used. A CurIndex of 0 would still index row -1.
-            if (RPManager.CurrentRec.RPInfos.CurIndex <= dataGridView_File.Rows.Count
+            // CurIndex is 1-based (0: no current file yet), so it is checked to be at least 1 and
+            // within the row count before Rows[CurIndex - 1] is used.
+            if (RPManager.CurrentRec.RPInfos.CurIndex >= 1 && RPManager.CurrentRec.RPInfos.CurIndex <= dataGridView_File.Rows.Count
                        && dataGridView_File.Rows.Count != 0
                        && rpi.Count != 0 && 1 == rpi.UDiskOnline)
             {
@@ -1065,7 +1066,7 @@ namespace Smart.WinUI.View
 
                     label_num.Text = dataGridView_File.Rows.Count.ToString();
                 }
-                if (RPManager.CurrentRec.RPInfos.CurIndex <= dataGridView_File.Rows.Count
+                if (RPManager.CurrentRec.RPInfos.CurIndex >= 1 && RPManager.CurrentRec.RPInfos.CurIndex <= dataGridView_File.Rows.Count
                     && dataGridView_File.Rows.Count != 0
                     && RPManager.CurrentRec.RPInfos.Count != 0 && 1 == RPManager.CurrentRec.RPInfos.UDiskOnline)
                 {
